@@ -1,0 +1,36 @@
+namespace Welririx.Inventory {
+	using System;
+	using System.Runtime.Serialization;
+	using System.Security.Permissions;
+	using System.CodeDom.Compiler;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.Core.Data;
+	using Welririx.Core.FormulaEngine;
+	using Welririx.Core.Messaging;
+	using Welririx.Core.Monitoring;
+	using Welririx.Core.Utility;
+	using Welririx.Core.Reporting;
+
+	/// <summary>This class represenet the Additional Invoice Cost table collection class. </summary>
+	[Serializable()]
+	public class AdditionalInvoiceCostCollection : AdditionalInvoiceCostCollectionBase, Welririx.Inventory.IAdditionalInvoiceCostCollection {
+
+#region Constructors
+
+		/// <summary>Creates a new instance of an AdditionalInvoiceCostCollection object</summary>
+		public AdditionalInvoiceCostCollection() {
+		}
+
+#region SerializationConstructor
+
+		/// <summary>Deserialization constructor</summary>
+		public AdditionalInvoiceCostCollection(SerializationInfo info, StreamingContext context) : base(info, context) {
+		}		
+
+#endregion
+
+#endregion
+
+	}
+}

@@ -1,0 +1,134 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Inventory;
+
+namespace Welririx.Inventory
+{
+    [Serializable()]
+    public class PartShelfLife : PartShelfLifeBase, IPartShelfLife
+    {
+        #region Constructors
+        public PartShelfLife()
+        { }
+
+        public PartShelfLife(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        { }
+        #endregion
+
+        #region Public Methods
+        // Insert method with transaction support.
+        public override Result Add()
+        {
+            // Begin, commit and rollback all pass the same transaction name, so a change to one
+            // must be made to all three or the commit will not match the begin.
+            Result adoptedResult = Result.Success;
+            adoptedResult = BeginTransaction("A_1070_1164");
+            // When the transaction cannot begin, nothing is written and the begin failure is
+            // returned as is.
+            if (adoptedResult.IsSuccess)
+            {
+                try
+                {
+                    // A failed result from AddInternal is not thrown, so it is rolled back in the
+                    // else branch rather than in the catch.
+                    adoptedResult = AddInternal();
+                    if (adoptedResult.IsSuccess)
+                    {
+                        adoptedResult = CommitTransaction("A_1070_1164");
+                    }
+                    else
+                    {
+                        // Save the results to join with the rollback.
+                        adoptedResult += RollBackTransaction("A_1070_1164");
+                    }
+                }
+                catch (Exception e)
+                {
+                    // Save the results to join with the rollback.
+                    adoptedResult += RollBackTransaction("A_1070_1164");
+                    // The rollback result is joined first and the exception result after, so the
+                    // caller sees both in that order.
+                    adoptedResult += new Result(2031L, ResultSeverity.Error, e);
+                }
+            }
+            // This returns a failed result instead of throwing; callers must check IsSuccess.
+            return adoptedResult;
+
+        }
+
+        // Update method with transaction support.
+        public override Result Update()
+        {
+            Result adoptedResult = Result.Success;
+            // Update uses its own transaction name, kept distinct from the ones used by Add and
+            // Delete.
+            adoptedResult = BeginTransaction("U_1070_1164");
+            if (adoptedResult.IsSuccess)
+            {
+                try
+                {
+                    adoptedResult = UpdateInternal();
+
+                    if (adoptedResult.IsSuccess)
+                    {
+                        adoptedResult = CommitTransaction("U_1070_1164");
+                    }
+
+                    else
+                    {
+                        // Save the results to join with the rollback.
+                        adoptedResult += RollBackTransaction("U_1070_1164");
+                    }
+                }
+                catch (Exception e)
+                {
+                    // Save the results to join with the rollback.
+                    adoptedResult += RollBackTransaction("U_1070_1164");
+                    // 2032 marks an exception during update, just as 2031 does for add and 2033
+                    // for delete.
+                    adoptedResult += new Result(2032L, ResultSeverity.Error, e);
+                }
+
+            }
+            return adoptedResult;
+
+        }
+
+        // Delete method with transaction support.
+        public override Result Delete()
+        {
+            Result adoptedResult = Result.Success;
+            // Delete follows the same begin, commit or rollback order as Add and Update.
+            adoptedResult = BeginTransaction("D_1070_1164");
+            if (adoptedResult.IsSuccess)
+            {
+                try
+                {
+                    adoptedResult = DeleteInternal();
+                    if (adoptedResult.IsSuccess)
+                    {
+                        adoptedResult = CommitTransaction("D_1070_1164");
+                    }
+                    else
+                    {
+                        // Save the results to join with the rollback.
+                        adoptedResult += RollBackTransaction("D_1070_1164");
+                    }
+                }
+                catch (Exception e)
+                {
+                    // Save the results to join with the rollback.
+                    adoptedResult += RollBackTransaction("D_1070_1164");
+                    adoptedResult += new Result(2033L, ResultSeverity.Error, e);
+                }
+            }
+            return adoptedResult;
+
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Material;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data.Query;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Data.Transaction;
+namespace Welririx.Inventory
+{
+	#region 'PartTransReasonCollection' Class Implementation
+
+	[System.Serializable]
+	public class PartTransReasonCollection : PartTransReasonCollectionBase, IPartTransReasonCollection
+	{
+		/// <summary>
+		/// The base constructor sets the PRTTRREAS table, the CODE key column and default values.
+		/// </summary>
+		public PartTransReasonCollection()
+			: base()
+		{
+		}
+		/// <summary>
+		/// Deserialization constructor; the base constructor resets the table name, adds the CODE
+		/// key column and reloads default values after restoring state.
+		/// </summary>
+		public PartTransReasonCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+
+	}
+	#endregion
+}
