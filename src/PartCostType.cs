@@ -10,6 +10,8 @@ namespace Welririx.Inventory
   /// Add, Update and Delete each wrap the matching internal call in a transaction, and use the same
   /// name to begin, commit and roll it back.
   /// </summary>
+
+    public interface IPartCostType : IPartCostTypeBase { }
   [Serializable]
   public class PartCostType : PartCostTypeBase, IPartCostType
 	{

@@ -9,6 +9,8 @@ namespace Welririx.Inventory
   using Welririx.Core.Business;
   using Welririx.Core.Data;
 
+
+    public interface IPartCostTypeBase : Welririx.Core.Business.IComponentCode { }
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class PartCostTypeBase : ComponentCode, IPartCostTypeBase
 	{
@@ -502,7 +504,7 @@ namespace Welririx.Inventory
 
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class PartCostTypeBaseData : ComponentCodeData<PartCostTypeBaseData>
+    public class PartCostTypeBaseData : ComponentCodeData<PartCostTypeBaseData>, IComponentCodeData
     {
       public PartCostTypeBaseData() : base(8)
       {

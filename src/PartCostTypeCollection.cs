@@ -5,10 +5,15 @@ namespace Welririx.Inventory {
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Entity;
     using Welririx.Core.Business;
-    using Welririx.Core.Data.BusinessQueryHandler;
     using Welririx.Core.Attributes;
+
+    public interface IPartCostTypeCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+        string Code { get; set; }
+    }
+
+    public interface IPartCostTypeCollection : IPartCostTypeCollectionBase { }
 
     [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class PartCostTypeCollectionBase : ComponentCodeCollection, IPartCostTypeCollectionBase, IReadOnlyComponent, INonValidateComponent, ITransactable {

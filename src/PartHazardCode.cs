@@ -6,6 +6,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory 
 {
+    public interface IPartHazardCode : IPartHazardCodeBase { }
+
 	//*****************************************************************************
 
 	/// <summary>

@@ -8,6 +8,8 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory 
 {
+    public interface IPartHazardCodeBase : Welririx.Core.Business.IComponentCode { }
+
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class PartHazardCodeBase : ComponentCode, IPartHazardCodeBase
 	{

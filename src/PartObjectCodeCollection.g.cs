@@ -4,13 +4,14 @@ using System.Runtime.Serialization;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core;
 
 using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPartObjectCodeCollection : IPartObjectCodeCollectionBase { }
+
 	#region PartObjectCodeCollection
 
 	[Serializable]

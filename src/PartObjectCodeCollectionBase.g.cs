@@ -5,13 +5,17 @@ using System.Runtime.Serialization;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core;
 
 using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPartObjectCodeCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+        string Code { get; set; }
+    }
+
 	#region PartObjectCodeCollectionBase
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -6,6 +6,8 @@ using Welririx.Inventory;
 
 namespace Welririx.Inventory
 {
+    public interface IPartShelfLife : IPartShelfLifeBase { }
+
     [Serializable()]
     public class PartShelfLife : PartShelfLifeBase, IPartShelfLife
     {

@@ -7,6 +7,8 @@ using Welririx.Inventory;
 
 namespace Welririx.Inventory
 {
+    public interface IPartShelfLifeCollection : IPartShelfLifeCollectionBase { }
+
     /// <summary>
     /// All mapping and change tracking comes from the base class; this class only adds
     /// serialization support through its constructors.

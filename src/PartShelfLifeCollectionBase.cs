@@ -6,12 +6,16 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.EntityMapping;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPartShelfLifeCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+        string Code { get; set; }
+    }
+
     /// <summary>
     /// Class which defines a CollectionBase for PartShelfLife.
     /// </summary>
@@ -95,7 +99,7 @@ namespace Welririx.Inventory
             }
         }
 
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Internal)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -1,14 +1,10 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Security;
-using Welririx.Core.TransactionLogging;
 
 namespace Welririx.Inventory
 {
@@ -23,6 +19,8 @@ namespace Welririx.Inventory
 	/// 		public override Result Update()<br/>
 	/// 		public override Result Delete()<br/>
 	///</summary>
+
+    public interface IPartSubClassification : IPartSubClassificationBase { }
 	[Serializable()]
 	public class PartSubClassification : PartSubClassificationBase, IPartSubClassification
 	{

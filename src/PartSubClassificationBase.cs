@@ -3,11 +3,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Attachments;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.TransactionLogging;
 
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
@@ -16,6 +12,8 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.Inventory
 {
+    public interface IPartSubClassificationBase : Welririx.Core.Business.IComponentCode { }
+
 	///<summary>
 	///
 	///Class Code MCS for PartSubClassification.

@@ -8,6 +8,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface IPartTransLocation : IPartTransLocationBase { }
+
     /// <summary>
     /// Business Component representing an instance of some data in the database.
     /// </summary>

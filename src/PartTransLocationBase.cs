@@ -9,6 +9,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface IPartTransLocationBase : Welririx.Core.Business.IComponentCode { }
+
     /// <summary>
     /// Automatically generated class that represents an instance of some data in the database.
     /// </summary>

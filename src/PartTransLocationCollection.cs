@@ -3,14 +3,14 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Imports;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPartTransLocationCollection : IPartTransLocationCollectionBase { }
+
 	/// <summary>
 	/// Adds no members; all column handling comes from the base class.
 	/// </summary>

@@ -2,13 +2,16 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Imports;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPartTransLocationCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+        string Code { get; set; }
+    }
+
 	[System.CodeDom.Compiler.GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class PartTransLocationCollectionBase : ComponentCodeCollection, IPartTransLocationCollectionBase
 	{

@@ -10,6 +10,8 @@ namespace Welririx.Inventory
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
 
+
+    public interface IPartTransReasonBase : Welririx.Core.Business.IComponentCode { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class PartTransReasonBase  : ComponentCode, IPartTransReasonBase
     {

@@ -6,13 +6,13 @@ namespace Welririx.Inventory
 
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Utilities;
-    using Welririx.Core.Security;
 
     /// <summary>
     /// Concrete reason-code component; the base class supplies table layout, field access and
     /// effective-date rules, this class wraps persistence in transactions.
     /// </summary>
+
+    public interface IPartTransReason : IPartTransReasonBase { }
     [Serializable()]
     public class PartTransReason  : PartTransReasonBase, IPartTransReason
     {

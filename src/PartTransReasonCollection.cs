@@ -3,14 +3,13 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Material;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Transaction;
 namespace Welririx.Inventory
 {
+    public interface IPartTransReasonCollection : IPartTransReasonCollectionBase { }
+
 	#region 'PartTransReasonCollection' Class Implementation
 
 	[System.Serializable]

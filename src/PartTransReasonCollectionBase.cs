@@ -3,14 +3,16 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Material;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Transaction;
 namespace Welririx.Inventory
 {
+    public interface IPartTransReasonCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+        string Code { get; set; }
+    }
+
 #region 'PartTransReasonCollectionBase' Class Implementation
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -2,11 +2,11 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
-using Welririx.Utility;
-using Welririx.Conversions;
 
 namespace Welririx.Inventory
 {
+    public interface IPriority : IPriorityBase { }
+
 	#pragma warning disable	// Disable All Warnings
 
 	/// <summary>

@@ -3,21 +3,13 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Cache;
-using Welririx.Core.History;
-using Welririx.Core.Services;
-using Welririx.Core.Services.Client;
-using Welririx.License;
 using Welririx.Core.Data;
-using Welririx.Collections;
 using Welririx.Core.Business;
-using Welririx.Utility;
-using Welririx.Conversions;
-using Welririx.Attachments;
-using Welririx.Utility.Exporters;
 
 namespace Welririx.Inventory
 {
+    public interface IPriorityBase : Welririx.Core.Business.IComponentCode { }
+
 	#pragma warning disable	// Disable All Warnings
 
 	/// <summary>

@@ -1,4 +1,8 @@
 namespace Welririx.Inventory {
+    public interface IUnitOfMeasureBase : Welririx.Core.Business.IComponentCode { }
+
+    public interface IUnitOfMeasure : IUnitOfMeasureBase { }
+
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Component Generator 8.4.0.0", "8.4.0.0")]
   public abstract class UnitOfMeasureBase : Welririx.Core.ComponentCode, IUnitOfMeasureBase {

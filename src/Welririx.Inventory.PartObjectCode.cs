@@ -11,6 +11,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IPartObjectCode : IPartObjectCodeBase { }
+
     [Serializable()]
     public class PartObjectCode : PartObjectCodeBase, IPartObjectCode
     {

@@ -12,6 +12,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IPartObjectCodeBase : Welririx.Core.Business.IComponentCode { }
+
     //*****************************************************************************
     //
     // CLASS:       PartObjectCodeBase
