@@ -69,10 +69,30 @@ namespace Welririx.Core.Business
         public bool IsDirty(string column) => DataStore.IsDirty(UnderlyingDataStore, column);
         public bool IsNull(string column) => DataStore.IsNull(UnderlyingDataStore, column);
 
-        public virtual object GetDataValue(string name) => DataStore.Get(UnderlyingDataStore, name);
+        /// <summary>The value of a column of the data store, loading the row first when it can.</summary>
+        public virtual object GetDataValue(string name)
+        {
+            if (CanAutoLoad(name)) LoadByKey();
+            return DataStore.Get(UnderlyingDataStore, name);
+        }
 
-        public virtual Result SetDataValue(string name, object value) =>
-            new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "", Convert.ToString(value)));
+        /// <summary>Sets a column of the data store: of the field's type, marked dirty and null or not; a key change unloads.</summary>
+        public virtual Result SetDataValue(string name, object value)
+        {
+            var field = DataStore.Field(UnderlyingDataStore, name);
+            if (field == null || !DataStore.HasColumn(UnderlyingDataStore, name) || (value != null && !field.FieldType.IsInstanceOfType(value)))
+                return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, field?.FieldType.ToString() ?? "", Convert.ToString(value)));
+            if (CanAutoLoad(name)) LoadByKey();
+            value = value ?? DataStore.Default(field.FieldType);
+            if (!Equals(field.GetValue(UnderlyingDataStore), value))
+            {
+                DataStore.SetDirty(UnderlyingDataStore, name);
+                field.SetValue(UnderlyingDataStore, value);
+                if (KeyColumns.Any(k => string.Equals(k.Column, name, StringComparison.OrdinalIgnoreCase))) { IsValid = false; IsLoaded = false; }
+            }
+            DataStore.SetNull(UnderlyingDataStore, name, IsEmptyValue(value));
+            return Result.Success;
+        }
 
         public virtual void SetDefaultValues() { }
 
