@@ -37,6 +37,33 @@ class Program
         loadedHazard.Code = "FLAM";
         Report("load hazard code FLAM", loadedHazard.LoadByKey());
         Console.WriteLine($"  hazard code {loadedHazard.Code}: {loadedHazard.Description}, effective {loadedHazard.IsEffective}");
+
+        var substitute = ServerApplication.NewComponent<IPartCatalog>(user);
+        substitute.PartNumber = "BOLT-10-ALT";
+        substitute.Description = "Bolt 10 mm, other make";
+        Report("add part BOLT-10-ALT", substitute.Add());
+        var component = ServerApplication.NewComponent<IPartCatalog>(user);
+        component.PartNumber = "NUT-10";
+        component.Description = "Nut 10 mm";
+        Report("add part NUT-10", component.Add());
+
+        var part = ServerApplication.NewComponent<IPartCatalog>(user);
+        part.PartNumber = "BOLT-10";
+        part.Description = "Bolt 10 mm with nut";
+        var partSubstitute = ServerApplication.NewComponent<IPartSubstitute>(user);
+        partSubstitute.Substitute = substitute;
+        part.SubstituteParts.Add(partSubstitute);
+        var kitPart = ServerApplication.NewComponent<IKitPart>(user);
+        kitPart.Kit = component;
+        kitPart.Quantity = 1;
+        part.KitParts.Add(kitPart);
+        Report("add part BOLT-10 with a substitute and a kit part", part.Add());
+
+        var loadedPart = ServerApplication.NewComponent<IPartCatalog>(user);
+        loadedPart.PartNumber = "BOLT-10";
+        Report("load part BOLT-10 by part number", loadedPart.LoadByID());
+        Console.WriteLine($"  part {loadedPart.PartNumber} (key {loadedPart.PartKey}): {loadedPart.Description}, "
+            + $"{loadedPart.SubstituteParts.Count} substitute(s), {loadedPart.KitParts.Count} kit part(s)");
         return 0;
     }
 

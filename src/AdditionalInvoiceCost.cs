@@ -6,11 +6,6 @@ namespace Welririx.Inventory {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.FormulaEngine;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Monitoring;
-	using Welririx.Core.Reporting;
-	using Welririx.Core.Utility;
 
 	/// <summary>This class represenet the Additional Invoice Cost table class. </summary>
 	[Serializable()]

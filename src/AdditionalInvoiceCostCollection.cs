@@ -6,11 +6,6 @@ namespace Welririx.Inventory {
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.FormulaEngine;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Monitoring;
-	using Welririx.Core.Utility;
-	using Welririx.Core.Reporting;
 
 	/// <summary>This class represenet the Additional Invoice Cost table collection class. </summary>
 	[Serializable()]

@@ -7,11 +7,6 @@ namespace Welririx.Inventory {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.FormulaEngine;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Monitoring;
-	using Welririx.Core.Utility;
-	using Welririx.Core.Reporting;
 
 	/// <summary>This class represenet the Additional Invoice Cost table collection base class. </summary>
 	[GeneratedCode("Sample Component Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -3,16 +3,11 @@ using System.Xml.Serialization;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Collections;
-using Welririx.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Inventory;
 using System.Collections;
-using Welririx.CAMMACore;
-using Welririx.Logging;
-using Welririx.SDK.Attachments;
 
 namespace Welririx.Inventory
 {

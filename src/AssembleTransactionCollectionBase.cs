@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using Welririx.Collections;
-using Welririx.Utilities;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

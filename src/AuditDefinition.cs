@@ -2,6 +2,11 @@ using System;
 
 namespace Welririx.Inventory
 {
+    public interface IAuditDefinition : IAuditDefinitionBase {
+        string AuditCode { get; set; }
+        int AuditDefinitionKey { get; set; }
+    }
+
     /// <summary>
     /// Persistent audit definition whose Add, Update and Delete each run the base save inside their
     /// own named transaction.

@@ -8,6 +8,10 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 namespace Welririx.Inventory
 {
+    public interface IAuditDefinitionBase : Welririx.Core.Business.IComponent {
+        int AuditDefinitionKey { get; set; }
+    }
+
 	/// <summary>
 	/// Base class for the AuditDefinition business component.
 	/// </summary>

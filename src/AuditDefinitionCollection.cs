@@ -2,6 +2,8 @@ using System;
 
 namespace Welririx.Inventory
 {
+    public interface IAuditDefinitionCollection : IAuditDefinitionCollectionBase { }
+
     /// <summary>
     /// Declaration object used by client applications.
     /// </summary>

@@ -6,11 +6,14 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.SortLinkageHelpers;
 using Welririx.Inventory;
 
 namespace Welririx.Inventory
 {
+    public interface IAuditDefinitionCollectionBase : Welririx.Core.Business.IComponentCollection {
+        System.Int32 StockArea { get; set; }
+    }
+
     /// <summary>
     /// Persistent object collection
     /// </summary>

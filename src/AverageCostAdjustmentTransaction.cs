@@ -5,7 +5,6 @@ namespace Welririx.Inventory
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Utility;
     using Welririx.Core.Attributes;
 
     /// <summary>

@@ -5,9 +5,7 @@ namespace Welririx.Inventory
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Utility;
     using Welririx.Core.Attributes;
-    using Welririx.Inventory.Resources;
     
     /// <summary>
     /// Average Cost Adjustment Transaction.

@@ -2,14 +2,9 @@ using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Administration;
-using Welririx.Core.DataAccess;
 using System.Runtime.Serialization;
-using Welririx.Core.Xml;
-using Welririx.Attachments;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Core.Messaging;
 using Welririx.Core.Attributes;
 namespace Welririx.Inventory
 {

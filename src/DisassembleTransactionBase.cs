@@ -4,16 +4,10 @@ namespace Welririx.Inventory
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using Welririx.Exceptions;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Utility;
-    using Welririx.Utility.Reflection;
-    using Welririx.Core.IntegrationServices;
-    using Welririx.Core.Calendar;
-    using Welririx.Core.ExecutableScript;
  
     /// <summary>
     /// Base class for all business logic classes. This is a generated class, 

@@ -6,11 +6,8 @@ using System.Security.Permissions;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Audit;
-using Welririx.Core.Authorization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility;
 
 namespace Welririx.Inventory
 {

@@ -4,7 +4,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using System.Runtime.Serialization;
 
 namespace Welririx.Inventory

@@ -6,24 +6,13 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 
 using Welririx.Core;
-using Welririx.Attachments;
-using Welririx.Attachments.Business;
-using Welririx.Attachments.Business.External;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Presentation;
-using Welririx.Core.Business.External;
-using Welririx.Core.Business.Services;
 using Welririx.CRM;
 using Welririx.Inventory;
 using Welririx.Inventory.MaterialsManagement;
 using Welririx.Resources;
 using Welririx.WorkManagement;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
-using Welririx.Core.Security.Authorization;
-using Welririx.Core.Security.Authentication;
-using Welririx.Core.Security.Entitlements;
-using Welririx.Core.Logging;
 
 namespace Welririx.Inventory
 {

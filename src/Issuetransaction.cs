@@ -9,7 +9,6 @@ using Welririx.Core.Data;
 using Welririx.CRM;
 using Welririx.Resources;
 using Welririx.WorkManagement;
-using Welririx.Attachments;
 using Welririx.Inventory.MaterialsManagement;
 
 namespace Welririx.Inventory 

@@ -4,12 +4,15 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.LocalizedStringUtility;
-using Welririx.Core.DynamicProperties;
 using System.Xml.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IKitPart : IKitPartBase {
+        IPartCatalog Kit { get; set; }
+        Result RemoveParentLinkage(string removeColumn);
+    }
+
 	/// <summary>
 	/// Associates an end user defined inventory type as part of an Inventory item.
 	/// </summary>

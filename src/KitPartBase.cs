@@ -8,6 +8,10 @@ namespace Welririx.Inventory
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
 
+    public interface IKitPartBase : Welririx.Core.Business.ILinkComponent {
+        double Quantity { get; set; }
+    }
+
     [GeneratedCode("Example Vendor Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class KitPartBase : LinkComponent, IKitPartBase, Welririx.Core.Business.ILinkComponent, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, IDisposable, System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager
     {

@@ -2,12 +2,14 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Monikers;
 using Welririx.Core.Business;
-using Welririx.Core.UserSources;
 
 namespace Welririx.Inventory
 {
+    public interface IKitPartCollection : IKitPartCollectionBase {
+        Result RemoveParentLinkage(string columnToRemove);
+    }
+
 	/// <summary>
 	/// A collection of KitPart objects.
 	/// </summary>

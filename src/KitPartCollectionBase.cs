@@ -3,16 +3,18 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Monikers;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.UserSources;
 using Welririx.Core.Data.Paging;
 using System.Runtime.CompilerServices;
 
 namespace Welririx.Inventory
 {
+    public interface IKitPartCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        int Kit { get; set; }
+        int Part { get; set; }
+    }
+
 	/// <summary>A collection of KitPartBase objects.</summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class KitPartCollectionBase : Welririx.Core.Business.LinkComponentCollection, Welririx.Inventory.IKitPartCollectionBase

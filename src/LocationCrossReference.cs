@@ -3,12 +3,12 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.Design;
 using Welririx.Core;
-using Welririx.Core.IL;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
 namespace Welririx.Inventory  
 {
+    public interface ILocationCrossReference : ILocationCrossReferenceBase { }
+
 	#region LocationCrossReference : Class
 	/// <summary>
 	/// <para>Represents a single LocationCrossReference in the system.</para>

@@ -8,14 +8,10 @@ namespace Welririx.Inventory
 
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
-	using Welririx.Attachments;
-	using Welririx.Core.Server;
-	using Welririx.Core.Server.InquiryCriteria;
+
+    public interface ILocationCrossReferenceBase : Welririx.Core.Business.ILinkComponent { }
 
 
 	/// <summary>

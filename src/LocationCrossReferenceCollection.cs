@@ -3,15 +3,13 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.Design;
 using Welririx.Core;
-using Welririx.Core.IL;
 using Welririx.Core.Data;
-using Welririx.Core.Auditing;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Abstractions;
-using Welririx.Core.Business.Collections;
 namespace Welririx.Inventory  
 {
+    public interface ILocationCrossReferenceCollection : ILocationCrossReferenceCollectionBase { }
+
 	#region LocationCrossReferenceCollection : Class
 	/// <summary>
 	/// <para>Represents a collection of LocationCrossReference.</para> 

@@ -4,14 +4,13 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.IL;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Abstractions;
-using Welririx.Core.Business.Collections;
 namespace Welririx.Inventory  
 {
+    public interface ILocationCrossReferenceCollectionBase : Welririx.Core.Business.ILinkComponentCollection { }
+
 	#region LocationCrossReferenceCollectionBase : Class
 	/// <summary>
 	/// <para>Represents a collection of LocationCrossReference.</para>

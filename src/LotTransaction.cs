@@ -6,6 +6,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface ILotTransaction : ILotTransactionBase { }
+
     #region Concrete Item Classes
     /// <summary>
     /// Wraps each add, update and delete in its own named transaction so a failed write leaves the

@@ -7,11 +7,12 @@ namespace Welririx.Inventory
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Utils;
-	using Welririx.Core.Security;
 	using Welririx.Core.Attributes;
 
 	using System.ComponentModel;
 	using System.Runtime.Serialization;
+
+    public interface ILotTransactionBase : Welririx.Core.Business.ILinkComponent { }
 
 	#region Summary of the PRTLTTN database table
 

@@ -10,6 +10,16 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IManufacturerCatalogCollectionBase : Welririx.Core.Business.IComponentCollection {
+        int Part { get; set; }
+    }
+
+    public interface IManufacturerCatalogCollection : IManufacturerCatalogCollectionBase { }
+
+    public interface IManufacturerCatalog : IManufacturerCatalogBase {
+        System.Int32 ManufacturerCatalogKey { get; set; }
+    }
+
 	#region ManufacturerCatalog
 
 	/// <summary>

@@ -9,6 +9,13 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory
 {
+    /// <summary>The ordinal of each column of ManufacturerCatalogBaseData.</summary>
+    public enum ManufacturerCatalogBaseColumns { ADDBY, ADDDTTM, COMMENTS, COMMENTS_SEARCH, DELETED, MFGCATKEY, MFGKEY, MFGPRTDESC, MFGPRTNO, MODBY, MODDTTM, PRTKEY, WARR, WARRPER }
+
+    public interface IManufacturerCatalogBase : Welririx.Core.Business.IComponent {
+        System.Int32 ManufacturerCatalogKey { get; set; }
+    }
+
 	/// <summary>
 	/// <include file='IncludeDoc.xml' path='//member[@name="T:Welririx.Inventory.ManufacturerCatalogBase"]/class/*'/>
 	/// </summary>

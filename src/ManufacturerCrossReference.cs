@@ -5,6 +5,11 @@ using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 namespace Welririx.Inventory {
+    public interface IManufacturerCrossReference : IManufacturerCrossReferenceBase {
+        IManufacturerCatalog ManufacturerCatalog { get; set; }
+        IVendorCatalog VendorCatalog { get; set; }
+    }
+
 	/// <summary>
 	/// This class handles the data/rules behind the inquiry and maintenance of the item manufacturer cross-reference. The table maintained to store the details for the cross-reference is PRTVMXRF.
 	/// </summary>

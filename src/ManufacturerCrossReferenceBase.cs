@@ -8,6 +8,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    /// <summary>Status of a manufacturer part, stored as one character; Empty when none is stored.</summary>
+    public enum ManufacturerStatus { Empty = 0 }
+
+    public interface IManufacturerCrossReferenceBase : Welririx.Core.Business.ILinkComponent { }
+
 	#region Header
 	/// <summary>
 	/// This is a generated class.

@@ -4,6 +4,8 @@ using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 namespace Welririx.Inventory {
+    public interface IManufacturerCrossReferenceCollection : IManufacturerCrossReferenceCollectionBase { }
+
 	/// <commentblockref name="EnhancedCollections"/>
 	[Serializable()]
 	public class ManufacturerCrossReferenceCollection :ManufacturerCrossReferenceCollectionBase, IManufacturerCrossReferenceCollection {

@@ -5,6 +5,11 @@ using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 namespace Welririx.Inventory {
+    public interface IManufacturerCrossReferenceCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        int ManufacturerCatalog { get; set; }
+        int VendorCatalog { get; set; }
+    }
+
 	#region BaseCollectionClass
 
 	/// <commentblockref name="EnhancedCollections"/>

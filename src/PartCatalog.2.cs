@@ -6,11 +6,14 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Utils;
 
 namespace Welririx.Inventory
 {
+    public interface IPartCatalogCollectionBase : Welririx.Core.Business.IComponentCollection { }
+
+    public interface IPartCatalogCollection : IPartCatalogCollectionBase { }
+
 	#region PartCatalogCollectionBase Class
 
 	/// <summary>

@@ -3,12 +3,21 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Inventory.MaterialsManagement;
-using Welririx.Inventory.Resources;
 using System;
 using System.Data.SqlClient;
 
 namespace Welririx.Inventory
 {
+    public interface IPartCatalog : IPartCatalogBase {
+        double QuantityOnOrder { get; }
+        string Description { get; set; }
+        bool IsStocked { get; set; }
+        int PartKey { get; set; }
+        string PartNumber { get; set; }
+        IStockInformationCollection PartStockInformation { get; }
+        IUnitOfMeasure StockUnitOfMeasure { get; set; }
+    }
+
 	/// <summary>
 	/// Custom implementation of partCatalog.
 	/// </summary>
@@ -17,7 +26,7 @@ namespace Welririx.Inventory
 	/// Update() or Delete() methods are called.
 	/// </remarks>
 	[Serializable]
-	public class PartCatalog : PartCatalogBase
+	public class PartCatalog : PartCatalogBase, IPartCatalog
 	{
 		#region Construction and Initialization
 
@@ -214,7 +223,7 @@ namespace Welririx.Inventory
 						// already stored for this part number, so each removed copy of the same
 						// part number gets its own value. For example, existing rows with 0 and 1
 						// give 2.
-						result = DataServices.ExecSQL(this.GetProvider(), sql, parm, out dataDataSet);
+						result += DataServices.ExecSQL(this.GetProvider(), sql, parm, out dataDataSet);
 
 						if (result.IsSuccess && !result.IsNoDataFound)
 						{

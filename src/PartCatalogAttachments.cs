@@ -2,6 +2,8 @@ using System;
 
 namespace Welririx.Inventory
 {
+    public interface IPartCatalogAttachments : IPartCatalogAttachmentsBase { }
+
 	/// <summary>
 	/// Class PartCatalogAttachments.
 	/// </summary>

@@ -2,6 +2,8 @@ using System;
 
 namespace Welririx.Inventory
 {
+    public interface IPartCatalogAttachmentsCollection : IPartCatalogAttachmentsCollectionBase { }
+
 	/// <summary>
 	/// Class PartCatalogAttachmentsCollection.
 	/// </summary>

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 
 namespace Welririx.Inventory
 {
+    public interface IPartCatalogAttachmentsCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        int Part { get; set; }
+    }
+
 	/// <summary>
 	/// Class PartCatalogAttachmentsCollectionBase.
 	/// </summary>

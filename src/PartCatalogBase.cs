@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Attachments;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Attributes;
@@ -9,6 +8,14 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IPartCatalogBase : Welririx.Core.Business.IComponent {
+        short IsDeleted { get; set; }
+        IKitPartCollection KitParts { get; }
+        IPartSubstituteCollection SubstituteParts { get; }
+        IPartSubstituteCollection PartsSubstitutedFor { get; }
+        int PartKey { get; set; }
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract class PartCatalogBase
         : Component, IPartCatalogBase

@@ -4,10 +4,15 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 
 namespace Welririx.Inventory
 {
+    public interface IPartLotInfoCollection : IPartLotInfoCollectionBase { }
+
+    public interface IPartLotInfo : IPartLotInfoBase {
+        int StockLotKey { get; set; }
+    }
+
 	/// <summary>
 	/// Part Lot Information view
 	/// </summary>

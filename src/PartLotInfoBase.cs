@@ -12,7 +12,10 @@ namespace Welririx.Inventory
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utilities;
+
+    public interface IPartLotInfoBase : Welririx.Core.Business.IComponent {
+        int StockLotKey { get; set; }
+    }
 
     /// <summary>
     /// Business Component PartLotInfoBase.

@@ -7,9 +7,10 @@ namespace Welririx.Inventory {
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
+
+    public interface IPartLotInfoCollectionBase : Welririx.Core.Business.IComponentCollection { }
     
     [GeneratedCode("Northwind Codegen Suite Rev 8.4.0.0", "8.4.0.0")]
     public class PartLotInfoCollectionBase : ComponentCollection, IPartLotInfoCollectionBase {

@@ -3,15 +3,19 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Core.Validators;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core;
 
 namespace Welririx.Inventory
 {
+    public interface IPartSubstitute : IPartSubstituteBase {
+        Welririx.Inventory.IPartCatalog Part { get; set; }
+        Result RemoveParentLinkage(string removeColumn);
+        Welririx.Inventory.IPartCatalog Substitute { get; set; }
+    }
+
 	#region Class PartSubstitute
     [Serializable]
 	public class PartSubstitute: PartSubstituteBase, IPartSubstitute 

@@ -4,15 +4,18 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Core.Validators;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core;
 
 namespace Welririx.Inventory
 {
+    /// <summary>The ordinal of each column of PartSubstituteBaseData.</summary>
+    public enum PartSubstituteProperties { ADDBY, ADDDTTM, MODBY, MODDTTM, PRTKEY, SUBPRTKEY }
+
+    public interface IPartSubstituteBase : Welririx.Core.Business.ILinkComponent { }
+
     #region Class PartSubstituteBase
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
 	public abstract class PartSubstituteBase: LinkComponent, IPartSubstituteBase 

@@ -5,13 +5,18 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
-using Welririx.Common;
-using Welririx.Core.Security.Auth;
-using Welririx.Core.Caching;
 
 namespace Welririx.Inventory
 {
+    public interface IPartSubstituteCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        int Part { get; set; }
+        int Substitute { get; set; }
+    }
+
+    public interface IPartSubstituteCollection : IPartSubstituteCollectionBase {
+        Result RemoveParentLinkage(string columnToRemove);
+    }
+
 [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class PartSubstituteCollectionBase : LinkComponentCollection,
 		IPartSubstituteCollectionBase

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.BusinessLogic.Attachments;
 
 namespace Welririx.Inventory
 {

@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.BusinessLogic.Attachments;
 
 namespace Welririx.Inventory
 {

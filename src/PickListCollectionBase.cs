@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Utils;
-using Welririx.Core.BusinessLogic.Attachments;
 
 namespace Welririx.Inventory
 {

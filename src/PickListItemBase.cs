@@ -8,8 +8,6 @@ namespace Welririx.Inventory
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Metadata;
-    using Welririx.Core.Security;
 
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute(AssemblyInfo.CodeGeneratorName, AssemblyInfo.CodeGeneratorVersion)]

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.DataAccess;
 using System;
 using System.ComponentModel;
 using System.Collections;

@@ -7,6 +7,13 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface ILotTransactionCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        Int32 StockInformation { get; set; }
+        Int32 StockLotKey { get; set; }
+    }
+
+    public interface ILotTransactionCollection : ILotTransactionCollectionBase { }
+
     #region Concrete Collection Classes
     [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class LotTransactionCollectionBase : LinkComponentCollection, ILotTransactionCollectionBase

@@ -11,7 +11,6 @@ namespace Welririx.Inventory
 	using Welririx.Core.Business;
 	using System.Data;
 	using System.Xml.Serialization;
-	using Welririx.Common;
 	using Welririx.Inventory.MaterialsManagement;
 	
 

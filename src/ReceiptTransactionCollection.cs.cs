@@ -1,11 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Filters;
-using Welririx.Security;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Identifiers;
 
 namespace Welririx.Inventory
 {

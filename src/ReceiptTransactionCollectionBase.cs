@@ -7,9 +7,7 @@ namespace Welririx.Inventory
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Data;
-	using Welririx.Core.Exceptions;
 
 	[GeneratedCode("Example Vendor Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class ReceiptTransactionCollectionBase : Welririx.Inventory.TransactionCoreCollection, Welririx.Inventory.IReceiptTransactionCollectionBase

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Query;
 using Welririx.Resources;
 
 namespace Welririx.Inventory

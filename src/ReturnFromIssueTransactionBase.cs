@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

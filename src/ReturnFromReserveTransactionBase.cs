@@ -8,7 +8,6 @@ namespace Welririx.Inventory
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Utility;
 
 	using Welririx.Resources;
 

@@ -2,9 +2,7 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.UserInterface;
 using Welririx.Core.Business;
-using Welririx.Core.Search;
 
 using Welririx.Resources;
 

@@ -10,8 +10,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.Inventory.MaterialsManagement;

@@ -4,15 +4,17 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Card;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using System.CodeDom.Compiler;
 
 
 namespace Welririx.Inventory
 {
+    public interface IStockInformationBase : Welririx.Core.Business.IComponent {
+        int StockInformationKey { get; set; }
+    }
+
 	/// <summary>
 	/// StockInformationBase - auto-generated base component for the PRTSTK table.
 	/// </summary>

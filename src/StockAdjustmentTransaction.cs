@@ -4,17 +4,10 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Utility;
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Extensions;
-using Welririx.Core.KeyedItem;
-using Welririx.Core.Resource;
-using Welririx.Core.UserRepresentation;
 using Welririx.Core.Business;
-using Welririx.Core.Search;
-using Welririx.Common;
 using Welririx.Resources;
 #endregion Imports...
 

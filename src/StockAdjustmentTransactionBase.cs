@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Rules;
-using Welririx.Exceptions.Framework;
 using Welririx.Resources;
 namespace Welririx.Inventory
 {

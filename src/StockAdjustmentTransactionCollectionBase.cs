@@ -8,16 +8,8 @@ namespace Welririx.Inventory
   using System.Runtime.Serialization;
   using Welririx.Core;
   using Welririx.Core.Data;
-  using Welririx.Core.Security;
-  using Welririx.Core.Configuration;
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
-  using Welririx.Core.Marshalling;
-  using Welririx.Core.Utilities;
-  using Welririx.Common;
-  using Welririx.Transaction;
-  using Welririx.Common.Transaction;
-  using Welririx.Common.Finance.Components;
 
 
   /// <summary>

@@ -7,6 +7,15 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IStockArea : IStockAreaBase {
+        bool AreMultiplesPerLocationAllowed { get; set; }
+        Welririx.Resources.IContact DeliveryContact { get; set; }
+        string StockArea { get; set; }
+        Welririx.Resources.IEmployee StockAreaAdministrator { get; set; }
+        int StockAreaKey { get; set; }
+        IStockArea SupplyingStockArea { get; set; }
+    }
+
 	[Serializable]
 	public class StockArea: StockAreaBase, IStockArea
 	{

@@ -11,6 +11,10 @@ using Welririx.Inventory;
 using Welririx.Core.Utils;
 
 namespace Welririx.Inventory {
+    public interface IStockAreaBase : Welririx.Core.Business.IComponent {
+        int StockAreaKey { get; set; }
+    }
+
 	#region Component class: StockAreaBase
 	[GeneratedCode("Northwind Component Generator Rev 8.4.0.0","8.4.0.0")]
 	public abstract class StockAreaBase : Component, IStockAreaBase {

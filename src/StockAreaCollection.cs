@@ -3,6 +3,8 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IStockAreaCollection : IStockAreaCollectionBase { }
+
 	/// <summary>
 	/// Represents a collection of StockArea objects
 	/// </summary>

@@ -8,6 +8,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface IStockAreaCollectionBase : Welririx.Core.Business.IComponentCollection { }
+
 	/// <summary>
 	///		collection StockAreaCollectionBase. derived from Welririx.Core.Business.ComponentCollection
 	/// </summary>

@@ -1,16 +1,11 @@
 using System;
 using System.Data;
 using System.Resources;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.MessageStrategy;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.TraceManager;
-using Welririx.Inventory.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Security.Permissions;

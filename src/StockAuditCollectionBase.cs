@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Welririx.Common.Interfaces;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Util;
-using Welririx.Core.MessageStrategy;
-using Welririx.Inventory.Schema;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

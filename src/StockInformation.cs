@@ -6,6 +6,26 @@ using System.Data;
 using System.Text;
 
 namespace Welririx.Inventory {
+    public interface IStockInformation : IStockInformationBase {
+        decimal AreaAverageCost { get; set; }
+        Int16 IsDeleted { get; set; }
+        IPartCatalog Part { get; set; }
+        bool PrimaryLocation { get; set; }
+        double QuantityReserved { get; set; }
+        IStockArea StockArea { get; set; }
+        int StockInformationKey { get; set; }
+        IStockLocation StockLocation { get; set; }
+        bool AutoRequisitioned { get; set; }
+        Int16 BidPeriod { get; set; }
+        Int16 PurchaseOrderLeadTime { get; set; }
+        double ReorderLevel { get; set; }
+        double ReorderQuantity { get; set; }
+        double SeasonalDemandExtraLevel { get; set; }
+        double SeasonalDemandExtraQty { get; set; }
+        DateTime SeasonalDemandFrom { get; set; }
+        DateTime SeasonalDemandTo { get; set; }
+    }
+
   /// <summary>
   /// Provides Stock Information access to clients.
   /// </summary>

@@ -1,6 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Runtime;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
@@ -11,11 +10,19 @@ using System.Xml.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IStockInformationCollection : IStockInformationCollectionBase {
+        new IStockInformation this[int index] { get; }
+        int Part { get; set; }
+        int StockArea { get; set; }
+    }
+
     [Serializable]
     public class StockInformationCollection : StockInformationCollectionBase, IStockInformationCollection
     {
         public StockInformationCollection() : base()
         { }
+
+        IStockInformation IStockInformationCollection.this[int index] => (IStockInformation)base[index];
 
         /// <summary>
         /// Deserialization constructor; lets the collection be rebuilt from serialized state with

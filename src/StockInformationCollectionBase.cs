@@ -1,6 +1,13 @@
 #pragma warning disable 1591
 
 namespace Welririx.Inventory {
+    public interface IStockInformationCollectionBase : Welririx.Core.Business.IComponentCollection {
+        int AuditDefinition { get; set; }
+        int Part { get; set; }
+        int StockArea { get; set; }
+        int StockLocation { get; set; }
+    }
+
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor Rev 8.4.0.0", "8.4.0.0")]

@@ -7,18 +7,19 @@ using System.Xml.Serialization;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Localization;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.Messaging;
-using Welririx.Core.Messaging.Documents;
-using Welririx.DependencyFramework;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory {
+    public interface IStockLocation : IStockLocationBase {
+        Int16 IsDeleted { get; set; }
+        string LocationName { get; set; }
+        IStockInformationCollection LocationStockInformation { get; }
+        IStockArea StockArea { get; set; }
+        System.Int32 StockLocationKey { get; set; }
+    }
+
 	//--------------------------------------------------------------------------
 	// The following are defined in StockLocation.cs:
 	//   class StockLocation

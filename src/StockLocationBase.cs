@@ -6,6 +6,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IStockLocationBase : Welririx.Core.Business.IComponent {
+        System.Int32 StockLocationKey { get; set; }
+    }
+
 	/// <summary>
 	/// The StockLocationBase class provides access to Stock Location
 	/// information.

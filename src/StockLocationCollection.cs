@@ -7,6 +7,8 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IStockLocationCollection : IStockLocationCollectionBase { }
+
 	/// <summary>
 	///The class defining all the common attributes and methods of a
 	///Business Component type StockLocation

@@ -7,12 +7,14 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.DependencyFramework;
 
 namespace Welririx.Inventory {
+    public interface IStockLocationCollectionBase : Welririx.Core.Business.IComponentCollection {
+        int StockArea { get; set; }
+    }
+
 	//--------------------------------------------------------------------------
 	// Defined in StockLocationCollectionBase.cs:
 	//   class StockLocationCollectionBase

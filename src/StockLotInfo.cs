@@ -3,15 +3,19 @@ using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Loader.XmlLoader;
-using Welririx.Core.Requestor;
 using Welririx.Core.Attributes;
 using Welririx.Resources;
-using Welririx.Resources.Loader.XmlLoader;
-using Welririx.Inventory.Facility.Estimating;
 
 namespace Welririx.Inventory
 {
+    public interface IStockLotInfoCollection : IStockLotInfoCollectionBase {
+        int StockInformation { get; set; }
+    }
+
+    public interface IStockLotInfo : IStockLotInfoBase {
+        double Quantity { get; set; }
+    }
+
 	/// <summary>
 	/// CLASS:		StockLotInfo
 	/// 
@@ -147,12 +151,12 @@ namespace Welririx.Inventory
                             else
 							{
 								oRequisitionItem.RequestType = MaterialsManagement.RequisitionRequestType.StockTransfer;
-                                oRequisitionItem.SupplierStockArea.StockAreaKey = 
+                                oRequisitionItem.SupplierStockArea = 
                                     oStockArea.SupplyingStockArea.StockAreaKey;
 							}
 							//processing requisition line item
                             oRequisitionItem.ItemType = MaterialsManagement.RequisitionItemType.Part;
-                            oRequisitionItem.Part.PartKey = intPartKey;
+                            oRequisitionItem.Part = intPartKey;
 							oRequisitionItem.NeedDate = dtOn;
 							oRequisitionItem.Quantity = dReorderQty;
                             oPartCatalog = (IPartCatalog)ServerApplication.NewComponent(
@@ -174,7 +178,7 @@ namespace Welririx.Inventory
 							oRequisition.NeedDate = dtOn;
 							oRequisition.DeliveryContact.ContactKey = 
                                 oStockArea.DeliveryContact.ContactKey;
-                            oRequisition.RequestingStockArea.StockAreaKey = intSAKey;
+                            oRequisition.RequestingStockArea = intSAKey;
 							oRequisitionItem.DeliveryContact.ContactKey = 
                                 oStockArea.DeliveryContact.ContactKey;
 							// The requisition is added only if every step so far has succeeded.

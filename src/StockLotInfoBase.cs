@@ -2,15 +2,14 @@ using System;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Services;
-using Welririx.Core.Instances;
 using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IStockLotInfoBase : Welririx.Core.Business.ILinkComponent { }
+
     #region StockLotInfoBase Class
 
     /// <summary>

@@ -3,12 +3,16 @@ using System.Data;
 using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Requestor;
 using Welririx.Core.Attributes;
 using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IStockLotInfoCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        int StockInformation { get; set; }
+        int StockLot { get; set; }
+    }
+
 	/// <summary>
 	/// CLASS:		StockLotInfoCollectionBase
 	/// </summary>

@@ -4,7 +4,6 @@ namespace Welririx.Inventory
 	using System.Data;
 	using System.Collections;
 	using Welririx.Core;
-	using Welririx.Core.Diagnostics;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
     using Welririx.Core.Extensions;

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions.Business.TransactionException;
-using Welririx.Core.Exceptions.Business.PropertyValidationExceptions;
 using Welririx.Core.Extensions;
 
 namespace Welririx.Inventory

@@ -7,17 +7,9 @@ namespace Welririx.Inventory
     using System.Xml.Serialization;
 
     using Welririx.Core;
-    using Welririx.Core.XmlUtilities;
     using Welririx.Core.Extensions;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.BusinessRules;
     using Welririx.Core.Data;
-    using Welririx.Core.Resources;
-    using Welririx.Core.Security;
-    using Reflection;
-    using Welririx.Core.Logging;
-    using Welririx.Core.HelperClasses;
-    using Welririx.Requisition;
     using DataObjectUtilities = Welririx.Core.DataObjectUtilities;
 
     /// <summary>

@@ -1,31 +1,15 @@
 using System;
 
 using Welririx.Core;
-using Welririx.Core.BusinessTransaction;
 using BTypes = Welririx.Core.BusinessTransaction.Types;
 using Core = Welririx.Core;
 using Data = Welririx.Core.Data;
 using Welririx.Core.Attachments.Data;
 using Welririx.Core.Attachments.BusinessLogic;
-using Welririx.Core.SDK;
-using Welririx.Core.SDK.API;
-using Welririx.Core.SDK.API.GIS;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Common;
-using Welririx.Core.Data.Objects;
-using Welririx.Core.Data.Projection;
 using Welririx.Core.Extensions;
-using Welririx.Core.Logging;
-using Welririx.Core.Rollback;
-using Welririx.Core.Security;
-using Welririx.Core.Transaction;
-using Welririx.Core.WorkflowFunctions;
-using Welririx.Core.WrapperObjects.Parameters;
-using Welririx.Inventory.Accounting;
-using Welririx.Inventory.Interface;
-using Welririx.Inventory.AutoPriceLookup;
 
 namespace Welririx.Inventory
 {

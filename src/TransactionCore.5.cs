@@ -3,14 +3,7 @@ using System.Data.SqlClient;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.UserInfo;
-using Welririx.Core.SecurityManager;
-using Welririx.Core.Utility;
-using Welririx.Core.DataHandler;
 using Welririx.Core.Extensions;
-using Welririx.Core.Server;
-using Welririx.Core.SQLObjects.Interfaces;
-using Welririx.Core.SQLObjects;
 
 namespace Welririx.Inventory
 {

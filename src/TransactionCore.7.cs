@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Extensions;
-using Welririx.Core.Strings;
-using Welririx.Core.LocalizationServices;
 using Welririx.Resources;
 using Welririx.WorkManagement;
 

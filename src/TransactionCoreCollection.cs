@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Collections;
-using Welririx.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

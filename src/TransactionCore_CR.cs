@@ -6,7 +6,6 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Extensions;
 using Welririx.Inventory.MaterialsManagement;
 

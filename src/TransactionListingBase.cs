@@ -6,8 +6,6 @@ namespace Welririx.Inventory
 	using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Attributes;
 	
 	/// <summary>

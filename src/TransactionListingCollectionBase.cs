@@ -9,7 +9,6 @@ namespace Welririx.Inventory
 	using System.Xml.Serialization;
 	using System.Data.Common;
 	using Welririx.Inventory;
-	using Welririx.Core.Utility;
 	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;

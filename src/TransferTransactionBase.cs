@@ -2,29 +2,16 @@ namespace Welririx.Inventory {
 	using System;
 	using System.Data;
 	using System.ComponentModel;
-	using Hansen.Core;
-	using Hansen.Core.Messaging;
-	using Hansen.Core.Messaging.Protocol;
-	using Hansen.Core.Naming;
-	using Hansen.Core.BusinessServices;
-	using Hansen.Core.Attributes;
-	using Hansen.Core.Cryptography;
-	using Hansen.Core.Remoting;
-	using Hansen.Core.Threading;
-	using Hansen.Core.Services;
-	using Hansen.Core.Logging;
-	using Hansen.Core.Data;
-	using Hansen.Core.Exceptions;
-	using Hansen.Core.Utilities.Tabulation;
-	using Hansen.Core.Services.StringTokens;
+	using Welririx.Core;
+	using Welririx.Core.Attributes;
+	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Core.Business;
-	using Core.Common;
 
 	[System.CodeDom.Compiler.GeneratedCode("Example Solutions - Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class TransferTransactionBase : TransactionCore, ITransferTransactionBase {
-		protected static Hansen.Core.Data.SchemaTable m_SchemaTable;
+		protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
 
 		private static object m_SchemaTableSync = new object();
 
@@ -200,7 +187,7 @@ namespace Welririx.Inventory {
 				if (Component.IsEmptyValue(value))
 				{
 					_transferTransactionBaseData.SetNull("COMMENTS");
-					_transferTransactionBaseData.COMMENTS = Hansen.Core.Business.NullDefault.StringDefault;
+					_transferTransactionBaseData.COMMENTS = Welririx.Core.Business.NullDefault.StringDefault;
 				}
 				else
 				{
@@ -220,16 +207,16 @@ namespace Welririx.Inventory {
 				if (CanAutoLoad("DSTAREAKEY"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.DSTAREAKEY == Hansen.Core.Business.NullDefault.IntDefault)
+				if (_transferTransactionBaseData.DSTAREAKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
 					_transferTransactionBaseData.DSTAREAKEY = 1;
 					_transferTransactionBaseData.SetNotNull("DSTAREAKEY");
 				}
 
-				result = GetChild("Hansen.Inventory.StockArea", "DestinationArea", out childComponent, true);
+				result = GetChild("Welririx.Inventory.StockArea", "DestinationArea", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
 					((Welririx.Inventory.IStockAreaBase) childComponent).StockAreaKey = _transferTransactionBaseData.DSTAREAKEY;
@@ -249,7 +236,7 @@ namespace Welririx.Inventory {
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.DSTAREAKEY != Hansen.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.DSTAREAKEY != value.StockAreaKey)
+				if (value == null && _transferTransactionBaseData.DSTAREAKEY != Welririx.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.DSTAREAKEY != value.StockAreaKey)
 				{
 					_transferTransactionBaseData.SetDirty("DSTAREAKEY");
 					isChanged= true;
@@ -257,12 +244,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.StockAreaKey == 0)
 				{
-					RemoveChild("Hansen.Inventory.StockArea", "DestinationArea");
+					RemoveChild("Welririx.Inventory.StockArea", "DestinationArea");
 					_transferTransactionBaseData.DSTAREAKEY = 1;
 				}
 				else
 				{
-					SetChild("Hansen.Inventory.StockArea", "DestinationArea", value);
+					SetChild("Welririx.Inventory.StockArea", "DestinationArea", value);
 					_transferTransactionBaseData.DSTAREAKEY = value.StockAreaKey;
 				}
 				_transferTransactionBaseData.SetNotNull("DSTAREAKEY");
@@ -273,41 +260,41 @@ namespace Welririx.Inventory {
 			}
 		}		
 
-		public virtual Hansen.Resources.IBudgetNumber DestinationBudgetKey {
+		public virtual Welririx.Resources.IBudgetNumber DestinationBudgetKey {
 			get { 
 				if (CanAutoLoad("DSTBGTKEY"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.DSTBGTKEY == Hansen.Core.Business.NullDefault.IntDefault)
+				if (_transferTransactionBaseData.DSTBGTKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
 					_transferTransactionBaseData.DSTBGTKEY = 1;
 					_transferTransactionBaseData.SetNotNull("DSTBGTKEY");
 				}
 
-				result = GetChild("Hansen.Resources.BudgetNumber", "DestinationBudgetKey", out childComponent, true);
+				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
-					((Hansen.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey = _transferTransactionBaseData.DSTBGTKEY;
+					((Welririx.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey = _transferTransactionBaseData.DSTBGTKEY;
 				}
 				else
 					if (childComponent != null)
 				{
-					_transferTransactionBaseData.DSTBGTKEY = ((Hansen.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey;
+					_transferTransactionBaseData.DSTBGTKEY = ((Welririx.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey;
 					InternalOnPropertyChanged("DSTBGTKEY", _transferTransactionBaseData.DSTBGTKEY);
 				}
 					
 
-					return (Hansen.Resources.IBudgetNumber) childComponent;
+					return (Welririx.Resources.IBudgetNumber) childComponent;
 			}
 			set {
 				if (CanAutoLoad("DSTBGTKEY"))
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.DSTBGTKEY != Hansen.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.DSTBGTKEY != value.BudgetNumberKey)
+				if (value == null && _transferTransactionBaseData.DSTBGTKEY != Welririx.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.DSTBGTKEY != value.BudgetNumberKey)
 				{
 					_transferTransactionBaseData.SetDirty("DSTBGTKEY");
 					isChanged= true;
@@ -315,12 +302,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.BudgetNumberKey == 0)
 				{
-					RemoveChild("Hansen.Resources.BudgetNumber", "DestinationBudgetKey");
+					RemoveChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey");
 					_transferTransactionBaseData.DSTBGTKEY = 1;
 				}
 				else
 				{
-					SetChild("Hansen.Resources.BudgetNumber", "DestinationBudgetKey", value);
+					SetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", value);
 					_transferTransactionBaseData.DSTBGTKEY = value.BudgetNumberKey;
 				}
 				_transferTransactionBaseData.SetNotNull("DSTBGTKEY");
@@ -336,16 +323,16 @@ namespace Welririx.Inventory {
 				if (CanAutoLoad("DSTSTKKEY"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.DSTSTKKEY == Hansen.Core.Business.NullDefault.IntDefault)
+				if (_transferTransactionBaseData.DSTSTKKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
 					_transferTransactionBaseData.DSTSTKKEY = 1;
 					_transferTransactionBaseData.SetNotNull("DSTSTKKEY");
 				}
 
-				result = GetChild("Hansen.Inventory.StockInformation", "DestinationStockedPart", out childComponent, true);
+				result = GetChild("Welririx.Inventory.StockInformation", "DestinationStockedPart", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
 					((Welririx.Inventory.IStockInformationBase) childComponent).StockInformationKey = _transferTransactionBaseData.DSTSTKKEY;
@@ -365,7 +352,7 @@ namespace Welririx.Inventory {
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.DSTSTKKEY != Hansen.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.DSTSTKKEY != value.StockInformationKey)
+				if (value == null && _transferTransactionBaseData.DSTSTKKEY != Welririx.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.DSTSTKKEY != value.StockInformationKey)
 				{
 					_transferTransactionBaseData.SetDirty("DSTSTKKEY");
 					isChanged= true;
@@ -373,12 +360,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.StockInformationKey == 0)
 				{
-					RemoveChild("Hansen.Inventory.StockInformation", "DestinationStockedPart");
+					RemoveChild("Welririx.Inventory.StockInformation", "DestinationStockedPart");
 					_transferTransactionBaseData.DSTSTKKEY = 1;
 				}
 				else
 				{
-					SetChild("Hansen.Inventory.StockInformation", "DestinationStockedPart", value);
+					SetChild("Welririx.Inventory.StockInformation", "DestinationStockedPart", value);
 					_transferTransactionBaseData.DSTSTKKEY = value.StockInformationKey;
 				}
 				_transferTransactionBaseData.SetNotNull("DSTSTKKEY");
@@ -411,7 +398,7 @@ namespace Welririx.Inventory {
 				if (Component.IsEmptyValue(value))
 				{
 					_transferTransactionBaseData.SetNull("PRTSTRN");
-					_transferTransactionBaseData.PRTSTRN = Hansen.Core.Business.NullDefault.DoubleDefault;
+					_transferTransactionBaseData.PRTSTRN = Welririx.Core.Business.NullDefault.DoubleDefault;
 				}
 				else
 				{
@@ -426,41 +413,41 @@ namespace Welririx.Inventory {
 			}
 		}		
 
-		public virtual Hansen.Resources.IEmployee ReceivedBy {
+		public virtual Welririx.Resources.IEmployee ReceivedBy {
 			get { 
 				if (CanAutoLoad("RECVEMP"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.RECVEMP == Hansen.Core.Business.NullDefault.StringDefault)
+				if (_transferTransactionBaseData.RECVEMP == Welririx.Core.Business.NullDefault.StringDefault)
 				{
 					_transferTransactionBaseData.RECVEMP = " ";
 					_transferTransactionBaseData.SetNotNull("RECVEMP");
 				}
 
-				result = GetChild("Hansen.Resources.Employee", "ReceivedBy", out childComponent, true);
+				result = GetChild("Welririx.Resources.Employee", "ReceivedBy", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
-					((Hansen.Resources.IEmployeeBase) childComponent).EmployeeID = _transferTransactionBaseData.RECVEMP;
+					((Welririx.Resources.IEmployeeBase) childComponent).EmployeeID = _transferTransactionBaseData.RECVEMP;
 				}
 				else
 					if (childComponent != null)
 				{
-					_transferTransactionBaseData.RECVEMP = ((Hansen.Resources.IEmployeeBase) childComponent).EmployeeID;
+					_transferTransactionBaseData.RECVEMP = ((Welririx.Resources.IEmployeeBase) childComponent).EmployeeID;
 					InternalOnPropertyChanged("RECVEMP", _transferTransactionBaseData.RECVEMP);
 				}
 					
 
-					return (Hansen.Resources.IEmployee) childComponent;
+					return (Welririx.Resources.IEmployee) childComponent;
 			}
 			set {
 				if (CanAutoLoad("RECVEMP"))
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.RECVEMP != Hansen.Core.Business.NullDefault.StringDefault  || value != null && _transferTransactionBaseData.RECVEMP != value.EmployeeID)
+				if (value == null && _transferTransactionBaseData.RECVEMP != Welririx.Core.Business.NullDefault.StringDefault  || value != null && _transferTransactionBaseData.RECVEMP != value.EmployeeID)
 				{
 					_transferTransactionBaseData.SetDirty("RECVEMP");
 					isChanged= true;
@@ -468,12 +455,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.EmployeeID == "")
 				{
-					RemoveChild("Hansen.Resources.Employee", "ReceivedBy");
+					RemoveChild("Welririx.Resources.Employee", "ReceivedBy");
 					_transferTransactionBaseData.RECVEMP = " ";
 				}
 				else
 				{
-					SetChild("Hansen.Resources.Employee", "ReceivedBy", value);
+					SetChild("Welririx.Resources.Employee", "ReceivedBy", value);
 					_transferTransactionBaseData.RECVEMP = value.EmployeeID;
 				}
 				_transferTransactionBaseData.SetNotNull("RECVEMP");
@@ -489,16 +476,16 @@ namespace Welririx.Inventory {
 				if (CanAutoLoad("REQLINEITEM"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.REQLINEITEM == Hansen.Core.Business.NullDefault.IntDefault)
+				if (_transferTransactionBaseData.REQLINEITEM == Welririx.Core.Business.NullDefault.IntDefault)
 				{
 					_transferTransactionBaseData.REQLINEITEM = 1;
 					_transferTransactionBaseData.SetNotNull("REQLINEITEM");
 				}
 
-				result = GetChild("Hansen.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem", out childComponent, true);
+				result = GetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
 					((Welririx.Inventory.MaterialsManagement.ILineItemSingleBase) childComponent).LineItemSingleKey = _transferTransactionBaseData.REQLINEITEM;
@@ -518,7 +505,7 @@ namespace Welririx.Inventory {
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.REQLINEITEM != Hansen.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.REQLINEITEM != value.LineItemSingleKey)
+				if (value == null && _transferTransactionBaseData.REQLINEITEM != Welririx.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.REQLINEITEM != value.LineItemSingleKey)
 				{
 					_transferTransactionBaseData.SetDirty("REQLINEITEM");
 					isChanged= true;
@@ -526,12 +513,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.LineItemSingleKey == 0)
 				{
-					RemoveChild("Hansen.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem");
+					RemoveChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem");
 					_transferTransactionBaseData.REQLINEITEM = 1;
 				}
 				else
 				{
-					SetChild("Hansen.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem", value);
+					SetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem", value);
 					_transferTransactionBaseData.REQLINEITEM = value.LineItemSingleKey;
 				}
 				_transferTransactionBaseData.SetNotNull("REQLINEITEM");
@@ -542,41 +529,41 @@ namespace Welririx.Inventory {
 			}
 		}		
 
-		public virtual Hansen.Resources.IBudgetNumber SourceBudgetKey {
+		public virtual Welririx.Resources.IBudgetNumber SourceBudgetKey {
 			get { 
 				if (CanAutoLoad("SRCBGTKEY"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.SRCBGTKEY == Hansen.Core.Business.NullDefault.IntDefault)
+				if (_transferTransactionBaseData.SRCBGTKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
 					_transferTransactionBaseData.SRCBGTKEY = 1;
 					_transferTransactionBaseData.SetNotNull("SRCBGTKEY");
 				}
 
-				result = GetChild("Hansen.Resources.BudgetNumber", "SourceBudgetKey", out childComponent, true);
+				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
-					((Hansen.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey = _transferTransactionBaseData.SRCBGTKEY;
+					((Welririx.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey = _transferTransactionBaseData.SRCBGTKEY;
 				}
 				else
 					if (childComponent != null)
 				{
-					_transferTransactionBaseData.SRCBGTKEY = ((Hansen.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey;
+					_transferTransactionBaseData.SRCBGTKEY = ((Welririx.Resources.IBudgetNumberBase) childComponent).BudgetNumberKey;
 					InternalOnPropertyChanged("SRCBGTKEY", _transferTransactionBaseData.SRCBGTKEY);
 				}
 					
 
-					return (Hansen.Resources.IBudgetNumber) childComponent;
+					return (Welririx.Resources.IBudgetNumber) childComponent;
 			}
 			set {
 				if (CanAutoLoad("SRCBGTKEY"))
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.SRCBGTKEY != Hansen.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.SRCBGTKEY != value.BudgetNumberKey)
+				if (value == null && _transferTransactionBaseData.SRCBGTKEY != Welririx.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.SRCBGTKEY != value.BudgetNumberKey)
 				{
 					_transferTransactionBaseData.SetDirty("SRCBGTKEY");
 					isChanged= true;
@@ -584,12 +571,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.BudgetNumberKey == 0)
 				{
-					RemoveChild("Hansen.Resources.BudgetNumber", "SourceBudgetKey");
+					RemoveChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey");
 					_transferTransactionBaseData.SRCBGTKEY = 1;
 				}
 				else
 				{
-					SetChild("Hansen.Resources.BudgetNumber", "SourceBudgetKey", value);
+					SetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", value);
 					_transferTransactionBaseData.SRCBGTKEY = value.BudgetNumberKey;
 				}
 				_transferTransactionBaseData.SetNotNull("SRCBGTKEY");
@@ -621,7 +608,7 @@ namespace Welririx.Inventory {
 				if (Component.IsEmptyValue(value))
 				{
 					_transferTransactionBaseData.SetNull("TRNNO");
-					_transferTransactionBaseData.TRNNO = Hansen.Core.Business.NullDefault.IntDefault;
+					_transferTransactionBaseData.TRNNO = Welririx.Core.Business.NullDefault.IntDefault;
 				}
 				else
 				{
@@ -640,16 +627,16 @@ namespace Welririx.Inventory {
 
 		public virtual ITransactionListing TransactionNumber_Reference {
 			get { 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.TRNNO == Hansen.Core.Business.NullDefault.IntDefault)
+				if (_transferTransactionBaseData.TRNNO == Welririx.Core.Business.NullDefault.IntDefault)
 				{
 					_transferTransactionBaseData.TRNNO = 1;
 					_transferTransactionBaseData.SetNotNull("TRNNO");
 				}
 
-				result = GetChild("Hansen.Inventory.TransactionListing", "TransactionNumber_Reference", out childComponent, true);
+				result = GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
 					((Welririx.Inventory.ITransactionListingBase) childComponent).TransactionNumber = _transferTransactionBaseData.TRNNO;
@@ -668,7 +655,7 @@ namespace Welririx.Inventory {
 				bool isChanged = false;
 				bool isPrimaryKeyValueChanged = false;
 
-				if (value == null && _transferTransactionBaseData.TRNNO != Hansen.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.TRNNO != value.TransactionNumber)
+				if (value == null && _transferTransactionBaseData.TRNNO != Welririx.Core.Business.NullDefault.IntDefault  || value != null && _transferTransactionBaseData.TRNNO != value.TransactionNumber)
 				{
 					_transferTransactionBaseData.SetDirty("TRNNO");
 					isPrimaryKeyValueChanged = true;
@@ -679,12 +666,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.TransactionNumber == 0)
 				{
-					RemoveChild("Hansen.Inventory.TransactionListing", "TransactionNumber_Reference");
+					RemoveChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference");
 					_transferTransactionBaseData.TRNNO = 1;
 				}
 				else
 				{
-					SetChild("Hansen.Inventory.TransactionListing", "TransactionNumber_Reference", value);
+					SetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", value);
 					_transferTransactionBaseData.TRNNO = value.TransactionNumber;
 				}
 				_transferTransactionBaseData.SetNotNull("TRNNO");
@@ -703,16 +690,16 @@ namespace Welririx.Inventory {
 				if (CanAutoLoad("TRNREAS"))
 				LoadByKey();
 
-				Hansen.Core.Result result = null;
-				Hansen.Core.Business.IComponent childComponent = null;
+				Welririx.Core.Result result = null;
+				Welririx.Core.Business.IComponent childComponent = null;
 
-				if (_transferTransactionBaseData.TRNREAS == Hansen.Core.Business.NullDefault.StringDefault)
+				if (_transferTransactionBaseData.TRNREAS == Welririx.Core.Business.NullDefault.StringDefault)
 				{
 					_transferTransactionBaseData.TRNREAS = " ";
 					_transferTransactionBaseData.SetNotNull("TRNREAS");
 				}
 
-				result = GetChild("Hansen.Inventory.PartTransReason", "TransferReason", out childComponent, true);
+				result = GetChild("Welririx.Inventory.PartTransReason", "TransferReason", out childComponent, true);
 				if(result[0].Code == Result.FIND_COMPONENT_NOT_FOUND)
 				{
 					((Welririx.Inventory.IPartTransReason) childComponent).Code = _transferTransactionBaseData.TRNREAS;
@@ -732,7 +719,7 @@ namespace Welririx.Inventory {
 				LoadByKey();
 				bool isChanged = false;
 
-				if (value == null && _transferTransactionBaseData.TRNREAS != Hansen.Core.Business.NullDefault.StringDefault  || value != null && _transferTransactionBaseData.TRNREAS != value.Code)
+				if (value == null && _transferTransactionBaseData.TRNREAS != Welririx.Core.Business.NullDefault.StringDefault  || value != null && _transferTransactionBaseData.TRNREAS != value.Code)
 				{
 					_transferTransactionBaseData.SetDirty("TRNREAS");
 					isChanged= true;
@@ -740,12 +727,12 @@ namespace Welririx.Inventory {
 
 				if (value == null || value.Code == "")
 				{
-					RemoveChild("Hansen.Inventory.PartTransReason", "TransferReason");
+					RemoveChild("Welririx.Inventory.PartTransReason", "TransferReason");
 					_transferTransactionBaseData.TRNREAS = " ";
 				}
 				else
 				{
-					SetChild("Hansen.Inventory.PartTransReason", "TransferReason", value);
+					SetChild("Welririx.Inventory.PartTransReason", "TransferReason", value);
 					_transferTransactionBaseData.TRNREAS = value.Code;
 				}
 				_transferTransactionBaseData.SetNotNull("TRNREAS");
@@ -763,7 +750,7 @@ namespace Welririx.Inventory {
 			}
 		}
 
-		[Hansen.Core.Attributes.ClientVisibility(Hansen.Core.Attributes.ClientVisibility.VisibilityLevel.AllowReadButProtectAgainstUpdates)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.AllowReadButProtectAgainstUpdates)]
 		public override IComponentData UnderlyingDataStore {
 			get {
 				return _transferTransactionBaseData;
@@ -791,12 +778,12 @@ namespace Welririx.Inventory {
 				tempResult = DestinationArea.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "DestinationArea"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "DestinationArea"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("DSTAREAKEY") && !DestinationArea.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) DestinationArea).IsLoaded)
+				else if (IsDirty("DSTAREAKEY") && !DestinationArea.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) DestinationArea).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "DestinationArea"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "DestinationArea"));
 				}
 				else
 					DestinationArea = DestinationArea;
@@ -808,12 +795,12 @@ namespace Welririx.Inventory {
 				tempResult = DestinationBudgetKey.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "DestinationBudgetKey"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "DestinationBudgetKey"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("DSTBGTKEY") && !DestinationBudgetKey.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) DestinationBudgetKey).IsLoaded)
+				else if (IsDirty("DSTBGTKEY") && !DestinationBudgetKey.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) DestinationBudgetKey).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "DestinationBudgetKey"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "DestinationBudgetKey"));
 				}
 				else
 					DestinationBudgetKey = DestinationBudgetKey;
@@ -825,12 +812,12 @@ namespace Welririx.Inventory {
 				tempResult = DestinationStockedPart.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "DestinationStockedPart"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "DestinationStockedPart"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("DSTSTKKEY") && !DestinationStockedPart.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) DestinationStockedPart).IsLoaded)
+				else if (IsDirty("DSTSTKKEY") && !DestinationStockedPart.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) DestinationStockedPart).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "DestinationStockedPart"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "DestinationStockedPart"));
 				}
 				else
 					DestinationStockedPart = DestinationStockedPart;
@@ -842,12 +829,12 @@ namespace Welririx.Inventory {
 				tempResult = ReceivedBy.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "ReceivedBy"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "ReceivedBy"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("RECVEMP") && !ReceivedBy.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) ReceivedBy).IsLoaded)
+				else if (IsDirty("RECVEMP") && !ReceivedBy.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) ReceivedBy).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "ReceivedBy"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "ReceivedBy"));
 				}
 				else
 					ReceivedBy = ReceivedBy;
@@ -859,12 +846,12 @@ namespace Welririx.Inventory {
 				tempResult = RequisitionLineItem.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "RequisitionLineItem"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "RequisitionLineItem"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("REQLINEITEM") && !RequisitionLineItem.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) RequisitionLineItem).IsLoaded)
+				else if (IsDirty("REQLINEITEM") && !RequisitionLineItem.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) RequisitionLineItem).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "RequisitionLineItem"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "RequisitionLineItem"));
 				}
 				else
 					RequisitionLineItem = RequisitionLineItem;
@@ -876,12 +863,12 @@ namespace Welririx.Inventory {
 				tempResult = SourceBudgetKey.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "SourceBudgetKey"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "SourceBudgetKey"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("SRCBGTKEY") && !SourceBudgetKey.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) SourceBudgetKey).IsLoaded)
+				else if (IsDirty("SRCBGTKEY") && !SourceBudgetKey.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) SourceBudgetKey).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "SourceBudgetKey"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "SourceBudgetKey"));
 				}
 				else
 					SourceBudgetKey = SourceBudgetKey;
@@ -893,12 +880,12 @@ namespace Welririx.Inventory {
 				tempResult = TransactionNumber_Reference.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "TransactionNumber_Reference"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "TransactionNumber_Reference"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("TRNNO") && !TransactionNumber_Reference.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) TransactionNumber_Reference).IsLoaded)
+				else if (IsDirty("TRNNO") && !TransactionNumber_Reference.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) TransactionNumber_Reference).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "TransactionNumber_Reference"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "TransactionNumber_Reference"));
 				}
 				else
 					TransactionNumber_Reference = TransactionNumber_Reference;
@@ -910,12 +897,12 @@ namespace Welririx.Inventory {
 				tempResult = TransferReason.CheckInDatabase();
 				if (!(tempResult.IsSuccess))
 				{
-					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidRecord"), "TransferReason"));
+					result = result.Add(new Result(Result.CHILD_COMPONENT_INCORRECT, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidRecord"), "TransferReason"));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("TRNREAS") && !TransferReason.IsEffective && ((Hansen.Core.Business.IReadOnlyComponent) TransferReason).IsLoaded)
+				else if (IsDirty("TRNREAS") && !TransferReason.IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) TransferReason).IsLoaded)
 				{
-					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorNotEffective"), "TransferReason"));
+					result = result.Add(new Result(Result.LOOKUP_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorNotEffective"), "TransferReason"));
 				}
 				else
 					TransferReason = TransferReason;
@@ -1079,7 +1066,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_DSTAREAKEY to PRTAREA.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_DSTAREAKEY1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_DSTAREAKEY1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_DSTAREAKEY1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_DSTAREAKEY1.Name = "FK_PRTTRNT_DSTAREAKEY";
 				FK_PRTTRNT_DSTAREAKEY1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1095,7 +1082,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_DSTBGTKEY to BUDGETNUMBER.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_DSTBGTKEY1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_DSTBGTKEY1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_DSTBGTKEY1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_DSTBGTKEY1.Name = "FK_PRTTRNT_DSTBGTKEY";
 				FK_PRTTRNT_DSTBGTKEY1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1111,7 +1098,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_DSTSTKKEY to PRTSTK.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_DSTSTKKEY1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_DSTSTKKEY1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_DSTSTKKEY1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_DSTSTKKEY1.Name = "FK_PRTTRNT_DSTSTKKEY";
 				FK_PRTTRNT_DSTSTKKEY1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1127,7 +1114,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_RECVEMP to EMPLOYEE.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_RECVEMP1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_RECVEMP1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_RECVEMP1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_RECVEMP1.Name = "FK_PRTTRNT_RECVEMP";
 				FK_PRTTRNT_RECVEMP1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1143,7 +1130,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_REQLINEITEM to LINEITEMSINGLE.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_REQLINEITEM1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_REQLINEITEM1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_REQLINEITEM1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_REQLINEITEM1.Name = "FK_PRTTRNT_REQLINEITEM";
 				FK_PRTTRNT_REQLINEITEM1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1159,7 +1146,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_SRCBGTKEY to BUDGETNUMBER.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_SRCBGTKEY1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_SRCBGTKEY1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_SRCBGTKEY1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_SRCBGTKEY1.Name = "FK_PRTTRNT_SRCBGTKEY";
 				FK_PRTTRNT_SRCBGTKEY1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1175,7 +1162,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_STKAREAKEY to PRTAREA.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_STKAREAKEY1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_STKAREAKEY1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_STKAREAKEY1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_STKAREAKEY1.Name = "FK_PRTTRNT_STKAREAKEY";
 				FK_PRTTRNT_STKAREAKEY1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1191,7 +1178,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_STKKEY to PRTSTK.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_STKKEY1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_STKKEY1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_STKKEY1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_STKKEY1.Name = "FK_PRTTRNT_STKKEY";
 				FK_PRTTRNT_STKKEY1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1207,7 +1194,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_TRNEMP to EMPLOYEE.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_TRNEMP1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_TRNEMP1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_TRNEMP1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_TRNEMP1.Name = "FK_PRTTRNT_TRNEMP";
 				FK_PRTTRNT_TRNEMP1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1223,7 +1210,7 @@ namespace Welririx.Inventory {
 			// Relation: FK_PRTTRNT_TRNREAS to PRTTRREAS.
 			if (!(oFKRelationships.ContainsKey("FK_PRTTRNT_TRNREAS1")))
 			{
-				Hansen.Core.Data.CRelation FK_PRTTRNT_TRNREAS1 = new Hansen.Core.Data.CRelation();
+				Welririx.Core.Data.CRelation FK_PRTTRNT_TRNREAS1 = new Welririx.Core.Data.CRelation();
 				
 				FK_PRTTRNT_TRNREAS1.Name = "FK_PRTTRNT_TRNREAS";
 				FK_PRTTRNT_TRNREAS1.FromProdFamAndTable = "Inventory.PRTTRNT";
@@ -1239,7 +1226,7 @@ namespace Welririx.Inventory {
 			return result;
 		}
 		
-		public static Result GetSchemaTable(out Hansen.Core.Data.SchemaTable oTable)
+		public static Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
 			Result result = Result.Success;
 
@@ -1249,18 +1236,18 @@ namespace Welririx.Inventory {
 				{
 					if (m_SchemaTable == null)
 					{
-					oTable = new Hansen.Core.Data.SchemaTable();
+					oTable = new Welririx.Core.Data.SchemaTable();
 					oTable.Name = "PRTTRNT";
 					oTable.Owner = "Inventory";
 					oTable.CommonID = "TransferTransaction";
 		oTable.ProductFamily = "Inventory";
 		oTable.HasNullRec = true;
-		oTable.Moniker = "Hansen.Inventory.TransferTransaction";
+		oTable.Moniker = "Welririx.Inventory.TransferTransaction";
 		oTable.TableType = Core.Data.TableType.DataTable;
 
 	// Define Table Schema columns.
 		{
-					Hansen.Core.Data.SchemaColumn SchemaColumn_ADDBY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_ADDBY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_ADDBY.Name = "ADDBY";
 					SchemaColumn_ADDBY.CommonID = "AddedBy";
 					SchemaColumn_ADDBY.DataType = "V";
@@ -1273,7 +1260,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("ADDBY", SchemaColumn_ADDBY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_ADDDTTM = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_ADDDTTM = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_ADDDTTM.Name = "ADDDTTM";
 					SchemaColumn_ADDDTTM.CommonID = "AddedDateTime";
 					SchemaColumn_ADDDTTM.DataType = "T";
@@ -1286,7 +1273,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("ADDDTTM", SchemaColumn_ADDDTTM);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_COMMENTS = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_COMMENTS = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_COMMENTS.Name = "COMMENTS";
 					SchemaColumn_COMMENTS.CommonID = "Comments";
 					SchemaColumn_COMMENTS.DataType = "L";
@@ -1299,7 +1286,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("COMMENTS", SchemaColumn_COMMENTS);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_COMMENTS_SEARCH = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_COMMENTS_SEARCH = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_COMMENTS_SEARCH.Name = "COMMENTS_SEARCH";
 					SchemaColumn_COMMENTS_SEARCH.CommonID = "";
 					SchemaColumn_COMMENTS_SEARCH.DataType = "V";
@@ -1312,7 +1299,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("COMMENTS_SEARCH", SchemaColumn_COMMENTS_SEARCH);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_DSTAREAKEY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_DSTAREAKEY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_DSTAREAKEY.Name = "DSTAREAKEY";
 					SchemaColumn_DSTAREAKEY.CommonID = "DestinationArea";
 					SchemaColumn_DSTAREAKEY.DataType = "I";
@@ -1328,7 +1315,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("DSTAREAKEY", SchemaColumn_DSTAREAKEY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_DSTBGTKEY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_DSTBGTKEY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_DSTBGTKEY.Name = "DSTBGTKEY";
 					SchemaColumn_DSTBGTKEY.CommonID = "DestinationBudgetKey";
 					SchemaColumn_DSTBGTKEY.DataType = "I";
@@ -1344,7 +1331,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("DSTBGTKEY", SchemaColumn_DSTBGTKEY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_DSTBGTNO = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_DSTBGTNO = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_DSTBGTNO.Name = "DSTBGTNO";
 					SchemaColumn_DSTBGTNO.CommonID = "DestinationBudgetNumber";
 					SchemaColumn_DSTBGTNO.DataType = "V";
@@ -1357,7 +1344,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("DSTBGTNO", SchemaColumn_DSTBGTNO);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_DSTSTKKEY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_DSTSTKKEY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_DSTSTKKEY.Name = "DSTSTKKEY";
 					SchemaColumn_DSTSTKKEY.CommonID = "DestinationStockedPart";
 					SchemaColumn_DSTSTKKEY.DataType = "I";
@@ -1373,7 +1360,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("DSTSTKKEY", SchemaColumn_DSTSTKKEY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_MODBY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_MODBY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_MODBY.Name = "MODBY";
 					SchemaColumn_MODBY.CommonID = "LastModifiedBy";
 					SchemaColumn_MODBY.DataType = "V";
@@ -1386,7 +1373,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("MODBY", SchemaColumn_MODBY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_MODDTTM = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_MODDTTM = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_MODDTTM.Name = "MODDTTM";
 					SchemaColumn_MODDTTM.CommonID = "LastModifiedDateTime";
 					SchemaColumn_MODDTTM.DataType = "T";
@@ -1399,7 +1386,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("MODDTTM", SchemaColumn_MODDTTM);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_PRTSTRN = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_PRTSTRN = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_PRTSTRN.Name = "PRTSTRN";
 					SchemaColumn_PRTSTRN.CommonID = "NumberTransferred";
 					SchemaColumn_PRTSTRN.DataType = "F";
@@ -1412,7 +1399,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("PRTSTRN", SchemaColumn_PRTSTRN);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_TRNQTY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_TRNQTY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_TRNQTY.Name = "TRNQTY";
 					SchemaColumn_TRNQTY.CommonID = "Quantity";
 					SchemaColumn_TRNQTY.DataType = "F";
@@ -1425,7 +1412,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("TRNQTY", SchemaColumn_TRNQTY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_RECVEMP = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_RECVEMP = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_RECVEMP.Name = "RECVEMP";
 					SchemaColumn_RECVEMP.CommonID = "ReceivedBy";
 					SchemaColumn_RECVEMP.DataType = "V";
@@ -1441,7 +1428,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("RECVEMP", SchemaColumn_RECVEMP);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_REQLINEITEM = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_REQLINEITEM = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_REQLINEITEM.Name = "REQLINEITEM";
 					SchemaColumn_REQLINEITEM.CommonID = "RequisitionLineItem";
 					SchemaColumn_REQLINEITEM.DataType = "I";
@@ -1457,7 +1444,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("REQLINEITEM", SchemaColumn_REQLINEITEM);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_SRCBGTKEY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_SRCBGTKEY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_SRCBGTKEY.Name = "SRCBGTKEY";
 					SchemaColumn_SRCBGTKEY.CommonID = "SourceBudgetKey";
 					SchemaColumn_SRCBGTKEY.DataType = "I";
@@ -1473,7 +1460,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("SRCBGTKEY", SchemaColumn_SRCBGTKEY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_SRCBGTNO = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_SRCBGTNO = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_SRCBGTNO.Name = "SRCBGTNO";
 					SchemaColumn_SRCBGTNO.CommonID = "SourceBudgetNumber";
 					SchemaColumn_SRCBGTNO.DataType = "V";
@@ -1486,7 +1473,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("SRCBGTNO", SchemaColumn_SRCBGTNO);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_STKAREAKEY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_STKAREAKEY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_STKAREAKEY.Name = "STKAREAKEY";
 					SchemaColumn_STKAREAKEY.CommonID = "StockArea";
 					SchemaColumn_STKAREAKEY.DataType = "I";
@@ -1502,7 +1489,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("STKAREAKEY", SchemaColumn_STKAREAKEY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_STKKEY = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_STKKEY = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_STKKEY.Name = "STKKEY";
 					SchemaColumn_STKKEY.CommonID = "StockInformation";
 					SchemaColumn_STKKEY.DataType = "I";
@@ -1518,7 +1505,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("STKKEY", SchemaColumn_STKKEY);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_TRNEMP = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_TRNEMP = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_TRNEMP.Name = "TRNEMP";
 					SchemaColumn_TRNEMP.CommonID = "TransactionBy";
 					SchemaColumn_TRNEMP.DataType = "V";
@@ -1534,7 +1521,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("TRNEMP", SchemaColumn_TRNEMP);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_TRNDTTM = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_TRNDTTM = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_TRNDTTM.Name = "TRNDTTM";
 					SchemaColumn_TRNDTTM.CommonID = "TransactionDateTime";
 					SchemaColumn_TRNDTTM.DataType = "T";
@@ -1547,7 +1534,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("TRNDTTM", SchemaColumn_TRNDTTM);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_TRNNO = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_TRNNO = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_TRNNO.Name = "TRNNO";
 					SchemaColumn_TRNNO.CommonID = "TransactionNumber";
 					SchemaColumn_TRNNO.DataType = "I";
@@ -1562,7 +1549,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("TRNNO", SchemaColumn_TRNNO);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_TRNREAS = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_TRNREAS = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_TRNREAS.Name = "TRNREAS";
 					SchemaColumn_TRNREAS.CommonID = "TransferReason";
 					SchemaColumn_TRNREAS.DataType = "V";
@@ -1578,7 +1565,7 @@ namespace Welririx.Inventory {
 
 					oTable.Columns.Add("TRNREAS", SchemaColumn_TRNREAS);
 
-					Hansen.Core.Data.SchemaColumn SchemaColumn_UNITCST = new Hansen.Core.Data.SchemaColumn();
+					Welririx.Core.Data.SchemaColumn SchemaColumn_UNITCST = new Welririx.Core.Data.SchemaColumn();
 					SchemaColumn_UNITCST.Name = "UNITCST";
 					SchemaColumn_UNITCST.CommonID = "UnitCost";
 					SchemaColumn_UNITCST.DataType = "C";
@@ -1610,7 +1597,7 @@ namespace Welririx.Inventory {
 			return null;
 		}
 
-		protected override Result GetTheSchemaTable(out Hansen.Core.Data.SchemaTable oTable)
+		protected override Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
 			Result result = Result.Success;
 			oTable = null;
@@ -1658,7 +1645,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -1688,7 +1675,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.DateTime", Convert.ToString(value));
 						}
 						break;
@@ -1718,7 +1705,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -1745,7 +1732,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -1779,7 +1766,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -1813,7 +1800,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -1843,7 +1830,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -1877,7 +1864,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -1907,7 +1894,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -1937,7 +1924,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.DateTime", Convert.ToString(value));
 						}
 						break;
@@ -1967,7 +1954,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Double", Convert.ToString(value));
 						}
 						break;
@@ -1997,7 +1984,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -2031,7 +2018,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -2065,7 +2052,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -2095,7 +2082,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -2129,7 +2116,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -2163,7 +2150,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -2193,7 +2180,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.DateTime", Convert.ToString(value));
 						}
 						break;
@@ -2223,7 +2210,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -2257,7 +2244,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToInt32(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Int32", Convert.ToString(value));
 								}						}
 						break;
@@ -2291,7 +2278,7 @@ namespace Welririx.Inventory {
 								  value = Convert.ToDouble(value);
 								  result = this.SetDataValue(name,value);
 								} catch (Exception) {
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Double", Convert.ToString(value));
 								}						}
 						break;
@@ -2321,7 +2308,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.String", Convert.ToString(value));
 						}
 						break;
@@ -2351,7 +2338,7 @@ namespace Welririx.Inventory {
 						}
 						else
 						{
-							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Hansen_Core_Business_IComponent.Component_ErrorInvalidValue"),
+							 result = new Result(Result.PROPERTY_SET_INVALID, ResultSeverity.Fault, LoadLocalString("System.Interfaces.Welririx_Core_Business_IComponent.Component_ErrorInvalidValue"),
 																							name, "System.Decimal", Convert.ToString(value));
 						}
 						break;
@@ -2364,28 +2351,28 @@ namespace Welririx.Inventory {
 		}
 
 		public override void SetDefaultValues() {
-			_transferTransactionBaseData.ADDBY = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.ADDDTTM = Hansen.Core.Business.NullDefault.DateTimeDefault;
-			_transferTransactionBaseData.COMMENTS = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.DSTAREAKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.DSTBGTKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.DSTBGTNO = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.DSTSTKKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.MODBY = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.MODDTTM = Hansen.Core.Business.NullDefault.DateTimeDefault;
-			_transferTransactionBaseData.PRTSTRN = Hansen.Core.Business.NullDefault.DoubleDefault;
-			_transferTransactionBaseData.RECVEMP = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.REQLINEITEM = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.SRCBGTKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.SRCBGTNO = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.STKAREAKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.STKKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.TRNDTTM = Hansen.Core.Business.NullDefault.DateTimeDefault;
-			_transferTransactionBaseData.TRNEMP = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.TRNNO = Hansen.Core.Business.NullDefault.IntDefault;
-			_transferTransactionBaseData.TRNQTY = Hansen.Core.Business.NullDefault.DoubleDefault;
-			_transferTransactionBaseData.TRNREAS = Hansen.Core.Business.NullDefault.StringDefault;
-			_transferTransactionBaseData.UNITCST = Hansen.Core.Business.NullDefault.DecimalDefault;
+			_transferTransactionBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_transferTransactionBaseData.COMMENTS = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.DSTAREAKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.DSTBGTKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.DSTBGTNO = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.DSTSTKKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_transferTransactionBaseData.PRTSTRN = Welririx.Core.Business.NullDefault.DoubleDefault;
+			_transferTransactionBaseData.RECVEMP = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.REQLINEITEM = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.SRCBGTKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.SRCBGTNO = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.STKAREAKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.STKKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.TRNDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_transferTransactionBaseData.TRNEMP = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.TRNNO = Welririx.Core.Business.NullDefault.IntDefault;
+			_transferTransactionBaseData.TRNQTY = Welririx.Core.Business.NullDefault.DoubleDefault;
+			_transferTransactionBaseData.TRNREAS = Welririx.Core.Business.NullDefault.StringDefault;
+			_transferTransactionBaseData.UNITCST = Welririx.Core.Business.NullDefault.DecimalDefault;
 
 			base.SetDefaultValues();
 		}

@@ -7,6 +7,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IVendorCatalog : IVendorCatalogBase {
+        int VendorCatalogKey { get; set; }
+    }
+
     /// <summary>
     /// Single catalog entry whose Add, Update and Delete each run in their own transaction; the
     /// base class supplies the internal work and the field handling.

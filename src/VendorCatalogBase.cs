@@ -9,6 +9,10 @@ using Welririx.Core.Data;
 using Welririx.Resources;
 
 namespace Welririx.Inventory{
+    public interface IVendorCatalogBase : Welririx.Core.Business.IComponent {
+        int VendorCatalogKey { get; set; }
+    }
+
 [GeneratedCode("Example Vendor - Public Sector Rev 8.4.0.0", "8.4.0.0")]
 public abstract class VendorCatalogBase : Welririx.Core.Business.Component
 	, IVendorCatalogBase

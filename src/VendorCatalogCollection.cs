@@ -6,6 +6,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IVendorCatalogCollection : IVendorCatalogCollectionBase { }
+
     /// <summary>
     /// Collection of catalog entries; all table mapping, key columns, the parent part link and
     /// field validation come from VendorCatalogCollectionBase, so its constructors only pass

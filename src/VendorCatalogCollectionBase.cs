@@ -9,6 +9,10 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.Inventory
 {
+    public interface IVendorCatalogCollectionBase : Welririx.Core.Business.IComponentCollection {
+        Int32 Part { get; set; }
+    }
+
     /// <summary>
     /// VendorCatalog Table Operations
     /// </summary>

@@ -4,6 +4,8 @@ namespace Welririx.Inventory
     using System;
     using System.Runtime.Serialization;
 
+    public interface IVendorDiscount : IVendorDiscountBase { }
+
     /// <summary>
     /// Persists one vendor discount, wrapping each add, update and delete in its own named
     /// transaction so a failed step leaves no partial write.
@@ -51,9 +53,9 @@ namespace Welririx.Inventory
                     // Rollback runs before the exception is recorded, so the transaction is closed
                     // even when the internal step throws.
                     success = success.Add(base.RollBackTransaction("A_1055_4410"));
-                    // Each operation reports its own error code: 0x7db for add, 0x7dc for update,
-                    // 0x7dd for delete.
-                    success = success.Add(new Result(0x7db, ResultSeverity.SmError, exception));
+                    // Each operation reports its own error code: 0x7ef for add, 0x7f0 for update,
+                    // 0x7f1 for delete.
+                    success = success.Add(new Result(0x7ef, ResultSeverity.SmError, exception));
                 }
             }
             // When the transaction cannot begin, its failure is returned and nothing is written.
@@ -79,7 +81,7 @@ namespace Welririx.Inventory
                 catch (Exception exception)
                 {
                     success = success.Add(base.RollBackTransaction("D_1055_4410"));
-                    success = success.Add(new Result(0x7dd, ResultSeverity.SmError, exception));
+                    success = success.Add(new Result(0x7f1, ResultSeverity.SmError, exception));
                 }
             }
             return success;
@@ -104,7 +106,7 @@ namespace Welririx.Inventory
                 catch (Exception exception)
                 {
                     success = success.Add(base.RollBackTransaction("U_1055_4410"));
-                    success = success.Add(new Result(0x7dc, ResultSeverity.SmError, exception));
+                    success = success.Add(new Result(0x7f0, ResultSeverity.SmError, exception));
                 }
             }
             return success;

@@ -6,13 +6,12 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
-using Welririx.Core.InfoMessage;
-using Welririx.Core.Transactions.Entry;
 
 namespace Welririx.Inventory
 {
+    public interface IVendorDiscountBase : Welririx.Core.Business.IComponent { }
+
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class VendorDiscountBase : Welririx.Core.Business.Component, IVendorDiscountBase
 	{

@@ -3,6 +3,8 @@ namespace Welririx.Inventory
     using System;
     using System.Runtime.Serialization;
 
+    public interface IVendorDiscountCollection : IVendorDiscountCollectionBase { }
+
     /// <summary>
     /// Holds vendor discounts; all columns, keys and the catalogue link come from the base
     /// collection.

@@ -8,6 +8,10 @@ namespace Welririx.Inventory
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
 
+    public interface IVendorDiscountCollectionBase : Welririx.Core.Business.IComponentCollection {
+        int VendorCatalog { get; set; }
+    }
+
     [GeneratedCode("Northwind Builder Rev 8.4.0.0", "8.4.0.0")]
     public class VendorDiscountCollectionBase : ComponentCollection, IVendorDiscountCollectionBase, IComponentCollection
     {

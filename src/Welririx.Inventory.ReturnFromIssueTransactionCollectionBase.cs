@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

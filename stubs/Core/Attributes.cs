@@ -24,3 +24,14 @@ namespace Welririx.Core.Attributes
         public ClientVisibility.VisibilityLevel Level { get; }
     }
 }
+
+namespace Welririx.Core.Attributes
+{
+    /// <summary>Tells a code-metrics tool to leave a long method alone; no effect here.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    public sealed class NDependIgnoreLongMethodAttribute : Attribute { }
+
+    /// <summary>Tells a code-metrics tool to leave a complex method alone; no effect here.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    public sealed class NDependIgnoreComplexMethodAttribute : Attribute { }
+}

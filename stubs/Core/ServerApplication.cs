@@ -43,6 +43,7 @@ namespace Welririx.Core
             var component = (Component)Activator.CreateInstance(Resolve(moniker));
             component.UserInfo = userInfo;
             component.Parent = parent;
+            component.Initialize();
             return component;
         }
 

@@ -56,6 +56,7 @@ namespace Welririx.Core.Business
         public abstract IComponentData UnderlyingDataStore { get; }
 
         protected virtual Result InitComponent() => Result.Success;
+        internal Result Initialize() => InitComponent();
         protected virtual Result GetTheSchemaTable(out SchemaTable oTable) { oTable = null; return Result.Success; }
         protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) => Result.Success;
 
@@ -175,18 +176,20 @@ namespace Welririx.Core.Business
 
         #region Loading
         protected bool CanAutoLoad(string column) =>
-            AutoLoad && !IsLoaded && ComponentStatus != ComponentProcessStatus.New && KeyColumns.Count > 0
+            AutoLoad && !IsLoaded && !(this is ComponentCollection) && ComponentStatus != ComponentProcessStatus.New && KeyColumns.Count > 0
             && KeyColumns.All(k => !IsNull(k.Column)) && !KeyColumns.Any(k => string.Equals(k.Column, column, StringComparison.OrdinalIgnoreCase));
 
         public Result LoadByKey() => LoadWhere(KeyColumns.Select(k => k.Column));
 
         public virtual Result LoadByID() => LoadWhere(IDColumns.Select(k => k.Column));
 
+        /// <summary>Loads by the ID columns and the unique properties a component adds to the where clause.</summary>
         public virtual Result Load()
         {
             var where = new DBOperativeCollection();
+            foreach (DBRef id in IDColumns)
+                where.Add(new IDOperative(TablesProductFamily, m_sTableName + "." + id.Column, ComparisonOperator.Equals, DataStore.Get(UnderlyingDataStore, id.Column)));
             AddUniquePropertiesToWhereClause(where);
-            if (where.Count == 0) return LoadByID();
             return LoadWith(where);
         }
 

@@ -24,10 +24,21 @@ namespace Welririx.Core.Business
         protected abstract string ChildMoniker { get; }
 
         public int MaxRecords { get; set; }
+        public bool UseParentLineage { get; set; }
         public bool AutoPage { get; set; } = true;
-        public int Count => _items.Count;
-        public IComponent this[int index] => _items[index];
-        public IEnumerator GetEnumerator() => _items.ToList().GetEnumerator();
+        public int Count => Items.Count;
+        public IComponent this[int index] => Items[index];
+        public IEnumerator GetEnumerator() => Items.ToList().GetEnumerator();
+
+        /// <summary>The children; a child collection of a loaded owner loads them on first use.</summary>
+        private List<IComponent> Items
+        {
+            get
+            {
+                if (!IsLoaded && AutoLoad && Parent != null && Parent.IsLoaded) Load();
+                return _items;
+            }
+        }
         public bool IsSynchronized => false;
         public object SyncRoot => _items;
         public void CopyTo(Array array, int index) => ((ICollection)_items).CopyTo(array, index);
@@ -73,7 +84,7 @@ namespace Welririx.Core.Business
         public Result Add(IComponent child)
         {
             if (child is Component c) c.Parent = this;
-            _items.Add(child);
+            Items.Add(child);
             return Result.Success;
         }
 
@@ -94,7 +105,9 @@ namespace Welririx.Core.Business
         /// <summary>Deletes every child held.</summary>
         public override Result Delete()
         {
-            Result result = Result.Success;
+            Result result = IsLoaded ? Result.Success : Load();
+            if (!result.IsSuccess) return result;
+            result = Result.Success;
             foreach (IComponent child in _items.ToList())
                 if (child.IsLoaded) result += child.Delete();
             if (result.IsSuccess) _items.Clear();
@@ -113,8 +126,9 @@ namespace Welririx.Core.Business
             {
                 if (owner != null) result += child.LinkToParent(owner);
                 result += child.IsLoaded ? child.Update() : child.Add();
-                if (!result.IsSuccess) break;
+                if (!result.IsSuccess) return result;
             }
+            IsLoaded = true;
             return result;
         }
 
@@ -142,6 +156,5 @@ namespace Welririx.Core.Business
     {
         protected LinkComponentCollection() { }
         protected LinkComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-        public bool UseParentLineage { get; set; }
     }
 }

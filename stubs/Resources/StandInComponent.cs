@@ -1,0 +1,100 @@
+// Stand-in support shared by the stand-ins for the missing other products (Resources, WorkManagement, CRM,
+// AssetManagement, MaterialsManagement, Core.AccessControl, Core.Attachments, Core.EventHandler): short
+// schema builders, and foreign-key children that are kept in step with the key column that names them
+// (a key set on a child is taken into the column before the row is loaded by ID or saved).
+using System;
+using System.Collections.Generic;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.StandIns
+{
+    [Serializable]
+    public abstract class StandInComponent : Component
+    {
+        private readonly Dictionary<string, (string Moniker, string Column)> _foreignKeys =
+            new Dictionary<string, (string Moniker, string Column)>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// The child component that column names. A new child takes the column's key; an existing one whose key was
+        /// set gives its key back to the column.
+        /// </summary>
+        protected IComponent ForeignKey(string moniker, string property, string column)
+        {
+            _foreignKeys[property] = (moniker, column);
+            IComponent child = null;
+            Result result = GetChild(moniker, property, ref child);
+            object key = GetDataValue(column);
+            if (result.Code == ChildCreatedCode)
+                child.PrimaryKey = key;
+            else if (!IsEmptyValue(child.PrimaryKey) && !Equals(child.PrimaryKey, key))
+                SetDataValue(column, child.PrimaryKey);
+            return child;
+        }
+
+        /// <summary>Takes the keys of the children handed out into their columns.</summary>
+        private void TakeChildKeys()
+        {
+            foreach (KeyValuePair<string, (string Moniker, string Column)> key in new List<KeyValuePair<string, (string, string)>>(_foreignKeys))
+                ForeignKey(key.Value.Moniker, key.Key, key.Value.Column);
+        }
+
+        public override Result LoadByID()
+        {
+            TakeChildKeys();
+            return base.LoadByID();
+        }
+
+        public override Result Load()
+        {
+            TakeChildKeys();
+            return base.Load();
+        }
+
+        protected override Result CheckChildrenInDatabase()
+        {
+            TakeChildKeys();
+            return base.CheckChildrenInDatabase();
+        }
+
+        /// <summary>The first letter of a one-letter code column, or empty when the column is blank.</summary>
+        protected char Letter(string column, char empty)
+        {
+            string value = (string)GetDataValue(column);
+            return string.IsNullOrEmpty(value) ? empty : value[0];
+        }
+
+        #region Schema builders
+        protected static SchemaTable NewTable(string owner, string name, string commonId, string moniker, bool hasNullRec, string productFamily = null) =>
+            new SchemaTable { Owner = owner, Name = name, CommonID = commonId, Moniker = moniker, HasNullRec = hasNullRec, ProductFamily = productFamily ?? owner };
+
+        protected static SchemaColumn AddColumn(SchemaTable table, string name, string commonId, string dataType, int length = 0, string defaultValue = "")
+        {
+            var column = new SchemaColumn { Name = name, CommonID = commonId, DataType = dataType, Length = length, ParentObject = table, DefaultValue = defaultValue };
+            table.Columns.Add(name, column);
+            return column;
+        }
+
+        /// <summary>A primary key column; a generated one takes the next number when the row is added.</summary>
+        protected static SchemaColumn AddKey(SchemaTable table, string name, string commonId, string dataType, int length = 0, bool generated = true)
+        {
+            SchemaColumn column = AddColumn(table, name, commonId, dataType, length);
+            column.Key = "PRIMARY";
+            if (generated) column.RefTable = "ZEQ_" + table.Name;
+            table.PrimaryKeyColl.Add(name);
+            return column;
+        }
+
+        /// <summary>A column naming a row of another table, "Owner.TABLE" and "ProductFamily.CommonID".</summary>
+        protected static SchemaColumn AddForeignKey(SchemaTable table, string name, string commonId, string dataType, string fKey, string fKeyAsCommonId, string fKeyColName, int length = 0)
+        {
+            SchemaColumn column = AddColumn(table, name, commonId, dataType, length);
+            column.FKey = fKey;
+            column.FKeyAsCommonID = fKeyAsCommonId;
+            column.FKeyColName = fKeyColName;
+            return column;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,106 @@
+using System.Data;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.Inventory.Tests
+{
+    public class PartCatalogTests
+    {
+        private static IPartCatalog AddPart(TestDatabase db, string number)
+        {
+            var part = db.New<IPartCatalog>();
+            part.PartNumber = number;
+            part.Description = "Part " + number;
+            Assert.True(part.Add().IsSuccess);
+            return part;
+        }
+
+        private static int Count(TestDatabase db, string sql)
+        {
+            Assert.True(DataServices.ExecSQL(db.Provider, sql, null, out DataSet ds).IsSuccess);
+            return System.Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+        }
+
+        private static IPartCatalog PartWithSubstituteAndKitPart(TestDatabase db)
+        {
+            IPartCatalog substitute = AddPart(db, "SUB-1");
+            IPartCatalog component = AddPart(db, "COMP-1");
+            var part = db.New<IPartCatalog>();
+            part.PartNumber = "KIT-1";
+            var sub = db.New<IPartSubstitute>();
+            sub.Substitute = substitute;
+            Assert.True(part.SubstituteParts.Add(sub).IsSuccess);
+            var kitPart = db.New<IKitPart>();
+            kitPart.Kit = component;
+            kitPart.Quantity = 2;
+            Assert.True(part.KitParts.Add(kitPart).IsSuccess);
+            Assert.True(part.Add().IsSuccess);
+            return part;
+        }
+
+        [Fact]
+        public void PartIsAddedWithItsSubstituteAndKitPartInOneAdd()
+        {
+            using var db = new TestDatabase();
+            IPartCatalog part = PartWithSubstituteAndKitPart(db);
+            Assert.True(part.PartKey > 1);
+            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 2"));
+
+            var found = db.New<IPartCatalog>();
+            found.PartNumber = "KIT-1";
+            Assert.True(found.LoadByID().IsSuccess);
+            Assert.Equal(part.PartKey, found.PartKey);
+            Assert.Equal(1, found.KitParts.Count);
+            Assert.Equal(0.0, found.QuantityOnOrder);
+        }
+
+        [Fact]
+        public void PartWithoutNumberIsRefused()
+        {
+            using var db = new TestDatabase();
+            var part = db.New<IPartCatalog>();
+            part.Description = "No number";
+            Assert.False(part.Add().IsSuccess);
+            Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY > 1"));
+        }
+
+        [Fact]
+        public void PartAndItsLoadedCollectionsAreUpdated()
+        {
+            using var db = new TestDatabase();
+            IPartCatalog part = PartWithSubstituteAndKitPart(db);
+            var loaded = db.New<IPartCatalog>();
+            loaded.PartKey = part.PartKey;
+            loaded.Description = "Renamed kit";
+            ((IKitPart)loaded.KitParts[0]).Quantity = 5;
+            Assert.True(loaded.Update().IsSuccess);
+            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY = {part.PartKey} AND PRTDESC = 'Renamed kit'"));
+            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 5"));
+        }
+
+        [Fact]
+        public void DeletedPartLosesItsLinksAndEachDeletedCopyCountsUp()
+        {
+            using var db = new TestDatabase();
+            IPartCatalog part = PartWithSubstituteAndKitPart(db);
+            Assert.True(part.Delete().IsSuccess);
+            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(1, part.IsDeleted);
+
+            IPartCatalog again = AddPart(db, "KIT-1");
+            Assert.True(again.Delete().IsSuccess);
+            Assert.Equal(2, again.IsDeleted);
+
+            IPartCatalog live = AddPart(db, "KIT-1");
+            var found = db.New<IPartCatalog>();
+            found.PartNumber = "KIT-1";
+            Assert.True(found.LoadByID().IsSuccess);
+            Assert.Equal(live.PartKey, found.PartKey);
+            Assert.Equal(0, found.IsDeleted);
+        }
+    }
+}
