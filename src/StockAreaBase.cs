@@ -12,6 +12,7 @@ using Welririx.Core.Utils;
 
 namespace Welririx.Inventory {
     public interface IStockAreaBase : Welririx.Core.Business.IComponent {
+        string CostingMethod { get; set; }
         int StockAreaKey { get; set; }
     }
 
