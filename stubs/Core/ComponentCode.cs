@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
@@ -34,7 +35,22 @@ namespace Welririx.Core
             public string MODBY;
             public DateTime MODDTTM;
 
-            protected ComponentCodeData(int columnCount) : base(columnCount) { }
+            private static readonly string[] StandardColumns = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
+
+            protected ComponentCodeData(int columnCount) : base(columnCount)
+            {
+                ADDBY = CODE = DESCRIPT = MODBY = NullDefault.StringDefault;
+                ADDDTTM = EFFDATE = EXPDATE = MODDTTM = NullDefault.DateTimeDefault;
+            }
+
+            /// <summary>The ordinal of a standard column; a code table with more columns numbers them after these.</summary>
+            public override int GetColumnIndex(string name) => Array.IndexOf(StandardColumns, name.ToUpperInvariant());
+
+            protected override void Copy(T from, T to)
+            {
+                to.ADDBY = from.ADDBY; to.ADDDTTM = from.ADDDTTM; to.CODE = from.CODE; to.DESCRIPT = from.DESCRIPT;
+                to.EFFDATE = from.EFFDATE; to.EXPDATE = from.EXPDATE; to.MODBY = from.MODBY; to.MODDTTM = from.MODDTTM;
+            }
 
             string IComponentCodeData.ADDBY { get => ADDBY; set => ADDBY = value; }
             DateTime IComponentCodeData.ADDDTTM { get => ADDDTTM; set => ADDDTTM = value; }
@@ -83,6 +99,29 @@ namespace Welririx.Core
         {
             get => (DateTime)GetDataValue(_expireColumn);
             set => SetDataValue(_expireColumn, value);
+        }
+
+        /// <summary>The schema of a code table with the standard columns, keyed by CODE.</summary>
+        protected static SchemaTable CodeTableSchema(string table, string commonId, string moniker, TableType tableType)
+        {
+            var schema = new SchemaTable { Name = table, Owner = "Inventory", CommonID = commonId, ProductFamily = "Inventory", HasNullRec = true, Moniker = moniker, TableType = tableType };
+            void Add(string name, string common, string type, int length, int order, string defaultValue = "")
+            {
+                schema.Columns.Add(name, new SchemaColumn { Name = name, CommonID = common, DataType = type, ParentObject = schema, Length = length, ShowSearchOrder = order, DefaultValue = defaultValue });
+            }
+            Add("ADDBY", "AddedBy", "V", 30, 0);
+            Add("ADDDTTM", "AddedDateTime", "T", 0, 0, "GETDATE()");
+            Add("CODE", "Code", "V", 10, 1);
+            schema.Columns["CODE"].Key = "PRIMARY";
+            schema.Columns["CODE"].UseSearchOrder = 1;
+            schema.PrimaryKeyColl.Add("CODE");
+            Add("DESCRIPT", "Description", "V", 300, 2);
+            schema.Columns["DESCRIPT"].UseSearchOrder = 2;
+            Add("EFFDATE", "EffectiveDate", "T", 0, 3);
+            Add("EXPDATE", "ExpireDate", "T", 0, 4);
+            Add("MODBY", "LastModifiedBy", "V", 30, 0);
+            Add("MODDTTM", "LastModifiedDateTime", "T", 0, 0);
+            return schema;
         }
 
         /// <summary>Effective from EffectiveDate through ExpireDate; an unset date leaves that side open.</summary>

@@ -271,11 +271,12 @@ namespace Welririx.Core.Business
         #endregion
 
         #region Saving
-        public virtual Result Add() => InTransaction("A_" + MonikerName, AddInternal);
-        public virtual Result Update() => InTransaction("U_" + MonikerName, UpdateInternal);
-        public virtual Result Delete() => InTransaction("D_" + MonikerName, DeleteInternal);
+        public virtual Result Add() => InTransaction("A_" + MonikerName, AddInternal, 2031);
+        public virtual Result Update() => InTransaction("U_" + MonikerName, UpdateInternal, 2032);
+        public virtual Result Delete() => InTransaction("D_" + MonikerName, DeleteInternal, 2033);
 
-        private Result InTransaction(string name, Func<Result> work)
+        /// <summary>Runs work in its own named transaction; an exception rolls back and answers with failureCode.</summary>
+        private Result InTransaction(string name, Func<Result> work, long failureCode)
         {
             Result result = BeginTransaction(name);
             if (!result.IsSuccess) return result;
@@ -286,7 +287,7 @@ namespace Welririx.Core.Business
             }
             catch (Exception e)
             {
-                return RollBackTransaction(name) + new Result(2031, ResultSeverity.Error, e);
+                return RollBackTransaction(name) + new Result(failureCode, ResultSeverity.Error, e);
             }
         }
 
