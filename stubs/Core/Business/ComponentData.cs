@@ -16,8 +16,20 @@ namespace Welririx.Core.Business
         public static readonly DateTime DateTimeDefault = DateTime.MinValue;
     }
 
+    /// <summary>The column flags of a data store, as the framework reads them.</summary>
+    internal interface IColumnFlags
+    {
+        int GetColumnIndex(string name);
+        void SetDirty(string column);
+        void SetNull(string column);
+        void SetNotNull(string column);
+        bool IsDirty(string column);
+        bool IsNull(string column);
+        void ClearDirty();
+    }
+
     [Serializable]
-    public abstract class ComponentData<T> : IComponentData where T : ComponentData<T>
+    public abstract class ComponentData<T> : IComponentData, IColumnFlags where T : ComponentData<T>
     {
         private readonly bool[] _null;
         private readonly bool[] _dirty;
@@ -43,22 +55,14 @@ namespace Welririx.Core.Business
     /// <summary>Reads and writes the column fields of any ComponentData by name.</summary>
     internal static class DataStore
     {
-        private static Type Generic(object data)
-        {
-            for (Type t = data.GetType(); t != null; t = t.BaseType)
-                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(ComponentData<>)) return t;
-            return null;
-        }
+        private static IColumnFlags Flags(object data) => (IColumnFlags)data;
 
-        private static object Call(object data, string method, string column) =>
-            Generic(data).GetMethod(method).Invoke(data, new object[] { column });
-
-        public static bool IsNull(object data, string column) => (bool)Call(data, "IsNull", column);
-        public static bool IsDirty(object data, string column) => (bool)Call(data, "IsDirty", column);
-        public static void SetNull(object data, string column, bool isNull) => Call(data, isNull ? "SetNull" : "SetNotNull", column);
-        public static void SetDirty(object data, string column) => Call(data, "SetDirty", column);
-        public static void ClearDirty(object data) => Generic(data).GetMethod("ClearDirty").Invoke(data, null);
-        public static bool HasColumn(object data, string column) => (int)Generic(data).GetMethod("GetColumnIndex").Invoke(data, new object[] { column }) >= 0 && Field(data, column) != null;
+        public static bool IsNull(object data, string column) => Flags(data).IsNull(column);
+        public static bool IsDirty(object data, string column) => Flags(data).IsDirty(column);
+        public static void SetNull(object data, string column, bool isNull) { if (isNull) Flags(data).SetNull(column); else Flags(data).SetNotNull(column); }
+        public static void SetDirty(object data, string column) => Flags(data).SetDirty(column);
+        public static void ClearDirty(object data) => Flags(data).ClearDirty();
+        public static bool HasColumn(object data, string column) => Flags(data).GetColumnIndex(column) >= 0 && Field(data, column) != null;
 
         public static FieldInfo Field(object data, string column) =>
             data.GetType().GetField(column.ToUpperInvariant(), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
