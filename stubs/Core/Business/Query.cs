@@ -109,7 +109,7 @@ namespace Welririx.Core.Business
 
         private Result Changed(string sql, DBParameterCollection parameters, long code)
         {
-            if (!sql.Contains("@k")) return new Result(code, ResultSeverity.Error, "No key to find the row of " + _component.MonikerName + " by.");
+            if (!_component.Keys.Any()) return new Result(code, ResultSeverity.Error, "No key to find the row of " + _component.MonikerName + " by.");
             try
             {
                 using (var command = DataServices.Prepare(Provider, sql, parameters))
