@@ -11,7 +11,11 @@ namespace Welririx.Inventory
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 
-    public interface ILocationCrossReferenceBase : Welririx.Core.Business.ILinkComponent { }
+    public interface ILocationCrossReferenceBase : Welririx.Core.Business.ILinkComponent {
+        IPartCatalog Part { get; set; }
+        IStockArea StockArea { get; set; }
+        IStockLocation StockLocation { get; set; }
+    }
 
 
 	/// <summary>

@@ -14,6 +14,11 @@ namespace Welririx.Inventory
 
     public interface IManufacturerCatalogBase : Welririx.Core.Business.IComponent {
         System.Int32 ManufacturerCatalogKey { get; set; }
+        string Description { get; set; }
+        IManufacturer Manufacturer { get; set; }
+        string ManufacturerPartNumber { get; set; }
+        Welririx.Inventory.IManufacturerCrossReferenceCollection ManufacturerParts { get; }
+        IPartCatalog Part { get; set; }
     }
 
 	/// <summary>

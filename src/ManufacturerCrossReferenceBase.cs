@@ -11,7 +11,10 @@ namespace Welririx.Inventory
     /// <summary>Status of a manufacturer part, stored as one character; Empty when none is stored.</summary>
     public enum ManufacturerStatus { Empty = 0 }
 
-    public interface IManufacturerCrossReferenceBase : Welririx.Core.Business.ILinkComponent { }
+    public interface IManufacturerCrossReferenceBase : Welririx.Core.Business.ILinkComponent {
+        IManufacturerCatalog ManufacturerCatalog { get; set; }
+        IVendorCatalog VendorCatalog { get; set; }
+    }
 
 	#region Header
 	/// <summary>

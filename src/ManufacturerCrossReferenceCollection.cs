@@ -4,7 +4,9 @@ using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 namespace Welririx.Inventory {
-    public interface IManufacturerCrossReferenceCollection : IManufacturerCrossReferenceCollectionBase { }
+    public interface IManufacturerCrossReferenceCollection : IManufacturerCrossReferenceCollectionBase {
+        Result ValidateAndAdd(IManufacturerCrossReference CurrObj);
+    }
 
 	/// <commentblockref name="EnhancedCollections"/>
 	[Serializable()]

@@ -14,6 +14,9 @@ namespace Welririx.Inventory
         IPartSubstituteCollection SubstituteParts { get; }
         IPartSubstituteCollection PartsSubstitutedFor { get; }
         int PartKey { get; set; }
+        IManufacturerCatalogCollection ManufacturerCatalogs { get; }
+        IPartCatalogAttachmentsCollection PartCatalogAttachments { get; }
+        IVendorCatalogCollection VendorCatalogs { get; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -11,6 +11,12 @@ using Welririx.Resources;
 namespace Welririx.Inventory{
     public interface IVendorCatalogBase : Welririx.Core.Business.IComponent {
         int VendorCatalogKey { get; set; }
+        decimal LastCost { get; set; }
+        IPartCatalog Part { get; set; }
+        IVendor Vendor { get; set; }
+        IVendorDiscountCollection VendorDiscounts { get; }
+        string VendorPartNumber { get; set; }
+        IManufacturerCrossReferenceCollection VendorParts { get; }
     }
 
 [GeneratedCode("Example Vendor - Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -10,7 +10,12 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
-    public interface IVendorDiscountBase : Welririx.Core.Business.IComponent { }
+    public interface IVendorDiscountBase : Welririx.Core.Business.IComponent {
+        decimal CostPerPurchaseUnitOfMeasurement { get; set; }
+        double MinimumQuantityForDiscount { get; set; }
+        IVendorCatalog VendorCatalog { get; set; }
+        int VendorDiscountKey { get; set; }
+    }
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class VendorDiscountBase : Welririx.Core.Business.Component, IVendorDiscountBase

@@ -175,6 +175,9 @@ namespace Welririx.Core.Business
         #endregion
 
         #region Loading
+        /// <summary>True when the component is loaded, or its key is set and it is not being added.</summary>
+        internal bool NamesRow => IsLoaded || (ComponentStatus != ComponentProcessStatus.New && KeyColumns.Count > 0 && KeyColumns.All(k => !IsNull(k.Column)));
+
         protected bool CanAutoLoad(string column) =>
             AutoLoad && !IsLoaded && !(this is ComponentCollection) && ComponentStatus != ComponentProcessStatus.New && KeyColumns.Count > 0
             && KeyColumns.All(k => !IsNull(k.Column)) && !KeyColumns.Any(k => string.Equals(k.Column, column, StringComparison.OrdinalIgnoreCase));
@@ -248,11 +251,12 @@ namespace Welririx.Core.Business
 
         protected virtual Result CheckChildrenInDatabase() => Result.Success;
 
+        /// <summary>Checks the ID columns are set; a numeric ID always holds a value (0 is one), a text ID must not be empty.</summary>
         public Result CheckRequiredIDs()
         {
             Result result = Result.Success;
             foreach (DBRef id in IDColumns)
-                if (IsNull(id.Column))
+                if (IsNull(id.Column) && DataStore.Get(UnderlyingDataStore, id.Column) is string)
                     result += new Result(2039, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", id.Column, MonikerName), id.Column);
             return result;
         }

@@ -30,12 +30,12 @@ namespace Welririx.Core.Business
         public IComponent this[int index] => Items[index];
         public IEnumerator GetEnumerator() => Items.ToList().GetEnumerator();
 
-        /// <summary>The children; a child collection of a loaded owner loads them on first use.</summary>
+        /// <summary>The children; a child collection of an owner that names a stored row loads them on first use.</summary>
         private List<IComponent> Items
         {
             get
             {
-                if (!IsLoaded && AutoLoad && Parent != null && Parent.IsLoaded) Load();
+                if (!IsLoaded && AutoLoad && Parent is Component owner && owner.NamesRow) Load();
                 return _items;
             }
         }
