@@ -15,6 +15,10 @@ namespace Welririx.Inventory
 
     public interface IPartLotInfoBase : Welririx.Core.Business.IComponent {
         int StockLotKey { get; set; }
+        Welririx.Inventory.IPartCatalog Part { get; set; }
+        double QuantityReceived { get; set; }
+        double QuantityUsed { get; set; }
+        string SerialNumber { get; set; }
     }
 
     /// <summary>

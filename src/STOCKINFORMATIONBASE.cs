@@ -13,6 +13,15 @@ namespace Welririx.Inventory
 {
     public interface IStockInformationBase : Welririx.Core.Business.IComponent {
         int StockInformationKey { get; set; }
+        decimal AverageCost { get; set; }
+        decimal LastReceivedCost { get; set; }
+        IPartCatalog Part { get; set; }
+        bool PrimaryLocation { get; set; }
+        double ReorderLevel { get; set; }
+        IStockArea StockArea { get; set; }
+        IStockLocation StockLocation { get; set; }
+        String CostingMethod { get; set; }
+        Int16 IsDeleted { get; set; }
     }
 
 	/// <summary>

@@ -14,6 +14,7 @@ namespace Welririx.Inventory
         Welririx.Resources.IEmployee StockAreaAdministrator { get; set; }
         int StockAreaKey { get; set; }
         IStockArea SupplyingStockArea { get; set; }
+        IStockLocationCollection StockLocations { get; }
     }
 
 	[Serializable]

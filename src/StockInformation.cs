@@ -24,6 +24,9 @@ namespace Welririx.Inventory {
         double SeasonalDemandExtraQty { get; set; }
         DateTime SeasonalDemandFrom { get; set; }
         DateTime SeasonalDemandTo { get; set; }
+        decimal GetUnitCostForCostingAbbreviation(string costingType);
+        double QuantityOnHand { get; }
+        Result ValidateAndAdd();
     }
 
   /// <summary>

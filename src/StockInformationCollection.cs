@@ -206,9 +206,8 @@ namespace Welririx.Inventory
 
                         s += primaryOwners.Load(operatives);
 
-                        // This relies on NullDefault.IntDefault as the count that means no primary
-                        // was found.
-                        if (primaryOwners.Count == NullDefault.IntDefault)
+                        // No stored primary was found.
+                        if (primaryOwners.Count == 0)
                         {
                             IStockInformation existingPrimary = null;
                             if (CurrObj.Part.PartKey > 1)

@@ -187,7 +187,7 @@ namespace Welririx.Inventory {
 		/// Gets or sets the name of the location.
 		/// </summary>
 		/// <value>The name of the location.</value>
-		public string LocationName
+		public override string LocationName
 		{
 			get
 			{
@@ -350,7 +350,7 @@ namespace Welririx.Inventory {
 				"AND INVENTORY.PRTSTK.STKLOCKEY = INVENTORY.PRTLOC.STKLOCKEY " +
 				"AND INVENTORY.PRTCAT.DELETED = 0 " +
 				"AND INVENTORY.PRTSTK.DELETED = 0 " +
-				"AND INVENTORY.PRTSTK.DELETED = 0 " +
+				"AND INVENTORY.PRTLOC.DELETED = 0 " +
 				"AND INVENTORY.PRTCAT.PRTKEY > 1 " +
 				"AND INVENTORY.PRTSTK.STKKEY > 1 " +
 				"AND INVENTORY.PRTLOC.STKLOCKEY > 1 " +

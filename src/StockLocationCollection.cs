@@ -7,7 +7,9 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
-    public interface IStockLocationCollection : IStockLocationCollectionBase { }
+    public interface IStockLocationCollection : IStockLocationCollectionBase {
+        Result ValidateAndAdd(IStockLocation CurrObj);
+    }
 
 	/// <summary>
 	///The class defining all the common attributes and methods of a

@@ -163,10 +163,8 @@ namespace Welririx.Inventory
                                 "Welririx.Inventory.PartCatalog", this.UserInfo);
                             oPartCatalog.PartKey = intPartKey;
                             oResult += oPartCatalog.LoadByKey();
-                            // The choice between the catalog description and the part number is
-                            // made by testing this component's own part description, not the
-                            // catalog's description.
-                            if (this.StockInformation.Part.Description != "")
+                            // The catalog description is used when the part has one, else the part number.
+                            if (oPartCatalog.Description != "")
                                 oRequisitionItem.Description = oPartCatalog.Description;
                             else
                                 oRequisitionItem.Description = oPartCatalog.PartNumber;

@@ -1,9 +1,8 @@
 // Stand-in support shared by the stand-ins for the missing other products (Resources, WorkManagement, CRM,
 // AssetManagement, MaterialsManagement, Core.AccessControl, Core.Attachments, Core.EventHandler): short
-// schema builders, and foreign-key children that are kept in step with the key column that names them
-// (a key set on a child is taken into the column before the row is loaded by ID or saved).
+// schema builders, and foreign-key children handed out in step with the key column that names them (the
+// framework takes a key set on a child into its column before a load by ID or a save).
 using System;
-using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -13,16 +12,12 @@ namespace Welririx.StandIns
     [Serializable]
     public abstract class StandInComponent : Component
     {
-        private readonly Dictionary<string, (string Moniker, string Column)> _foreignKeys =
-            new Dictionary<string, (string Moniker, string Column)>(StringComparer.OrdinalIgnoreCase);
-
         /// <summary>
         /// The child component that column names. A new child takes the column's key; an existing one whose key was
         /// set gives its key back to the column.
         /// </summary>
         protected IComponent ForeignKey(string moniker, string property, string column)
         {
-            _foreignKeys[property] = (moniker, column);
             IComponent child = null;
             Result result = GetChild(moniker, property, ref child);
             object key = GetDataValue(column);
@@ -31,31 +26,6 @@ namespace Welririx.StandIns
             else if (!IsEmptyValue(child.PrimaryKey) && !Equals(child.PrimaryKey, key))
                 SetDataValue(column, child.PrimaryKey);
             return child;
-        }
-
-        /// <summary>Takes the keys of the children handed out into their columns.</summary>
-        private void TakeChildKeys()
-        {
-            foreach (KeyValuePair<string, (string Moniker, string Column)> key in new List<KeyValuePair<string, (string, string)>>(_foreignKeys))
-                ForeignKey(key.Value.Moniker, key.Key, key.Value.Column);
-        }
-
-        public override Result LoadByID()
-        {
-            TakeChildKeys();
-            return base.LoadByID();
-        }
-
-        public override Result Load()
-        {
-            TakeChildKeys();
-            return base.Load();
-        }
-
-        protected override Result CheckChildrenInDatabase()
-        {
-            TakeChildKeys();
-            return base.CheckChildrenInDatabase();
         }
 
         /// <summary>The first letter of a one-letter code column, or empty when the column is blank.</summary>

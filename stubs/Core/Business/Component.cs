@@ -171,6 +171,28 @@ namespace Welririx.Core.Business
         protected void SetChild(string moniker, string propertyName, IComponent child) => _children[propertyName] = child;
         protected void RemoveChild(string moniker, string propertyName) => _children.Remove(propertyName);
         internal IEnumerable<ComponentCollection> ChildCollections => _children.Values.OfType<ComponentCollection>().ToList();
+        /// <summary>
+        /// Takes into each foreign-key column the key of the child handed out for it (the column whose common ID is the
+        /// child's property name): a caller may have set the key on the child instead of the column.
+        /// </summary>
+        private void TakeChildKeys()
+        {
+            SchemaTable schema = Schema;
+            object data = UnderlyingDataStore;
+            if (schema == null) return;
+            foreach (KeyValuePair<string, IComponent> pair in _children)
+            {
+                if (!(pair.Value is Component child) || child is ComponentCollection) continue;
+                SchemaColumn column = schema.Columns.Values.FirstOrDefault(c => c.FKeyColName != null && string.Equals(c.CommonID, pair.Key, StringComparison.OrdinalIgnoreCase));
+                if (column == null || !DataStore.HasColumn(data, column.Name)) continue;
+                object key = DataStore.Get(child.UnderlyingDataStore, column.FKeyColName);
+                if (IsEmptyValue(key) || Equals(key, DataStore.Get(data, column.Name))) continue;
+                DataStore.Field(data, column.Name).SetValue(data, Converter.ChangeType(key, DataStore.Field(data, column.Name).FieldType));
+                DataStore.SetNull(data, column.Name, false);
+                DataStore.SetDirty(data, column.Name);
+            }
+        }
+
         private void ForgetChildren() { foreach (string key in _children.Where(c => !(c.Value is ComponentCollection)).Select(c => c.Key).ToList()) _children.Remove(key); }
         #endregion
 
@@ -184,11 +206,16 @@ namespace Welririx.Core.Business
 
         public Result LoadByKey() => LoadWhere(KeyColumns.Select(k => k.Column));
 
-        public virtual Result LoadByID() => LoadWhere(IDColumns.Select(k => k.Column));
+        public virtual Result LoadByID()
+        {
+            TakeChildKeys();
+            return LoadWhere(IDColumns.Select(k => k.Column));
+        }
 
         /// <summary>Loads by the ID columns and the unique properties a component adds to the where clause.</summary>
         public virtual Result Load()
         {
+            TakeChildKeys();
             var where = new DBOperativeCollection();
             foreach (DBRef id in IDColumns)
                 where.Add(new IDOperative(TablesProductFamily, m_sTableName + "." + id.Column, ComparisonOperator.Equals, DataStore.Get(UnderlyingDataStore, id.Column)));
@@ -254,6 +281,7 @@ namespace Welririx.Core.Business
         /// <summary>Checks the ID columns are set; a numeric ID always holds a value (0 is one), a text ID must not be empty.</summary>
         public Result CheckRequiredIDs()
         {
+            if (IDColumns.Count > 0 && CanAutoLoad(IDColumns[0].Column)) LoadByKey();
             Result result = Result.Success;
             foreach (DBRef id in IDColumns)
                 if (IsNull(id.Column) && DataStore.Get(UnderlyingDataStore, id.Column) is string)
@@ -301,6 +329,7 @@ namespace Welririx.Core.Business
             ComponentStatus = ComponentProcessStatus.New;
             try
             {
+                TakeChildKeys();
                 Result result = CheckAllRequired();
                 if (result.IsSuccess) result += CheckChildrenInDatabase();
                 if (!result.IsSuccess) return result;
@@ -322,6 +351,7 @@ namespace Welririx.Core.Business
 
         protected Result UpdateInternal()
         {
+            TakeChildKeys();
             Result result = CheckAllRequired();
             if (result.IsSuccess) result += CheckChildrenInDatabase();
             if (!result.IsSuccess) return result;

@@ -43,9 +43,9 @@ namespace Welririx.Core.Business
         public object SyncRoot => _items;
         public void CopyTo(Array array, int index) => ((ICollection)_items).CopyTo(array, index);
 
-        public override Result Load() => Load(null, null, null, false);
-        public override Result Load(DBOperativeCollection where) => Load(null, where, null, false);
-        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where) => Load(select, where, null, false);
+        public override Result Load() => Load(new DBOperativeCollection(), new DBOperativeCollection(), false);
+        public override Result Load(DBOperativeCollection where) => Load(new DBOperativeCollection(), where ?? new DBOperativeCollection(), false);
+        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where) => Load(select, where, false);
         public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, bool noNullRec) => Load(select, where, null, noNullRec);
         public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy) => Load(select, where, orderBy, false);
         public override Result LoadByID() => Load();
