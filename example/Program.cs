@@ -64,6 +64,24 @@ class Program
         Report("load part BOLT-10 by part number", loadedPart.LoadByID());
         Console.WriteLine($"  part {loadedPart.PartNumber} (key {loadedPart.PartKey}): {loadedPart.Description}, "
             + $"{loadedPart.SubstituteParts.Count} substitute(s), {loadedPart.KitParts.Count} kit part(s)");
+
+        var area = ServerApplication.NewComponent<IStockArea>(user);
+        area.StockArea = "MAIN";
+        area.CostingMethod = "FIFO";
+        Report("add stock area MAIN", area.Add());
+        var location = ServerApplication.NewComponent<IStockLocation>(user);
+        location.StockArea = area;
+        location.LocationName = "A-01";
+        Report("add stock location A-01", location.Add());
+        var stock = ServerApplication.NewComponent<IStockInformation>(user);
+        stock.Part = loadedPart;
+        stock.StockArea = area;
+        stock.StockLocation = location;
+        stock.CostingMethod = "FIFO";
+        Report("add stock record of BOLT-10 at MAIN A-01", stock.ValidateAndAdd());
+        var stocked = ServerApplication.NewComponent<IPartCatalog>(user);
+        stocked.PartKey = loadedPart.PartKey;
+        Console.WriteLine($"  stock record {stock.StockInformationKey}: primary {stock.PrimaryLocation}, on hand {stock.QuantityOnHand}, part stocked {stocked.IsStocked}");
         return 0;
     }
 

@@ -22,6 +22,8 @@ namespace Welririx.Inventory
         IStockLocation StockLocation { get; set; }
         String CostingMethod { get; set; }
         Int16 IsDeleted { get; set; }
+        decimal AreaAverageCost { get; set; }
+        DateTime LastReceivedDate { get; set; }
     }
 
 	/// <summary>

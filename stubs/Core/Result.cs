@@ -81,7 +81,9 @@ namespace Welririx.Core
 
         public static Result operator +(Result a, Result b) => (a ?? new Result()).Add(b);
 
-        public override string ToString() => IsSuccess && _items.Count == 0 ? "Success" : string.Join("; ", _items);
+        public override string ToString() => IsSuccess
+            ? "Success" + (_items.Count == 0 ? "" : " (" + string.Join("; ", _items) + ")")
+            : string.Join("; ", _items);
     }
 
     [Serializable]

@@ -50,7 +50,9 @@ namespace Welririx.Inventory.Tests
             stock.ReorderLevel = reorderLevel;
             stock.CostingMethod = "FIFO";
             stock.AverageCost = 3m;
-            stock.LastReceivedCost = 4m;
+            stock.AreaAverageCost = 3.5m;
+            stock.LastReceivedCost = 4m + (decimal)reorderLevel;
+            stock.LastReceivedDate = new System.DateTime(2026, 1, 1).AddDays(reorderLevel);
             Ok(stock.Add());
             return stock;
         }
@@ -71,11 +73,13 @@ namespace Welririx.Inventory.Tests
             IStockInformation first = AddStock(db, part, area, AddLocation(db, area, "A-01"), 5);
             Assert.True(IsStocked(db, part));
             Assert.Equal(3m, first.GetUnitCostForCostingAbbreviation("AVG"));
-            Assert.Equal(4m, first.GetUnitCostForCostingAbbreviation("LRCVD"));
+            Assert.Equal(3.5m, first.GetUnitCostForCostingAbbreviation("AAVG"));
+            Assert.Equal(9m, first.GetUnitCostForCostingAbbreviation("LRCVD"));
             Assert.Equal(0m, first.GetUnitCostForCostingAbbreviation("NONE"));
 
             IStockInformation second = AddStock(db, part, area, AddLocation(db, area, "B-01"), 9);
             Assert.Equal(2, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND REORDLEV = 9"));
+            Assert.Equal(13m, first.GetUnitCostForCostingAbbreviation("ALRCVD"));
 
             var lot = db.New<IPartLotInfo>();
             lot.Part = part;
