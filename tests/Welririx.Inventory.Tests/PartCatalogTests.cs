@@ -86,7 +86,24 @@ namespace Welririx.Inventory.Tests
         {
             using var db = new TestDatabase();
             IPartCatalog part = PartWithSubstituteAndKitPart(db);
-            Assert.True(part.Delete().IsSuccess);
+            var area = db.New<IStockArea>();
+            area.StockArea = "MAIN";
+            area.CostingMethod = "FIFO";
+            Assert.True(area.Add().IsSuccess);
+            var location = db.New<IStockLocation>();
+            location.StockArea = area;
+            location.LocationName = "A-01";
+            Assert.True(location.Add().IsSuccess);
+            var stock = db.New<IStockInformation>();
+            stock.Part = part;
+            stock.StockArea = area;
+            stock.StockLocation = location;
+            stock.CostingMethod = "FIFO";
+            Assert.True(stock.Add().IsSuccess);
+
+            var deleted = part.Delete();
+            Assert.True(deleted.IsSuccess, deleted.ToString());
+            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND DELETED = 0"));
             Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
             Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey}"));
             Assert.Equal(1, part.IsDeleted);
