@@ -11,6 +11,8 @@ using System.Collections;
 
 namespace Welririx.Inventory
 {
+    public interface IAssembleTransaction : IAssembleTransactionBase { }
+
 	#region AssembleTransaction class
 	
 	/// <summary>

@@ -8,6 +8,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface IAssembleTransactionBase : ITransactionCore { }
+
 	/// <summary>
 	/// Defines basic behaviour and members common for all assemble transactions.
 	/// </summary>

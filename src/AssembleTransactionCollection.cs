@@ -10,6 +10,9 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.Inventory
 {
+    public interface IAssembleTransactionCollection : IAssembleTransactionCollectionBase {
+    }
+
 	#region AssembleTransactionCollection
 	
 	/// <summary>

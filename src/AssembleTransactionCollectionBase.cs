@@ -10,6 +10,10 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.Inventory
 {
+    public interface IAssembleTransactionCollectionBase : ITransactionCoreCollection {
+        Int32 TransactionNumber { get; set; }
+    }
+
 	#region AssembleTransactionCollectionBase
 	
 	/// <summary>

@@ -7,6 +7,9 @@ namespace Welririx.Inventory
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
 
+    public interface IAverageCostAdjustmentTransaction : IAverageCostAdjustmentTransactionBase {
+    }
+
     /// <summary>
     /// Average Cost Adjustment Transaction.
     /// </summary>

@@ -9,6 +9,11 @@ namespace Welririx.Inventory
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
+
+    public interface IAverageCostAdjustmentTransactionBase : ITransactionCore {
+        decimal AdjustedCost { get; set; }
+        bool IsAreaAvgCostAdjustment { get; set; }
+    }
     
     
     [GeneratedCode("ObtaZa - RenraTro Rev 8.4.0.0", "8.4.0.0")]
@@ -1690,6 +1695,30 @@ namespace Welririx.Inventory
             base.SetDefaultValues();
         }
         
+        /// <summary>The names of the columns of AverageCostAdjustmentTransactionBaseData.</summary>
+        public static class ColumnNames
+        {
+            public const string ADDBY = "ADDBY";
+            public const string ADDDTTM = "ADDDTTM";
+            public const string ADJAREAAVGCOST = "ADJAREAAVGCOST";
+            public const string ADJCOST = "ADJCOST";
+            public const string COMMENTS = "COMMENTS";
+            public const string COMMENTS_SEARCH = "COMMENTS_SEARCH";
+            public const string DSTBGTKEY = "DSTBGTKEY";
+            public const string DSTBGTNO = "DSTBGTNO";
+            public const string MODBY = "MODBY";
+            public const string MODDTTM = "MODDTTM";
+            public const string REAS = "REAS";
+            public const string SRCBGTKEY = "SRCBGTKEY";
+            public const string SRCBGTNO = "SRCBGTNO";
+            public const string STKAREAKEY = "STKAREAKEY";
+            public const string STKKEY = "STKKEY";
+            public const string TOTCSTADJ = "TOTCSTADJ";
+            public const string TRNDTTM = "TRNDTTM";
+            public const string TRNEMP = "TRNEMP";
+            public const string TRNNO = "TRNNO";
+        }
+
         [GeneratedCode("ObtaZa - RenraTro Rev 8.4.0.0", "8.4.0.0")]
         public class AverageCostAdjustmentTransactionBaseData : ComponentData<AverageCostAdjustmentTransactionBase.AverageCostAdjustmentTransactionBaseData>
         {

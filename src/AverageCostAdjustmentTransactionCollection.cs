@@ -6,6 +6,9 @@ namespace Welririx.Inventory
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
+
+    public interface IAverageCostAdjustmentTransactionCollection : IAverageCostAdjustmentTransactionCollectionBase {
+    }
     
     /// <summary>
     /// Average Cost Adjustment Transaction.

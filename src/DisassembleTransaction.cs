@@ -9,6 +9,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IDisassembleTransaction : IDisassembleTransactionBase { }
+
 	[Serializable()]
 	public class DisassembleTransaction : DisassembleTransactionBase, IDisassembleTransaction
 

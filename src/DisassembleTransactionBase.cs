@@ -8,6 +8,8 @@ namespace Welririx.Inventory
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
+
+    public interface IDisassembleTransactionBase : ITransactionCore { }
  
     /// <summary>
     /// Base class for all business logic classes. This is a generated class, 

@@ -5,6 +5,9 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IDisassembleTransactionCollection : IDisassembleTransactionCollectionBase {
+    }
+
 	/// <summary>
 	/// Adds nothing to its base; the serialization constructor passes straight through so stored
 	/// collections can be rebuilt.

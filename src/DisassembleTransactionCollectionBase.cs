@@ -11,6 +11,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IDisassembleTransactionCollectionBase : ITransactionCoreCollection {
+        int TransactionNumber { get; set; }
+    }
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class DisassembleTransactionCollectionBase : Welririx.Inventory.TransactionCoreCollection, Welririx.Inventory.IDisassembleTransactionCollectionBase
 	{

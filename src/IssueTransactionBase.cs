@@ -16,6 +16,16 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IIssueTransactionBase : ITransactionCore {
+        double ActualIssueQuantity { get; set; }
+        IBudgetNumber DestinationBudgetKey { get; set; }
+        ILineItemSingle RequisitionLineItem { get; set; }
+        IPartReserveTransaction ReservedTransactionNumber { get; set; }
+        IBudgetNumber SourceBudgetKey { get; set; }
+        int TransactionNumber { get; set; }
+        IWorkOrder WorkOrder { get; set; }
+    }
+
 	/// <summary>
 	///
 	/// Tableinfo: Transaction table to keep track of the transactions that removes inventory items from the stockroom.

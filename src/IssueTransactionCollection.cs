@@ -2,6 +2,8 @@ namespace Welririx.Inventory
 {
     using System;
 
+    public interface IIssueTransactionCollection : IIssueTransactionCollectionBase { }
+
     [Serializable]
     public class IssueTransactionCollection : IssueTransactionCollectionBase, IIssueTransactionCollection, IIssueTransactionCollectionBase, ITransactionCoreCollection, Welririx.Core.Business.IComponentCollection, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, IDisposable, System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager, Welririx.Core.Data.Paging.IPager, System.Collections.ICollection, System.Collections.IEnumerable, System.ComponentModel.IListSource
     {

@@ -11,6 +11,11 @@ namespace Welririx.Inventory {
     using Welririx.Core.Data.Paging;
     using Issue = Welririx.Inventory.IssueTransactionBase;
 
+    public interface IIssueTransactionCollectionBase : ITransactionCoreCollection {
+        int PicklistNumber { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
     /// <summary>
     /// A generated component.
     /// </summary>

@@ -13,6 +13,8 @@ using Welririx.Inventory.MaterialsManagement;
 
 namespace Welririx.Inventory 
 {
+    public interface IIssueTransaction : IIssueTransactionBase { }
+
 	/// <summary>
 	/// Summary description for IssueTransaction.
 	/// </summary>

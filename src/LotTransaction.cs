@@ -6,7 +6,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
-    public interface ILotTransaction : ILotTransactionBase { }
+    public interface ILotTransaction : ILotTransactionBase {
+    }
 
     #region Concrete Item Classes
     /// <summary>

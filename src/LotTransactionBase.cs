@@ -12,7 +12,14 @@ namespace Welririx.Inventory
 	using System.ComponentModel;
 	using System.Runtime.Serialization;
 
-    public interface ILotTransactionBase : Welririx.Core.Business.ILinkComponent { }
+    public interface ILotTransactionBase : Welririx.Core.Business.ILinkComponent {
+        double Quantity { get; set; }
+        double QuantityReturned { get; set; }
+        IStockInformation StockInformation { get; set; }
+        IPartLotInfo StockLotKey { get; set; }
+        int TransactionNumber { get; set; }
+        string Type { get; set; }
+    }
 
 	#region Summary of the PRTLTTN database table
 

@@ -14,6 +14,9 @@ namespace Welririx.Inventory
         IPartSubstituteCollection SubstituteParts { get; }
         IPartSubstituteCollection PartsSubstitutedFor { get; }
         int PartKey { get; set; }
+        bool IsSerialized { get; set; }
+        bool IsTrackedByLotNumber { get; set; }
+        bool IsKit { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -11,6 +11,7 @@ namespace Welririx.Inventory
 
     public interface IPartLotInfo : IPartLotInfoBase {
         int StockLotKey { get; set; }
+        Result ValidateSerialNumber();
     }
 
 	/// <summary>

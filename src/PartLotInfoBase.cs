@@ -15,6 +15,14 @@ namespace Welririx.Inventory
 
     public interface IPartLotInfoBase : Welririx.Core.Business.IComponent {
         int StockLotKey { get; set; }
+        System.DateTime ExpireDate { get; set; }
+        string LotNumber { get; set; }
+        Welririx.Inventory.IPartCatalog Part { get; set; }
+        double QuantityReceived { get; set; }
+        double QuantityUsed { get; set; }
+        System.DateTime ReceivedDateTime { get; set; }
+        string SerialNumber { get; set; }
+        decimal UnitCost { get; set; }
     }
 
     /// <summary>

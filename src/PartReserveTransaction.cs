@@ -5,6 +5,9 @@ using Welririx.Core;
 
 namespace Welririx.Inventory
 {
+    public interface IPartReserveTransaction : IPartReserveTransactionBase {
+    }
+
     [Serializable]
     public class PartReserveTransaction : PartReserveTransactionBase, IPartReserveTransaction
     {

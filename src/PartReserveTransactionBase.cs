@@ -8,6 +8,15 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 
+    public interface IPartReserveTransactionBase : ITransactionCore {
+        int TransactionNumber { get; set; }
+        DateTime CompletedDateTime { get; set; }
+        double QuantityIssued { get; set; }
+        double QuantityReturned { get; set; }
+        Welririx.Inventory.MaterialsManagement.ILineItemSingle RequisitionLineItem { get; set; }
+        Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+    }
+
 #endregion
 
 /// <summary>

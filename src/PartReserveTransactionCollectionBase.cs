@@ -13,6 +13,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPartReserveTransactionCollectionBase : ITransactionCoreCollection {
+        int TransactionNumber { get; set; }
+    }
+
   [Serializable()]
   [GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
   public class PartReserveTransactionCollectionBase :TransactionCoreCollection, IPartReserveTransactionCollectionBase

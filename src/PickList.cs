@@ -5,6 +5,9 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IPickList : IPickListBase {
+    }
+
 	/// <summary>
 	/// Represents a PickList object.
 	/// </summary>

@@ -8,6 +8,10 @@ using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 namespace Welririx.Inventory
 {
+    public interface IPickListBase : Welririx.Core.Business.IComponent {
+        int PickListKey { get; set; }
+    }
+
     // The base type which all PickList types derive from,
     // and which contains all PickList specific implementation
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

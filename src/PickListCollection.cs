@@ -3,6 +3,8 @@ using Welririx.Core;
 
 namespace Welririx.Inventory
 {
+    public interface IPickListCollection : IPickListCollectionBase { }
+
 	/// <summary>
 	/// Represents a collection of PickList objects.
 	/// </summary>

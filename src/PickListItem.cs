@@ -8,6 +8,8 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPickListItem : IPickListItemBase { }
+
 	#region PickListItem Class
 
 	/// <summary>

@@ -9,6 +9,8 @@ namespace Welririx.Inventory
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 
+    public interface IPickListItemBase : Welririx.Core.Business.ILinkComponent { }
+
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute(AssemblyInfo.CodeGeneratorName, AssemblyInfo.CodeGeneratorVersion)]
     public abstract class PickListItemBase : LinkComponent, IPickListItemBase

@@ -7,6 +7,8 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IPickListItemCollection : IPickListItemCollectionBase { }
+
 	/// <summary>
 	/// Concrete collection type; all key, linkage and default setup comes from the base class
 	/// constructors.

@@ -8,6 +8,10 @@ using System.Xml.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IPickListItemCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
+        int PickList { get; set; }
+    }
+
 #pragma warning disable 0618
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class PickListItemCollectionBase : LinkComponentCollection , System.Collections.IEnumerable , System.ComponentModel.IListSource , ILinkComponentCollection , IPickListItemCollectionBase, Welririx.Core.Data.Paging.IPager 

@@ -12,6 +12,9 @@ namespace Welririx.Inventory
 	using System.Data;
 	using System.Xml.Serialization;
 	using Welririx.Inventory.MaterialsManagement;
+
+    public interface IReceiptTransaction : IReceiptTransactionBase {
+    }
 	
 
 	#endregion
@@ -137,7 +140,7 @@ namespace Welririx.Inventory
 			// is used instead; only keys above 1 are loaded.
 			if(result.IsSuccess && this.VendorCatalog.VendorCatalogKey <= 1)
 			{
-				this.VendorCatalog.VendorCatalogKey = this.PurchaseOrderItem.VendorPartCatalog.VendorCatalogKey;
+				this.VendorCatalog.VendorCatalogKey = ((IVendorCatalog)this.PurchaseOrderItem.VendorPartCatalog).VendorCatalogKey;
 			}
 
 			if(result.IsSuccess && this.VendorCatalog.VendorCatalogKey > 1)

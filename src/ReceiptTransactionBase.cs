@@ -11,6 +11,15 @@ namespace Welririx.Inventory
     using Welririx.Core.Attributes;
     using Welririx.Inventory.MaterialsManagement;
 
+    public interface IReceiptTransactionBase : ITransactionCore {
+        int TransactionNumber { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.Inventory.MaterialsManagement.IPurchaseOrder PurchaseOrder { get; set; }
+        Welririx.Inventory.MaterialsManagement.IPurchaseOrderDelivery PurchaseOrderDelivery { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        Welririx.Inventory.IVendorCatalog VendorCatalog { get; set; }
+    }
+
 
 
     [GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]

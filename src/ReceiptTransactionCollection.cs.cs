@@ -6,11 +6,14 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface IReceiptTransactionCollection : IReceiptTransactionCollectionBase {
+    }
+
 	/// <summary>
 	/// Marked serializable so the collection can be passed between client and server.
 	/// </summary>
 	[Serializable]
-    public class ReceiptTransactionCollection : ReceiptTransactionCollectionBase
+    public class ReceiptTransactionCollection : ReceiptTransactionCollectionBase, IReceiptTransactionCollection
     {
 		public ReceiptTransactionCollection() : base() {}
 		/// <summary>

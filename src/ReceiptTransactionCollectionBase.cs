@@ -9,6 +9,10 @@ namespace Welririx.Inventory
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
+    public interface IReceiptTransactionCollectionBase : ITransactionCoreCollection {
+        System.Int32 TransactionNumber { get; set; }
+    }
+
 	[GeneratedCode("Example Vendor Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class ReceiptTransactionCollectionBase : Welririx.Inventory.TransactionCoreCollection, Welririx.Inventory.IReceiptTransactionCollectionBase
 	{

@@ -7,6 +7,9 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromIssueTransaction : IReturnFromIssueTransactionBase {
+    }
+
 	[Serializable()]
 	public class ReturnFromIssueTransaction : ReturnFromIssueTransactionBase, IReturnFromIssueTransaction
 	{

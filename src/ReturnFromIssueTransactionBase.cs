@@ -9,6 +9,13 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromIssueTransactionBase : ITransactionCore {
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        IIssueTransaction FromTransactionNumber { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
     /// <summary>
     /// This class represents the properties and methods of a basic ReturnFromIssueTransaction.
     /// </summary>

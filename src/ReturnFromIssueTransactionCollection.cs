@@ -2,6 +2,9 @@ using System;
 using System.Runtime.Serialization;
 namespace Welririx.Inventory
 {
+    public interface IReturnFromIssueTransactionCollection : IReturnFromIssueTransactionCollectionBase {
+    }
+
 	/// <summary>
 	/// Represents a collection of <see cref="Welririx.Inventory.ReturnFromIssueTransaction"/>
 	/// </summary>

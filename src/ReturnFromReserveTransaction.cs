@@ -7,6 +7,9 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromReserveTransaction : IReturnFromReserveTransactionBase {
+    }
+
 	[Serializable]
 	public class ReturnFromReserveTransaction : ReturnFromReserveTransactionBase, IReturnFromReserveTransaction
 	{

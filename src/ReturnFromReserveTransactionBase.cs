@@ -11,6 +11,10 @@ namespace Welririx.Inventory
 
 	using Welririx.Resources;
 
+    public interface IReturnFromReserveTransactionBase : ITransactionCore {
+        IPartReserveTransaction FromTransactionNumber { get; set; }
+    }
+
 
 
 	[global::System.CodeDom.Compiler.GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -8,6 +8,9 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromReserveTransactionCollection : IReturnFromReserveTransactionCollectionBase {
+    }
+
 	[Serializable]
 	public class ReturnFromReserveTransactionCollection : ReturnFromReserveTransactionCollectionBase, IReturnFromReserveTransactionCollection
 	{

@@ -9,6 +9,11 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromReserveTransactionCollectionBase : ITransactionCoreCollection {
+        Int32 FromTransactionNumber { get; set; }
+        Int32 TransactionNumber { get; set; }
+    }
+
 	[GeneratedCode("Business Object Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class ReturnFromReserveTransactionCollectionBase : TransactionCoreCollection, IReturnFromReserveTransactionCollectionBase
 	{

@@ -8,9 +8,12 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnToVendorTransaction : IReturnToVendorTransactionBase {
+    }
+
 
     [Serializable()]
-    public class ReturnToVendorTransaction : ReturnToVendorTransactionBase
+    public class ReturnToVendorTransaction : ReturnToVendorTransactionBase, IReturnToVendorTransaction
     {
 
         #region Constructors

@@ -16,6 +16,14 @@ using Welririx.Inventory.MaterialsManagement;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnToVendorTransactionBase : ITransactionCore {
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.Inventory.ITransactionListing DirectShipmentTransactionNumber { get; set; }
+        Welririx.Inventory.MaterialsManagement.IPurchaseOrderDelivery PurchaseOrderDelivery { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract class ReturnToVendorTransactionBase : Welririx.Inventory.TransactionCore, Welririx.Inventory.IReturnToVendorTransactionBase
     {
@@ -444,11 +452,11 @@ namespace Welririx.Inventory
                 lookupResult = this.GetChild("Welririx.Inventory.PartTransReason", "ReturnReason", ref childComp, true);
                 if (lookupResult[0].Code == 30) //Load Success
                 {
-                    ((Welririx.Core.Business.ComponentCode)(Welririx.Inventory.IPartTransReason)childComp).Code = _returnToVendorTransactionBaseData.REASON;
+                    ((Welririx.Core.ComponentCode)(Welririx.Inventory.IPartTransReason)childComp).Code = _returnToVendorTransactionBaseData.REASON;
                 }
                 else if (childComp != null)
                 { 
-                	_returnToVendorTransactionBaseData.REASON = ((Welririx.Core.Business.ComponentCode)(Welririx.Inventory.IPartTransReason)childComp).Code;
+                	_returnToVendorTransactionBaseData.REASON = ((Welririx.Core.ComponentCode)(Welririx.Inventory.IPartTransReason)childComp).Code;
                     this.InternalOnPropertyChanged("REASON", _returnToVendorTransactionBaseData.REASON);
                 }
                 return (Welririx.Inventory.IPartTransReason)childComp;
@@ -461,12 +469,12 @@ namespace Welririx.Inventory
                 }
                 bool dataChange = false;
                 if ((value == null && _returnToVendorTransactionBaseData.REASON != NullDefault.StringDefault) || 
-                    (value != null && _returnToVendorTransactionBaseData.REASON != ((Welririx.Core.Business.ComponentCode)value).Code))
+                    (value != null && _returnToVendorTransactionBaseData.REASON != ((Welririx.Core.ComponentCode)value).Code))
                 {
                     _returnToVendorTransactionBaseData.SetDirty("REASON");
                     dataChange = true;
                 }
-                if (value == null || ((Welririx.Core.Business.ComponentCode)value).Code == "")
+                if (value == null || ((Welririx.Core.ComponentCode)value).Code == "")
                 {
                     this.RemoveChild("Welririx.Inventory.PartTransReason", "ReturnReason");
                     _returnToVendorTransactionBaseData.REASON = " ";
@@ -474,7 +482,7 @@ namespace Welririx.Inventory
                 else
                 {
                     this.SetChild("Welririx.Inventory.PartTransReason", "ReturnReason", (Welririx.Core.Business.Component)value);
-                    _returnToVendorTransactionBaseData.REASON = ((Welririx.Core.Business.ComponentCode)value).Code;
+                    _returnToVendorTransactionBaseData.REASON = ((Welririx.Core.ComponentCode)value).Code;
                 }
                 _returnToVendorTransactionBaseData.SetNotNull("REASON");
                 if (dataChange) this.InternalOnPropertyChanged("REASON", _returnToVendorTransactionBaseData.REASON);
@@ -739,7 +747,7 @@ namespace Welririx.Inventory
 					overallResult = overallResult.Add(new Welririx.Core.Result(2731005, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ReturnReason" })));
                     overallResult = overallResult.Add(intermediateResult);
 				}
-                else if (this.IsDirty("REASON") && !((Welririx.Core.Business.ComponentCode)ReturnReason).IsEffective && (ReturnReason).IsLoaded)
+                else if (this.IsDirty("REASON") && !((Welririx.Core.ComponentCode)ReturnReason).IsEffective && (ReturnReason).IsLoaded)
                 {
                     overallResult = overallResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] { "ReturnReason" })));
                 }

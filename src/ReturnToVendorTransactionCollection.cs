@@ -3,6 +3,9 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnToVendorTransactionCollection : IReturnToVendorTransactionCollectionBase {
+    }
+
 	
 	/// <summary>
 	/// Return To Vendor Transaction transaction collection.<br />

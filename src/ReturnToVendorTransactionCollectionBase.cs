@@ -11,6 +11,11 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnToVendorTransactionCollectionBase : ITransactionCoreCollection {
+        int DirectShipmentTransactionNumber { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
 	//No Global variabes allowed
 
 	/// <summary>

@@ -6,6 +6,9 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IReverseTransaction : IReverseTransactionBase {
+    }
+
 //
 // MODIFICATION WARNING
 // 

@@ -6,6 +6,12 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface IReverseTransactionBase : ITransactionCore {
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
 	/// <summary>
 	/// The ReverseTransactionBase component is the base class for ReverseTransaction which represents a reversal of a given stock transaction. 
 	/// </summary>	

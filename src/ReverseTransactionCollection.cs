@@ -9,6 +9,8 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory
 {
+    public interface IReverseTransactionCollection : IReverseTransactionCollectionBase { }
+
 	#region Constructors
 	#endregion
 

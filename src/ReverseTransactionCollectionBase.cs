@@ -22,6 +22,8 @@ using Welririx.Core.Attributes;
  ******************************************************************************/
 namespace Welririx.Inventory
 {
+    public interface IReverseTransactionCollectionBase : ITransactionCoreCollection { }
+
 	#region Constructors
 	#endregion
 

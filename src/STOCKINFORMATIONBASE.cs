@@ -13,6 +13,15 @@ namespace Welririx.Inventory
 {
     public interface IStockInformationBase : Welririx.Core.Business.IComponent {
         int StockInformationKey { get; set; }
+        decimal AverageCost { get; set; }
+        String CostingMethod { get; set; }
+        DateTime LastCountDate { get; set; }
+        DateTime LastIssueDate { get; set; }
+        double LastIssueQuantity { get; set; }
+        decimal LastReceivedCost { get; set; }
+        DateTime LastReceivedDate { get; set; }
+        double LastReceivedQuantity { get; set; }
+        double QuantityPerUOI { get; set; }
     }
 
 	/// <summary>

@@ -13,6 +13,10 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IStockAdjustmentTransaction : IStockAdjustmentTransactionBase {
+        Result LoadByAuditKey(int AuditKey);
+    }
+
 	#region Class StockAdjustmentTransaction
 	/// <summary>
 	/// StockAdjustmentTransaction Component.

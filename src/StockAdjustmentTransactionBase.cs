@@ -10,6 +10,12 @@ using Welririx.Core.Business;
 using Welririx.Resources;
 namespace Welririx.Inventory
 {
+    public interface IStockAdjustmentTransactionBase : ITransactionCore {
+        IBudgetNumber DestinationBudgetKey { get; set; }
+        IBudgetNumber SourceBudgetKey { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
 /// <summary>
 /// Auto Generated code file PRTTRNA.
 /// </summary>

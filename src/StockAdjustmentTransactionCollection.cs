@@ -9,6 +9,9 @@ namespace Welririx.Inventory
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
 
+    public interface IStockAdjustmentTransactionCollection : IStockAdjustmentTransactionCollectionBase {
+    }
+
 
   /// <summary>
   /// A generated <c>StockAdjustmentTransactionCollection</c> class that is a concrete implementation of 

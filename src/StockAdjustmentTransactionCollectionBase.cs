@@ -11,6 +11,10 @@ namespace Welririx.Inventory
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
 
+    public interface IStockAdjustmentTransactionCollectionBase : ITransactionCoreCollection {
+        int TransactionNumber { get; set; }
+    }
+
 
   /// <summary>
   /// A generated <c>StockAdjustmentTransactionCollectionBase</c> class that is the base class for <c>StockAdjustmentTransactionCollection</c>.

@@ -14,6 +14,7 @@ namespace Welririx.Inventory {
     public interface IStockAreaBase : Welririx.Core.Business.IComponent {
         string CostingMethod { get; set; }
         int StockAreaKey { get; set; }
+        short IsDeleted { get; set; }
     }
 
 	#region Component class: StockAreaBase

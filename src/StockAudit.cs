@@ -12,6 +12,10 @@ using System.Security.Permissions;
 
 namespace Welririx.Inventory
 {
+    public interface IStockAudit : IStockAuditBase {
+        IStockAdjustmentTransaction AdjustmentTransaction { get; }
+    }
+
 	/// <summary>
 	/// This class provides the Business Logic for table PRTADT.
 	/// </summary>
@@ -119,7 +123,7 @@ namespace Welririx.Inventory
 				DBPs.Add(new DBParameter("@STKKEY", this.StockInformation.StockInformationKey));
 				DBPs.Add(new DBParameter("@ADDDTTM", AddedDateTime));
 				DBPs.Add(new DBParameter("@COMPDTTM", CompletedDateTime));
-				result = Welririx.Core.DataServices.ExecSQL(this.UserInfo.GetProvider(), sql, DBPs, out ds);
+				result = Welririx.Core.Data.DataServices.ExecSQL(this.UserInfo.GetProvider(), sql, DBPs, out ds);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
 					foreach (DataRow row in ds.Tables[0].Rows)

@@ -14,6 +14,27 @@ using Welririx;
 namespace Welririx.Inventory
 {
     /// <summary>
+    /// The state of a stock audit, stored as its one letter in STATUS. Pending is stored as blank; a new row
+    /// takes the schema default "O", the open audit in progress.
+    /// </summary>
+    public enum Status
+    {
+        Pending = 'P',
+        In_Progress = 'O',
+        Calculate_Later = 'L',
+        Completed = 'C',
+        Recounted = 'R',
+        Closed = 'X'
+    }
+
+    public interface IStockAuditBase : Welririx.Core.Business.IComponent {
+        int AuditKey { get; set; }
+        double CountQuantity { get; set; }
+        IStockArea StockArea { get; set; }
+        IStockInformation StockInformation { get; set; }
+    }
+
+    /// <summary>
     /// This object class provides access to the Welririx object Stock Audit.  
     /// <remarks>
     /// This auto generated class provides the base implementation for the <see cref="StockAudit"/>. 

@@ -11,6 +11,8 @@ using System.Security.Permissions;
 
 namespace Welririx.Inventory
 {
+    public interface IStockAuditCollection : IStockAuditCollectionBase { }
+
 	/// <summary>
 	/// This class provides the Collection List for table PRTADT.
 	/// </summary>

@@ -12,6 +12,8 @@ using System.Security.Permissions;
 
 namespace Welririx.Inventory
 {
+    public interface IStockAuditCollectionBase : Welririx.Core.Business.IComponentCollection { }
+
 	/// <summary>
 	/// This class provides the Collection List for table PRTADT.
 	/// </summary>

@@ -24,6 +24,7 @@ namespace Welririx.Inventory {
         double SeasonalDemandExtraQty { get; set; }
         DateTime SeasonalDemandFrom { get; set; }
         DateTime SeasonalDemandTo { get; set; }
+        Result ValidateAndUpdate();
     }
 
   /// <summary>

@@ -14,6 +14,7 @@ namespace Welririx.Inventory
 
     public interface IStockLotInfo : IStockLotInfoBase {
         double Quantity { get; set; }
+        Result GenerateAutoRequisition(int intSAKey, int intPartKey);
     }
 
 	/// <summary>

@@ -8,7 +8,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
-    public interface IStockLotInfoBase : Welririx.Core.Business.ILinkComponent { }
+    public interface IStockLotInfoBase : Welririx.Core.Business.ILinkComponent {
+        IStockInformation StockInformation { get; set; }
+        IPartLotInfo StockLot { get; set; }
+    }
 
     #region StockLotInfoBase Class
 

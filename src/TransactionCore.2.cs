@@ -10,7 +10,6 @@ namespace Welririx.Inventory
     using Welririx.Core.Extensions;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using DataObjectUtilities = Welririx.Core.DataObjectUtilities;
 
     /// <summary>
     /// Transactions code.

@@ -1,11 +1,8 @@
 using System;
 
 using Welririx.Core;
-using BTypes = Welririx.Core.BusinessTransaction.Types;
 using Core = Welririx.Core;
 using Data = Welririx.Core.Data;
-using Welririx.Core.Attachments.Data;
-using Welririx.Core.Attachments.BusinessLogic;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;

@@ -294,7 +294,7 @@ namespace Welririx.Inventory
 
 			if (reqLineItemKey > 1)
 			{
-				Welririx.Inventory.MaterialsManagement.ILineItemSingle reqLineItem = ServerApplication.NewComponent<Welririx.Inventory.MaterialsManagement.ILineItemSingle>();
+				Welririx.Inventory.MaterialsManagement.ILineItemSingle reqLineItem = ServerApplication.NewComponent<Welririx.Inventory.MaterialsManagement.ILineItemSingle>(UserInfo);
 				reqLineItem.LineItemSingleKey = ((IssueTransaction)this).RequisitionLineItem.LineItemSingleKey;
 				result = reqLineItem.LoadByKey();
 				if (result.IsSuccess && result.IsNoDataFound == false)

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Extensions.ObjectExtensions;
 using Welririx.Inventory.MaterialsManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -17,17 +16,6 @@ namespace Welririx.Inventory
     /// </summary>
     public abstract partial class TransactionCore : Component, ITransactionCore
     {
-        #region Overrided methods
-        /// <summary>
-        /// Derived classes return their transaction code. "RTV" makes the direct-shipment return
-        /// read the issue number from IReturnToVendorTransaction.
-        /// </summary>
-        public abstract string TransType
-        {
-            get;
-        }
-        #endregion
-
         #region Public Methods
         #region Implementation
         #region InventoryTransactionLine Block
@@ -454,7 +442,7 @@ namespace Welririx.Inventory
                                         // This converts received purchase units to stock units.
                                         // For example, 3 received at 12 per unit allows returns up
                                         // to 36.
-                                        double dQtyperunit = purchasedeliverycomponent.PurchaseOrderLineItem.VendorPartCatalog.QuantityPerUnitOfPurchase == 0 ? 1 : purchasedeliverycomponent.PurchaseOrderLineItem.VendorPartCatalog.QuantityPerUnitOfPurchase;
+                                        double dQtyperunit = ((IVendorCatalog)purchasedeliverycomponent.PurchaseOrderLineItem.VendorPartCatalog).QuantityPerUnitOfPurchase == 0 ? 1 : ((IVendorCatalog)purchasedeliverycomponent.PurchaseOrderLineItem.VendorPartCatalog).QuantityPerUnitOfPurchase;
                                         // CompareAbsTolerance returning 1 means the return exceeds
                                         // what was received, which yields result 999 instead of
                                         // reducing the delivery.

@@ -10,6 +10,18 @@ using Welririx.WorkManagement;
 
 namespace Welririx.Inventory
 {
+    public interface ITransactionCore : Welririx.Core.Business.IComponent {
+        double Quantity { get; set; }
+        IStockInformation StockInformation { get; set; }
+        DateTime TransactionDateTime { get; set; }
+        decimal UnitCost { get; set; }
+        IPartCatalog Part { get; set; }
+        IStockArea StockArea { get; set; }
+        Welririx.Resources.IEmployee TransactionBy { get; set; }
+        IPartTransLocation TransactionLocation { get; set; }
+        string TransactionType { get; set; }
+    }
+
 	public abstract partial class TransactionCore : Component, ITransactionCore, IDisposable
     {
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Security;
 using System.Runtime.Serialization;
 using Welririx.Core;
+using Welririx.Core.Data;
 using Welririx.Core.Extensions;
 
 namespace Welririx.Inventory
@@ -43,6 +44,10 @@ namespace Welririx.Inventory
 
 		#region Abstract Properties
 
+		/// <summary>
+		/// Derived classes return their transaction code. "RTV" makes the direct-shipment return
+		/// read the issue number from IReturnToVendorTransaction.
+		/// </summary>
 		public abstract string TransType { get; }
 		#endregion
 

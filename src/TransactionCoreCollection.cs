@@ -10,6 +10,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface ITransactionCoreCollection : Welririx.Core.Business.IComponentCollection { }
+
 	/// <summary>
 	/// TransactionCore Collection class.
 	/// </summary>

@@ -7,6 +7,16 @@ namespace Welririx.Inventory
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
+
+    public interface ITransactionListingBase : ITransactionCore {
+        int TransactionNumber { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        IStockArea DestinationStockArea { get; set; }
+        Welririx.Inventory.IStockInformation DestinationStockInformation { get; set; }
+        IReceiptTransactionCollection ReceiptTransactions { get; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+    }
 	
 	/// <summary>
 	/// Usage: This Business Class is for internal use only. 

@@ -3,6 +3,8 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface ITransactionListingCollection : ITransactionListingCollectionBase { }
+
 	/// <summary>
 	/// TransactionListingCollection class
 	/// </summary>

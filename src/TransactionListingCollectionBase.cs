@@ -12,6 +12,8 @@ namespace Welririx.Inventory
 	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
+
+    public interface ITransactionListingCollectionBase : ITransactionCoreCollection { }
 	
 	/// <exclude />
 	

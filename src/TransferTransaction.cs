@@ -8,8 +8,11 @@ namespace Welririx.Inventory
     using Welririx.Core;
     using Welririx.Core.Business;
 
+    public interface ITransferTransaction : ITransferTransactionBase {
+    }
+
     [Serializable()]
-    public class TransferTransaction : TransferTransactionBase
+    public class TransferTransaction : TransferTransactionBase, ITransferTransaction
     {
         public TransferTransaction() { }
 

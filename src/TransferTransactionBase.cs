@@ -9,6 +9,15 @@ namespace Welririx.Inventory {
 	using System.Xml.Serialization;
 	using Core.Business;
 
+    public interface ITransferTransactionBase : ITransactionCore {
+        IStockArea DestinationArea { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        IStockInformation DestinationStockedPart { get; set; }
+        Welririx.Inventory.MaterialsManagement.ILineItemSingle RequisitionLineItem { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
 	[System.CodeDom.Compiler.GeneratedCode("Example Solutions - Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class TransferTransactionBase : TransactionCore, ITransferTransactionBase {
 		protected static Welririx.Core.Data.SchemaTable m_SchemaTable;

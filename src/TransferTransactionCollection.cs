@@ -8,6 +8,9 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface ITransferTransactionCollection : ITransferTransactionCollectionBase {
+    }
+
 	/// <summary>
 	/// Serializable so the inherited SerializationInfo constructor can rebuild it; that constructor
 	/// must stay alongside the default one.

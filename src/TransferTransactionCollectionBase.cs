@@ -8,6 +8,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory
 {
+    public interface ITransferTransactionCollectionBase : ITransactionCoreCollection {
+        int TransactionNumber { get; set; }
+    }
+
     [System.CodeDom.Compiler.GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class TransferTransactionCollectionBase : TransactionCoreCollection, ITransferTransactionCollectionBase
     {

@@ -11,6 +11,12 @@ using Welririx.Resources;
 namespace Welririx.Inventory{
     public interface IVendorCatalogBase : Welririx.Core.Business.IComponent {
         int VendorCatalogKey { get; set; }
+        decimal LastCost { get; set; }
+        DateTime LastPurchaseDate { get; set; }
+        double LastPurchaseQuantity { get; set; }
+        IUnitOfMeasure PurchaseUnitOfMeasure { get; set; }
+        double QuantityPerUnitOfPurchase { get; set; }
+        IVendor Vendor { get; set; }
     }
 
 [GeneratedCode("Example Vendor - Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -13,6 +13,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromIssueTransactionCollectionBase : ITransactionCoreCollection {
+        int FromTransactionNumber { get; set; }
+        int TransactionNumber { get; set; }
+    }
+
 	/// <summary>A 'Auto-Generated' collection class for Collections of ReturnFromIssueTransactions.</summary>
 	/// <remarks>DO NOT MODIFY THIS CLASS! All modifications will be lost when build occurs. Only modify derived class - ReturnFromIssueTransactionCollection.</remarks>  
 	[GeneratedCode("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]

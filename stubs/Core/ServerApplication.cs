@@ -54,6 +54,11 @@ namespace Welririx.Core
             return (T)NewComponent(typeof(T).Namespace + "." + (name.StartsWith("I") ? name.Substring(1) : name), userInfo);
         }
 
+        public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.CDBProvider provider) => new Welririx.Core.Data.SchemaLoader();
+
+        /// <summary>Writes a message to the trace listeners.</summary>
+        public static void LogEntry(ResultSeverity severity, string message) => System.Diagnostics.Trace.WriteLine(message, severity.ToString());
+
         public static DateTime GetDateNow() => DateTime.Now;
         public static DateTime GetDateToday() => DateTime.Today;
         public static int GetInt(object value) => Converter.CastToInt(value);

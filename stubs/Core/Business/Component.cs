@@ -145,6 +145,21 @@ namespace Welririx.Core.Business
             return current;
         }
 
+        /// <summary>Takes the set column values of a component of the same kind; its keys only when copyKeys.</summary>
+        public Result CopyFrom(IComponent source, bool copyKeys)
+        {
+            if (!(source is Component from) || from.UnderlyingDataStore.GetType() != UnderlyingDataStore.GetType())
+                return new Result(28011, ResultSeverity.Error, "Only a component of the same kind can be copied.");
+            Result result = Result.Success;
+            foreach (System.Reflection.FieldInfo field in UnderlyingDataStore.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+            {
+                if (!DataStore.HasColumn(UnderlyingDataStore, field.Name) || from.IsNull(field.Name)) continue;
+                if (!copyKeys && KeyColumns.Any(k => string.Equals(k.Column, field.Name, StringComparison.OrdinalIgnoreCase))) continue;
+                result += SetDataValue(field.Name, from.GetDataValue(field.Name));
+            }
+            return result;
+        }
+
         public void SetProperty(string name, object value) => GetType().GetProperty(name)?.SetValue(this, value);
         #endregion
 
@@ -194,6 +209,9 @@ namespace Welririx.Core.Business
         }
 
         public virtual Result Load(DBOperativeCollection where) => LoadWith(where);
+
+        /// <summary>Loads by the filters of where; the select items name what to read, here always the whole row.</summary>
+        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where) => LoadWith(where);
 
         public virtual Result LoadWithPartialID(object value) => new Result(2037, ResultSeverity.Error, "A partial ID is not supported by " + MonikerName + ".");
 

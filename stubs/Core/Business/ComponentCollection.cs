@@ -13,7 +13,7 @@ using Welririx.Core.Data.Paging;
 namespace Welririx.Core.Business
 {
     [Serializable]
-    public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IPager
+    public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IPager, System.ComponentModel.IListSource
     {
         private readonly List<IComponent> _items = new List<IComponent>();
         private readonly List<IComponent> _removed = new List<IComponent>();
@@ -42,10 +42,12 @@ namespace Welririx.Core.Business
         public bool IsSynchronized => false;
         public object SyncRoot => _items;
         public void CopyTo(Array array, int index) => ((ICollection)_items).CopyTo(array, index);
+        public bool ContainsListCollection => false;
+        public IList GetList() => Items;
 
         public override Result Load() => Load(null, null, null, false);
         public override Result Load(DBOperativeCollection where) => Load(null, where, null, false);
-        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where) => Load(select, where, null, false);
+        public override Result Load(DBOperativeCollection select, DBOperativeCollection where) => Load(select, where, null, false);
         public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, bool noNullRec) => Load(select, where, null, noNullRec);
         public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy) => Load(select, where, orderBy, false);
         public override Result LoadByID() => Load();

@@ -42,11 +42,13 @@ namespace Welririx.Core.Business
         Result Delete();
         Result LoadByKey();
         Result LoadByID();
+        Result Load(DBOperativeCollection where);
         Result CheckInDatabase();
         Result CheckRequiredIDs();
         object GetDataValue(string name);
         Result SetDataValue(string name, object value);
         object GetProperty(string path);
+        Result CopyFrom(IComponent source, bool copyKeys);
     }
 
     public interface ILinkComponent : IComponent { }
@@ -65,7 +67,8 @@ namespace Welririx.Core.Business
         IComponent this[int index] { get; }
         int MaxRecords { get; set; }
         bool AutoPage { get; set; }
-        Result Load(DBOperativeCollection where);
+        new Result Load(DBOperativeCollection where);
+        Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy);
         Result Add(IComponent child);
         Result Remove(IComponent child);
         void Clear();
