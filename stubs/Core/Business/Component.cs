@@ -185,6 +185,22 @@ namespace Welririx.Core.Business
 
         protected void SetChild(string moniker, string propertyName, IComponent child) => _children[propertyName] = child;
         protected void RemoveChild(string moniker, string propertyName) => _children.Remove(propertyName);
+        /// <summary>
+        /// Reads again each property that handed out a child component: its getter takes the key of the child
+        /// (set by the caller after the child was handed out) into the column, before the row is saved.
+        /// </summary>
+        private void TakeChildKeys()
+        {
+            foreach (string name in _children.Where(c => !(c.Value is ComponentCollection)).Select(c => c.Key).ToList())
+            {
+                System.Reflection.PropertyInfo property = GetType().GetProperties()
+                    .Where(p => p.Name == name && p.GetIndexParameters().Length == 0 && p.CanRead)
+                    .OrderBy(p => p.DeclaringType == GetType() ? 0 : 1).FirstOrDefault();
+                try { property?.GetValue(this); }
+                catch (System.Reflection.TargetInvocationException) { }
+            }
+        }
+
         internal IEnumerable<ComponentCollection> ChildCollections => _children.Values.OfType<ComponentCollection>().ToList();
         private void ForgetChildren() { foreach (string key in _children.Where(c => !(c.Value is ComponentCollection)).Select(c => c.Key).ToList()) _children.Remove(key); }
         #endregion
@@ -266,11 +282,13 @@ namespace Welririx.Core.Business
 
         protected virtual Result CheckChildrenInDatabase() => Result.Success;
 
+        /// <summary>Checks that every ID column is set; one whose schema gives a default value (DELETED = 0) never lacks one.</summary>
         public Result CheckRequiredIDs()
         {
             Result result = Result.Success;
+            SchemaTable schema = Schema;
             foreach (DBRef id in IDColumns)
-                if (IsNull(id.Column))
+                if (IsNull(id.Column) && !(schema != null && schema.Columns.TryGetValue(id.Column, out SchemaColumn c) && !string.IsNullOrEmpty(c.DefaultValue)))
                     result += new Result(2039, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", id.Column, MonikerName), id.Column);
             return result;
         }
@@ -315,6 +333,7 @@ namespace Welririx.Core.Business
             ComponentStatus = ComponentProcessStatus.New;
             try
             {
+                TakeChildKeys();
                 Result result = CheckAllRequired();
                 if (result.IsSuccess) result += CheckChildrenInDatabase();
                 if (!result.IsSuccess) return result;
@@ -336,6 +355,7 @@ namespace Welririx.Core.Business
 
         protected Result UpdateInternal()
         {
+            TakeChildKeys();
             Result result = CheckAllRequired();
             if (result.IsSuccess) result += CheckChildrenInDatabase();
             if (!result.IsSuccess) return result;

@@ -1,0 +1,120 @@
+using System;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.Inventory.Tests
+{
+    /// <summary>The transaction jobs (12-19): receive, issue, return, transfer, adjust, reverse, direct shipment, listings.</summary>
+    public class TransactionTests
+    {
+        internal sealed class Stock
+        {
+            public IPartCatalog Part;
+            public IStockArea Area;
+            public IStockLocation Location;
+            public IStockInformation Record;
+        }
+
+        private static readonly DateTime Day = new DateTime(2026, 3, 2, 9, 0, 0);
+
+        /// <summary>A stock record of the part (made when null) in a new area and location.</summary>
+        internal static Stock AddStock(TestDatabase db, string area, string costing = "FIFO", IPartCatalog part = null)
+        {
+            var s = new Stock { Part = part };
+            if (s.Part == null)
+            {
+                s.Part = db.New<IPartCatalog>();
+                s.Part.PartNumber = "P-" + area;
+                Assert.True(s.Part.Add().IsSuccess);
+            }
+            s.Area = db.New<IStockArea>();
+            s.Area.StockArea = area;
+            s.Area.CostingMethod = costing;
+            Ok(s.Area.Add());
+            s.Location = db.New<IStockLocation>();
+            s.Location.LocationName = area + "-BIN";
+            s.Location.StockArea = s.Area;
+            Ok(s.Location.Add());
+            s.Record = db.New<IStockInformation>();
+            s.Record.Part = s.Part;
+            s.Record.StockArea = s.Area;
+            s.Record.StockLocation = s.Location;
+            s.Record.CostingMethod = costing;
+            s.Record.QuantityPerUOI = 1;
+            Ok(s.Record.Add());
+            return s;
+        }
+
+        internal static void Ok(Result result) => Assert.True(result.IsSuccess, result.ToString());
+
+        internal static T On<T>(TestDatabase db, Stock s, double qty, decimal cost, DateTime when) where T : ITransactionCore
+        {
+            T t = db.New<T>();
+            t.StockInformation = s.Record;
+            t.StockArea = s.Area;
+            t.Part = s.Part;
+            t.Quantity = qty;
+            t.UnitCost = cost;
+            t.TransactionDateTime = when;
+            return t;
+        }
+
+        internal static IReceiptTransaction Receive(TestDatabase db, Stock s, double qty, decimal cost, DateTime when)
+        {
+            IReceiptTransaction r = On<IReceiptTransaction>(db, s, qty, cost, when);
+            Ok(r.Add());
+            return r;
+        }
+
+        internal static object Value(TestDatabase db, string sql)
+        {
+            Assert.True(DataServices.ExecSQL(db.Provider, sql, null, out DataSet ds).IsSuccess, sql);
+            return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
+        }
+
+        internal static double Number(TestDatabase db, string sql) => Convert.ToDouble(Value(db, sql) is DBNull or null ? 0 : Value(db, sql));
+
+        internal static double OnHand(TestDatabase db, Stock s) => Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTSK WHERE STKKEY = {s.Record.StockInformationKey}");
+
+        private static IStockInformation Reload(TestDatabase db, Stock s)
+        {
+            var record = db.New<IStockInformation>();
+            record.StockInformationKey = s.Record.StockInformationKey;
+            Ok(record.LoadByKey());
+            return record;
+        }
+
+        [Fact]
+        public void ReceiptsMakeLotsAndSetTheAverageCost()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            IReceiptTransaction first = Receive(db, s, 10, 2.00m, Day);
+            Receive(db, s, 10, 4.00m, Day.AddDays(1));
+
+            Assert.True(first.TransactionNumber > 1);
+            Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'REC' AND STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO > 1"));
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1"));
+            Assert.Equal(20, OnHand(db, s));
+            IStockInformation record = Reload(db, s);
+            Assert.Equal(3.00m, record.AverageCost);
+            Assert.Equal(3.00m, record.AreaAverageCost);
+            Assert.Equal(4.00m, record.LastReceivedCost);
+            Assert.Equal(Day.AddDays(1), record.LastReceivedDate);
+        }
+
+        [Fact]
+        public void ReceiptWithoutPackingSlipOrUnitCostIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Result result = On<IReceiptTransaction>(db, s, 10, 0m, Day).Add();
+            Assert.False(result.IsSuccess);
+            Assert.Equal(67990, result.Code);
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNNO > 1"));
+        }
+    }
+}
