@@ -13,7 +13,14 @@ using Welririx.Inventory.MaterialsManagement;
 
 namespace Welririx.Inventory 
 {
-    public interface IIssueTransaction : IIssueTransactionBase { }
+    public interface IIssueTransaction : IIssueTransactionBase {
+        Result Add(out double Qty, bool IssueQtySpecified);
+        Result Add(bool IssueQtySpecified);
+        Result Add(out double Qty, bool IssueQtySpecified, string[] SerialNumber, string[] ExpirationDate);
+        Result Add(out double Qty, bool IssueQtySpecified, string[] LotNumber, double[] Quantity, string[] ExpirationDate);
+        Result Add(out double Qty, bool IssueQtySpecified, string[] SerialNumber, string[] LotNumber, string[] ExpirationDate);
+        Result AddDirectShipment(int ReceiptTransactionNumber);
+    }
 
 	/// <summary>
 	/// Summary description for IssueTransaction.

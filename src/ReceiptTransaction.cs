@@ -14,6 +14,11 @@ namespace Welririx.Inventory
 	using Welririx.Inventory.MaterialsManagement;
 
     public interface IReceiptTransaction : IReceiptTransactionBase {
+        Result AddReceipt();
+        Result AddDirectShipment();
+        Result Add(string[] SerialNumber, string[] ExpirationDate);
+        Result Add(string[] LotNumber, double[] Quantity, string[] ExpirationDate);
+        Result Add(string[] SerialNumber, string[] LotNumber, string[] ExpirationDate);
     }
 	
 

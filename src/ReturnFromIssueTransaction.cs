@@ -8,6 +8,7 @@ using Welririx.Resources;
 namespace Welririx.Inventory
 {
     public interface IReturnFromIssueTransaction : IReturnFromIssueTransactionBase {
+        Result AddReturnFromIssue(out double OriginalQty);
     }
 
 	[Serializable()]

@@ -7,6 +7,7 @@ using Welririx.Core.Data;
 namespace Welririx.Inventory
 {
     public interface IReverseTransaction : IReverseTransactionBase {
+        Result AddReverse(int RevTranNo);
     }
 
 //

@@ -15,6 +15,8 @@ namespace Welririx.Inventory
 {
     public interface IStockAdjustmentTransaction : IStockAdjustmentTransactionBase {
         Result LoadByAuditKey(int AuditKey);
+        Result AddAdjustment(bool UnitCostProvided);
+        Result AddAdjustment(bool UnitCostProvided, out decimal AvgCost, out decimal AreaAvgCost, out decimal LastRecdCost);
     }
 
 	#region Class StockAdjustmentTransaction

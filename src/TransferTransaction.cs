@@ -9,6 +9,7 @@ namespace Welririx.Inventory
     using Welririx.Core.Business;
 
     public interface ITransferTransaction : ITransferTransactionBase {
+        Result AddTransfer(out double Qty);
     }
 
     [Serializable()]

@@ -116,5 +116,44 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(67990, result.Code);
             Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNNO > 1"));
         }
+
+        /// <summary>Receives 10 at 2.00 and 10 at 4.00, then issues 12.</summary>
+        private static IIssueTransaction ReceiveTwoAndIssue12(TestDatabase db, Stock s)
+        {
+            Receive(db, s, 10, 2.00m, Day);
+            Receive(db, s, 10, 4.00m, Day.AddDays(1));
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 12, 0m, Day.AddDays(2));
+            Ok(issue.Add(out double _, true));
+            return issue;
+        }
+
+        [Fact]
+        public void IssueTakesTheLotsFirstInFirstOut()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "FIFO");
+            IIssueTransaction issue = ReceiveTwoAndIssue12(db, s);
+
+            Assert.Equal(8, OnHand(db, s));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTLTSK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(10, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 2"));
+            Assert.Equal(2, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 4"));
+            Assert.Equal(-12, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(2.3333m, issue.UnitCost); // 10 at 2.00 and 2 at 4.00, to four places
+            Assert.Equal(12, Reload(db, s).LastIssueQuantity);
+        }
+
+        [Fact]
+        public void IssueOfMoreThanOnHandIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Receive(db, s, 5, 2.00m, Day);
+            Result result = On<IIssueTransaction>(db, s, 6, 0m, Day.AddDays(1)).Add(out double _, true);
+            Assert.False(result.IsSuccess);
+            Assert.Equal(5, OnHand(db, s));
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'ISS'"));
+        }
     }
 }

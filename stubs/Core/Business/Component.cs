@@ -187,9 +187,29 @@ namespace Welririx.Core.Business
         protected void RemoveChild(string moniker, string propertyName) => _children.Remove(propertyName);
         /// <summary>
         /// Reads again each property that handed out a child component: its getter takes the key of the child
-        /// (set by the caller after the child was handed out) into the column, before the row is saved.
+        /// (set by the caller after the child was handed out) into the column, before the row is loaded by key
+        /// or ID, saved or deleted.
         /// </summary>
         private void TakeChildKeys()
+        {
+            if (_takingChildKeys) return;
+            _takingChildKeys = true;
+            bool autoLoad = AutoLoad;
+            AutoLoad = false;
+            try
+            {
+                TakeEachChildKey();
+            }
+            finally
+            {
+                AutoLoad = autoLoad;
+                _takingChildKeys = false;
+            }
+        }
+
+        [NonSerialized] private bool _takingChildKeys;
+
+        private void TakeEachChildKey()
         {
             foreach (string name in _children.Where(c => !(c.Value is ComponentCollection)).Select(c => c.Key).ToList())
             {
@@ -235,6 +255,7 @@ namespace Welririx.Core.Business
 
         private Result LoadWhere(IEnumerable<string> columns)
         {
+            TakeChildKeys();
             var where = new DBOperativeCollection();
             foreach (string column in columns)
                 where.Add(new IDOperative(TablesProductFamily, m_sTableName + "." + column, ComparisonOperator.Equals, DataStore.Get(UnderlyingDataStore, column)));
@@ -370,6 +391,7 @@ namespace Welririx.Core.Business
 
         protected Result DeleteInternal()
         {
+            TakeChildKeys();
             Result result = Result.Success;
             if (ProcessCollectionsRecursively)
                 foreach (ComponentCollection collection in ChildCollections)
