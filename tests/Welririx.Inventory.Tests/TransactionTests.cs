@@ -155,5 +155,24 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(5, OnHand(db, s));
             Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'ISS'"));
         }
+
+        [Fact]
+        public void ReturnFromIssueMakesALotAtTheIssueCostAndMarksTheIssue()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "FIFO");
+            IIssueTransaction issue = ReceiveTwoAndIssue12(db, s);
+            IReturnFromIssueTransaction back = On<IReturnFromIssueTransaction>(db, s, 2, 0m, Day.AddDays(3));
+            back.FromTransactionNumber.TransactionNumber = issue.TransactionNumber;
+            Ok(back.AddReturnFromIssue(out double issued));
+
+            Assert.Equal(12, issued);
+            Assert.Equal(10, OnHand(db, s));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNRI WHERE TRNNO = {back.TransactionNumber}"));
+            Assert.Equal(2, Number(db, "SELECT QTYRECD FROM Inventory.PRTLOT WHERE STKLOTKEY = (SELECT MAX(STKLOTKEY) FROM Inventory.PRTLOT)"));
+            Assert.Equal(2.3333, Number(db, "SELECT UNITCST FROM Inventory.PRTLOT WHERE STKLOTKEY = (SELECT MAX(STKLOTKEY) FROM Inventory.PRTLOT)"), 4);
+            Assert.Equal(10, Number(db, $"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(2, Number(db, $"SELECT SUM(QTYRETURN) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
+        }
     }
 }
