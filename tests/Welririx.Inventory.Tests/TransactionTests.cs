@@ -174,5 +174,28 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(10, Number(db, $"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
             Assert.Equal(2, Number(db, $"SELECT SUM(QTYRETURN) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
         }
+
+        [Fact]
+        public void TransferMovesLotsAndRecomputesTheDestinationAverage()
+        {
+            using var db = new TestDatabase();
+            Stock from = AddStock(db, "MAIN", "FIFO");
+            Stock to = AddStock(db, "EAST", "FIFO", from.Part);
+            Receive(db, from, 10, 2.00m, Day);
+            Receive(db, from, 10, 4.00m, Day.AddDays(1));
+            Receive(db, to, 5, 6.00m, Day);
+
+            ITransferTransaction transfer = On<ITransferTransaction>(db, from, 3, 0m, Day.AddDays(2));
+            transfer.DestinationArea = to.Area;
+            transfer.DestinationStockedPart = to.Record;
+            Ok(transfer.AddTransfer(out double _));
+
+            Assert.Equal(17, OnHand(db, from));
+            Assert.Equal(8, OnHand(db, to));
+            Assert.Equal(3, Number(db, $"SELECT QTY FROM Inventory.PRTLTSK WHERE STKKEY = {to.Record.StockInformationKey} AND STKLOTKEY = (SELECT STKLOTKEY FROM Inventory.PRTLOT WHERE UNITCST = 2)"));
+            Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTLTTN WHERE TRNNO = {transfer.TransactionNumber}"));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNT WHERE TRNNO = {transfer.TransactionNumber}"));
+            Assert.Equal(4.5m, Reload(db, to).AverageCost); // (5 x 6.00 + 3 x 2.00) / 8
+        }
     }
 }
