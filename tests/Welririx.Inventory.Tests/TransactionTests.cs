@@ -52,9 +52,9 @@ namespace Welririx.Inventory.Tests
         internal static T On<T>(TestDatabase db, Stock s, double qty, decimal cost, DateTime when) where T : ITransactionCore
         {
             T t = db.New<T>();
-            t.StockInformation = s.Record;
-            t.StockArea = s.Area;
-            t.Part = s.Part;
+            t.StockInformation.StockInformationKey = s.Record.StockInformationKey;
+            t.StockArea.StockAreaKey = s.Area.StockAreaKey;
+            if (t.Part != null) t.Part.PartKey = s.Part.PartKey; // transfers and adjustments have no part column
             t.Quantity = qty;
             t.UnitCost = cost;
             t.TransactionDateTime = when;
@@ -186,8 +186,8 @@ namespace Welririx.Inventory.Tests
             Receive(db, to, 5, 6.00m, Day);
 
             ITransferTransaction transfer = On<ITransferTransaction>(db, from, 3, 0m, Day.AddDays(2));
-            transfer.DestinationArea = to.Area;
-            transfer.DestinationStockedPart = to.Record;
+            transfer.DestinationArea.StockAreaKey = to.Area.StockAreaKey;
+            transfer.DestinationStockedPart.StockInformationKey = to.Record.StockInformationKey;
             Ok(transfer.AddTransfer(out double _));
 
             Assert.Equal(17, OnHand(db, from));
@@ -196,6 +196,29 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTLTTN WHERE TRNNO = {transfer.TransactionNumber}"));
             Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNT WHERE TRNNO = {transfer.TransactionNumber}"));
             Assert.Equal(4.5m, Reload(db, to).AverageCost); // (5 x 6.00 + 3 x 2.00) / 8
+        }
+
+        [Fact]
+        public void AdjustmentBringsOnHandToTheCountUpAndDown()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "FIFO");
+            Receive(db, s, 10, 2.00m, Day);
+
+            IStockAdjustmentTransaction up = On<IStockAdjustmentTransaction>(db, s, 15, 4.00m, Day.AddDays(1));
+            Ok(up.AddAdjustment(true, out decimal averageBefore, out decimal _, out decimal _));
+            Assert.Equal(2.00m, averageBefore);
+            Assert.Equal(15, OnHand(db, s));
+            Assert.Equal(5, Number(db, "SELECT QTYRECD FROM Inventory.PRTLOT WHERE UNITCST = 4"));
+
+            IStockAdjustmentTransaction down = On<IStockAdjustmentTransaction>(db, s, 4, 0m, Day.AddDays(2));
+            Ok(down.AddAdjustment(false));
+            Assert.Equal(4, OnHand(db, s));
+            Assert.Equal(-11, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {down.TransactionNumber}"));
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNA WHERE TRNNO > 1"));
+
+            Result same = On<IStockAdjustmentTransaction>(db, s, 4, 0m, Day.AddDays(3)).AddAdjustment(false);
+            Assert.Equal(67996, same.Code);
         }
     }
 }
