@@ -50,11 +50,13 @@ namespace Welririx.Inventory
 
 			// The transaction begun above stays open until the commit or rollback below, whether
 			// or not this lookup succeeds.
-			result = UpdateReverseTransaction(RevTranNo, out ReverseTransNo, out SourceBudgetKey, out StockKey, out DestinationBudget, out SourceBudget);
+			result = UpdateReverseTransaction(RevTranNo, out ReverseTransNo, out SourceBudgetKey, out StockKey, out SourceBudget, out DestinationBudget);
 
 			if (result.IsSuccess)
 			{
 				this.TransactionNumber = ReverseTransNo;
+				// The reversed number is recorded, so a second reversal of it is refused (70530).
+				this.ReverseTransactionNumber.TransactionNumber = RevTranNo;
 				this.StockInformation.StockInformationKey = StockKey;
 				// Only the budget codes go onto the key objects; the looked-up SourceBudgetKey is
 				// not used here.

@@ -127,7 +127,7 @@ namespace Welririx.Inventory
                                             // this stock key is reversed in turn. If there are
                                             // none, nothing beyond the reversing transaction is
                                             // written.
-                                            sql = "select qty AS Quantity, stklotkey AS LotKey, STKKEY AS StockInfoKey from Inventory.PRTLTTN where stkkey = " + stkInfoKey + "and trnno = " + RevTranNo;
+                                            sql = "select qty AS Quantity, stklotkey AS LotKey, STKKEY AS StockInfoKey from Inventory.PRTLTTN where stkkey = " + stkInfoKey + " and trnno = " + RevTranNo;
 
                                             DataSet dsLotTrans;
                                             res = DataServices.ExecSQL(this.UserInfo.GetProvider(), sql, null, out dsLotTrans);

@@ -220,5 +220,29 @@ namespace Welririx.Inventory.Tests
             Result same = On<IStockAdjustmentTransaction>(db, s, 4, 0m, Day.AddDays(3)).AddAdjustment(false);
             Assert.Equal(67996, same.Code);
         }
+
+        [Fact]
+        public void ReversingAReceiptBacksOutItsLotsAndCosts()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "AVERAGE");
+            IReceiptTransaction first = Receive(db, s, 10, 2.00m, Day);
+            IReceiptTransaction second = Receive(db, s, 10, 4.00m, Day.AddDays(1));
+
+            IReverseTransaction reverse = db.New<IReverseTransaction>();
+            Ok(reverse.AddReverse(second.TransactionNumber));
+
+            Assert.Equal(10, OnHand(db, s));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNREV WHERE REVTRNNO = {second.TransactionNumber}"));
+            Assert.Equal(-10, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {reverse.TransactionNumber}"));
+            IStockInformation record = Reload(db, s);
+            Assert.Equal(2.00m, record.AverageCost);
+            Assert.Equal(2.00m, record.LastReceivedCost);
+            Assert.Equal(Day, record.LastReceivedDate);
+
+            Assert.Equal(70530, db.New<IReverseTransaction>().AddReverse(second.TransactionNumber).Code);
+            Assert.Equal(70540, db.New<IReverseTransaction>().AddReverse(first.TransactionNumber).Code);
+            Assert.Equal(10, OnHand(db, s));
+        }
     }
 }
