@@ -244,5 +244,25 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(70540, db.New<IReverseTransaction>().AddReverse(first.TransactionNumber).Code);
             Assert.Equal(10, OnHand(db, s));
         }
+
+        [Fact]
+        public void DirectShipmentIsReceivedAndIssuedOnStockKeyOne()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 4, 5.00m, Day);
+            receipt.StockInformation.StockInformationKey = 1;
+            Ok(receipt.AddDirectShipment());
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 4, 5.00m, Day);
+            issue.StockInformation.StockInformationKey = 1;
+            Ok(issue.AddDirectShipment(receipt.TransactionNumber));
+
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(4, Number(db, $"SELECT QTY FROM Inventory.PRTLTTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal(1, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1 AND QTYRECD = 4 AND QTYUSED = 4"));
+            Assert.Equal(0, OnHand(db, s));
+        }
     }
 }
