@@ -10,6 +10,7 @@ namespace Welririx.Inventory
     public interface ILotTransactionCollectionBase : Welririx.Core.Business.ILinkComponentCollection {
         Int32 StockInformation { get; set; }
         Int32 StockLotKey { get; set; }
+        Int32 TransactionNumber { get; set; }
     }
 
     public interface ILotTransactionCollection : ILotTransactionCollectionBase { }

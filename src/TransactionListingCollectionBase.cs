@@ -13,7 +13,20 @@ namespace Welririx.Inventory
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 
-    public interface ITransactionListingCollectionBase : ITransactionCoreCollection { }
+    public interface ITransactionListingCollectionBase : ITransactionCoreCollection {
+        int DestinationBudgetKey { get; set; }
+        int DestinationStockArea { get; set; }
+        int DestinationStockInformation { get; set; }
+        int Part { get; set; }
+        int PurchaseOrder { get; set; }
+        int SourceBudgetKey { get; set; }
+        int StockArea { get; set; }
+        int StockInformation { get; set; }
+        string TransactionBy { get; set; }
+        string TransactionLocation { get; set; }
+        int TransactionNumber { get; set; }
+        int WorkOrder { get; set; }
+    }
 	
 	/// <exclude />
 	

@@ -264,5 +264,50 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(1, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1 AND QTYRECD = 4 AND QTYUSED = 4"));
             Assert.Equal(0, OnHand(db, s));
         }
+
+        [Fact]
+        public void ListingsAndLotTransactionsAreFoundByTheirFilters()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "FIFO");
+            Stock other = AddStock(db, "EAST", "FIFO", s.Part);
+            Receive(db, other, 1, 1.00m, Day);
+            IIssueTransaction issue = ReceiveTwoAndIssue12(db, s);
+
+            var listings = db.New<ITransactionListingCollection>();
+            listings.StockInformation = s.Record.StockInformationKey;
+            Ok(listings.Load());
+            Assert.Equal(3, listings.Count);
+
+            listings = db.New<ITransactionListingCollection>();
+            listings.Part = s.Part.PartKey;
+            Ok(listings.Load());
+            Assert.Equal(4, listings.Count);
+
+            listings = db.New<ITransactionListingCollection>();
+            listings.TransactionNumber = issue.TransactionNumber;
+            Ok(listings.Load());
+            var listing = (ITransactionListing)listings[0];
+            Assert.Equal("ISS", listing.TransactionType);
+            Assert.Equal(12, listing.Quantity);
+
+            var receipts = db.New<IReceiptTransactionCollection>();
+            receipts.TransactionNumber = issue.TransactionNumber - 1;
+            Ok(receipts.Load());
+            Assert.Equal(1, receipts.Count);
+            var receiptListing = db.New<ITransactionListing>();
+            receiptListing.TransactionNumber = issue.TransactionNumber - 1;
+            Ok(receiptListing.LoadByKey());
+            Assert.Equal(1, receiptListing.ReceiptTransactions.Count);
+
+            var lots = db.New<ILotTransactionCollection>();
+            lots.TransactionNumber = issue.TransactionNumber;
+            Ok(lots.Load());
+            Assert.Equal(2, lots.Count);
+            lots = db.New<ILotTransactionCollection>();
+            lots.StockInformation = s.Record.StockInformationKey;
+            Ok(lots.Load());
+            Assert.Equal(4, lots.Count);
+        }
     }
 }
