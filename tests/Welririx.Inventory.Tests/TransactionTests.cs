@@ -309,5 +309,49 @@ namespace Welririx.Inventory.Tests
             Ok(lots.Load());
             Assert.Equal(4, lots.Count);
         }
+
+        private static Stock TrackedStock(TestDatabase db, bool serialized, bool byLot)
+        {
+            var part = db.New<IPartCatalog>();
+            part.PartNumber = "TRACKED";
+            part.IsSerialized = serialized;
+            part.IsTrackedByLotNumber = byLot;
+            Ok(part.Add());
+            return AddStock(db, "MAIN", "FIFO", part);
+        }
+
+        [Fact]
+        public void SerialNumberedPartsAreReceivedAndIssuedOneLotEach()
+        {
+            using var db = new TestDatabase();
+            Stock s = TrackedStock(db, true, false);
+            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 3, 10.00m, Day);
+            Ok(receipt.Add(new[] { "SN-1", "SN-2", "SN-3" }, new[] { "2027-01-01", "2027-01-01", "2027-01-01" }));
+            Assert.Equal(3, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE SERNO LIKE 'SN-%' AND QTYRECD = 1"));
+            Assert.Equal(3, OnHand(db, s));
+
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 1, 0m, Day.AddDays(1));
+            Ok(issue.Add(out double _, true, new[] { "SN-2" }, new[] { "2027-01-01" }));
+            Assert.Equal(2, OnHand(db, s));
+            Assert.Equal(1, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE SERNO = 'SN-2'"));
+            Assert.Equal(0, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE SERNO = 'SN-1'"));
+        }
+
+        [Fact]
+        public void LotTrackedPartsAreReceivedAndIssuedByLot()
+        {
+            using var db = new TestDatabase();
+            Stock s = TrackedStock(db, false, true);
+            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 10, 3.00m, Day);
+            Ok(receipt.Add(new[] { "L-A", "L-B" }, new[] { 4.0, 6.0 }, new[] { "2027-01-01", "2027-06-01" }));
+            Assert.Equal(6, Number(db, "SELECT QTYRECD FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
+            Assert.Equal(10, OnHand(db, s));
+
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 5, 0m, Day.AddDays(1));
+            Ok(issue.Add(out double _, true, new[] { "L-B" }, new[] { 5.0 }, new[] { "2027-06-01" }));
+            Assert.Equal(5, OnHand(db, s));
+            Assert.Equal(5, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
+            Assert.Equal(0, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-A'"));
+        }
     }
 }

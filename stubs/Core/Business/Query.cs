@@ -49,6 +49,13 @@ namespace Welririx.Core.Business
             if (DataStore.HasColumn(_data, at)) Set(at, ServerApplication.GetDateNow());
         }
 
+        /// <summary>The value a column is written with: text that is not set is written as NULL, as the SQL of the files expects.</summary>
+        private object Written(string column)
+        {
+            object value = DataStore.Get(_data, column);
+            return value is string && DataStore.IsNull(_data, column) ? DBNull.Value : value;
+        }
+
         private string KeyWhere(DBParameterCollection parameters)
         {
             var parts = new List<string>();
@@ -76,7 +83,7 @@ namespace Welririx.Core.Business
             {
                 if (DataStore.IsNull(_data, column.Name) && !string.IsNullOrEmpty(column.DefaultValue)) continue;
                 names.Add(column.Name);
-                parameters.Add(new DBParameter("@c" + parameters.Count, DataStore.Get(_data, column.Name)));
+                parameters.Add(new DBParameter("@c" + parameters.Count, Written(column.Name)));
             }
             string sql = "INSERT INTO " + _schema.FullName + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", parameters.Select(p => p.Name)) + ")";
             Result result = DataServices.ExecSQLNonSelect(Provider, sql, parameters);
@@ -93,7 +100,7 @@ namespace Welririx.Core.Business
             foreach (SchemaColumn column in Columns.Where(c => DataStore.IsDirty(_data, c.Name)))
             {
                 sets.Add(column.Name + " = @c" + parameters.Count);
-                parameters.Add(new DBParameter("@c" + parameters.Count, DataStore.Get(_data, column.Name)));
+                parameters.Add(new DBParameter("@c" + parameters.Count, Written(column.Name)));
             }
             string sql = "UPDATE " + _schema.FullName + " SET " + string.Join(", ", sets) + " WHERE " + KeyWhere(parameters);
             Result result = Changed(sql, parameters, 2032);
