@@ -72,7 +72,7 @@ namespace Welririx.Inventory
                             result = lot.Add();
                         }
                         // If the lot component could not be created, result stays successful and
-                        // later steps still run, so lot is dereferenced at 102.
+                        // later steps still run, so lot is dereferenced when the lot transaction entry is made.
                         if (result.IsSuccess)
                         {
                             IStockLotInfo stkLot =
@@ -85,7 +85,7 @@ namespace Welririx.Inventory
                                 result = stkLot.Add();
 
                                 // createLot is set whether or not stkLot.Add succeeded; the result
-                                // check at 364 is what keeps a failed add from triggering
+                                // check before the auto-requisition is what keeps a failed add from triggering
                                 // reordering.
                                 createLot = true;
                             }
@@ -106,7 +106,7 @@ namespace Welririx.Inventory
                         double totalTracked =
                                GetTotalTrackedPartQty(StockInformation.Part.PartKey);
                         // Both tests use an absolute tolerance: Q must be above zero and equal to
-                        // the tracked total, or the mismatch error at 330 is returned and nothing
+                        // the tracked total, or the mismatch error 1254996 is returned and nothing
                         // is written.
                         if (Q.CompareAbsTolerance(0) == 1 && Q.CompareAbsTolerance(totalTracked) == 0)
                         {
@@ -143,7 +143,7 @@ namespace Welririx.Inventory
                                         if (result.IsSuccess)
                                         {
                                             // Rows with an empty serial are skipped without error;
-                                            // they still count toward the total checked at 113.
+                                            // they still count toward the tracked total checked above.
                                             if (serial != "")
                                             {
                                                 IPartLotInfo lot =
@@ -164,7 +164,7 @@ namespace Welririx.Inventory
                                                     lot.SerialNumber = serial;
                                                     // Results are accumulated with += inside the loops
                                                     // so that one failure makes the whole result
-                                                    // unsuccessful and the loop breaks at 176.
+                                                    // unsuccessful and the loop breaks on the failed result.
                                                     result += lot.Add();
                                                 }
                                                 if (result.IsSuccess)

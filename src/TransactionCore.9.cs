@@ -73,7 +73,7 @@ namespace Welririx.Inventory
                     intSourceBudgetNumberKey = issueTrans.SourceBudgetKey.BudgetNumberKey;
                     unitCost = issueTrans.UnitCost;
                     quantity = (decimal)issueTrans.Quantity;
-                    strTransBy = issueTrans.TransactionBy.AddedBy;
+                    strTransBy = issueTrans.AddedBy;
                     // A transaction date on the same day as DateTime.MinValue counts as unset, and
                     // the added timestamp is used for the journal instead.
                     if (issueTrans.TransactionDateTime.Date == TestDate.Date)
@@ -180,9 +180,7 @@ namespace Welririx.Inventory
                     intSourceBudgetNumberKey = tfrTrans.SourceBudgetKey.BudgetNumberKey;
                     unitCost = tfrTrans.UnitCost;
                     quantity = (decimal)tfrTrans.Quantity;
-                    // Transfers and issues take the user from TransactionBy.AddedBy; the other
-                    // types read AddedBy directly.
-                    strTransBy = tfrTrans.TransactionBy.AddedBy;
+                    strTransBy = tfrTrans.AddedBy;
                     if (tfrTrans.TransactionDateTime.Date == TestDate.Date)
                         dteTransDateTime = tfrTrans.AddedDateTime;
                     else

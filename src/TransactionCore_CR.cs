@@ -670,10 +670,8 @@ namespace Welririx.Inventory
                                 x = item.LoadByKey();
                                 if (x.IsSuccess == true && x.IsNoDataFound == false)
                                 {
-                                    // lQty is the quantity left when the plain-part loop ended;
-                                    // the tracked branches never change it, so for them it is
-                                    // still the full transaction quantity.
-                                    item.QuantityAccepted = item.QuantityAccepted + lQty;
+                                    // The line item accepts the whole quantity moved.
+                                    item.QuantityAccepted = item.QuantityAccepted + qtyAvailable;
                                     x = item.LineItemComplete();
                                 }
                             }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Inventory.MaterialsManagement;
 using Xunit;
 
 namespace Welririx.Inventory.Tests
@@ -352,6 +353,66 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(5, OnHand(db, s));
             Assert.Equal(5, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
             Assert.Equal(0, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-A'"));
+        }
+
+        [Fact]
+        public void TransferOverTwoLotsCreditsTheWholeQuantityToTheRequisitionLine()
+        {
+            using var db = new TestDatabase();
+            Stock from = AddStock(db, "MAIN", "FIFO");
+            Stock to = AddStock(db, "EAST", "FIFO", from.Part);
+            Receive(db, from, 10, 2.00m, Day);
+            Receive(db, from, 10, 4.00m, Day.AddDays(1));
+            var line = db.New<ILineItemSingle>();
+            line.Quantity = 12;
+            Ok(line.Add());
+
+            ITransferTransaction transfer = On<ITransferTransaction>(db, from, 12, 0m, Day.AddDays(2));
+            transfer.DestinationArea.StockAreaKey = to.Area.StockAreaKey;
+            transfer.DestinationStockedPart.StockInformationKey = to.Record.StockInformationKey;
+            transfer.RequisitionLineItem.LineItemSingleKey = line.LineItemSingleKey;
+            Ok(transfer.AddTransfer(out double _));
+
+            Assert.Equal(12, OnHand(db, to));
+            Assert.Equal(12, Number(db, $"SELECT QTYACCEPTED FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY = {line.LineItemSingleKey}"));
+        }
+
+        [Fact]
+        public void TransferOfMoreThanOnHandIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock from = AddStock(db, "MAIN");
+            Stock to = AddStock(db, "EAST", "FIFO", from.Part);
+            Receive(db, from, 2, 2.00m, Day);
+            ITransferTransaction transfer = On<ITransferTransaction>(db, from, 3, 0m, Day.AddDays(1));
+            transfer.DestinationArea.StockAreaKey = to.Area.StockAreaKey;
+            transfer.DestinationStockedPart.StockInformationKey = to.Record.StockInformationKey;
+            Assert.False(transfer.AddTransfer(out double _).IsSuccess);
+            Assert.Equal(2, OnHand(db, from));
+            Assert.Equal(0, OnHand(db, to));
+        }
+
+        [Fact]
+        public void AdjustmentUpWithoutUnitCostIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Receive(db, s, 2, 2.00m, Day);
+            Assert.Equal(67997, On<IStockAdjustmentTransaction>(db, s, 5, 0m, Day.AddDays(1)).AddAdjustment(false).Code);
+            Assert.Equal(2, OnHand(db, s));
+        }
+
+        [Fact]
+        public void OnlyReceiptsAndAdjustmentsThatExistCanBeReversed()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Receive(db, s, 5, 2.00m, Day);
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 1, 0m, Day.AddDays(1));
+            Ok(issue.Add(out double _, true));
+            Assert.Equal(70510, db.New<IReverseTransaction>().AddReverse(issue.TransactionNumber).Code);
+            Assert.False(db.New<IReverseTransaction>().AddReverse(999).IsSuccess);
+            Assert.Equal(4, OnHand(db, s));
         }
     }
 }
