@@ -64,7 +64,52 @@ class Program
         Report("load part BOLT-10 by part number", loadedPart.LoadByID());
         Console.WriteLine($"  part {loadedPart.PartNumber} (key {loadedPart.PartKey}): {loadedPart.Description}, "
             + $"{loadedPart.SubstituteParts.Count} substitute(s), {loadedPart.KitParts.Count} kit part(s)");
+
+        var area = ServerApplication.NewComponent<IStockArea>(user);
+        area.StockArea = "MAIN";
+        area.CostingMethod = "FIFO";
+        Report("add stock area MAIN", area.Add());
+        var location = ServerApplication.NewComponent<IStockLocation>(user);
+        location.LocationName = "A-01";
+        location.StockArea = area;
+        Report("add stock location A-01", location.Add());
+        var stock = ServerApplication.NewComponent<IStockInformation>(user);
+        stock.Part = loadedPart;
+        stock.StockArea = area;
+        stock.StockLocation = location;
+        stock.CostingMethod = "FIFO";
+        stock.QuantityPerUOI = 1;
+        Report("add stock record of BOLT-10 at MAIN/A-01", stock.Add());
+
+        foreach (var (quantity, cost) in new[] { (10.0, 2.00m), (10.0, 4.00m) })
+        {
+            var receipt = ServerApplication.NewComponent<IReceiptTransaction>(user);
+            Fill(receipt, stock, quantity, cost);
+            Report($"receive {quantity} at {cost}", receipt.Add());
+        }
+        var issue = ServerApplication.NewComponent<IIssueTransaction>(user);
+        Fill(issue, stock, 12, 0m);
+        Report("issue 12", issue.Add(out double _, true));
+        Console.WriteLine($"  issued at unit cost {issue.UnitCost}");
+
+        var loadedStock = ServerApplication.NewComponent<IStockInformation>(user);
+        loadedStock.StockInformationKey = stock.StockInformationKey;
+        Report("load the stock record", loadedStock.LoadByKey());
+        DataServices.ExecSQL(provider, "SELECT SUM(QTY) FROM Inventory.PRTLTSK WHERE STKKEY = @k",
+            new DBParameterCollection { new DBParameter("@k", stock.StockInformationKey) }, out System.Data.DataSet onHand);
+        Console.WriteLine($"  on hand {onHand.Tables[0].Rows[0][0]}, average cost {loadedStock.AverageCost}");
         return 0;
+    }
+
+    /// <summary>Names the stock record, its area and part, the quantity, unit cost and date of a transaction.</summary>
+    static void Fill(ITransactionCore transaction, IStockInformation stock, double quantity, decimal unitCost)
+    {
+        transaction.StockInformation.StockInformationKey = stock.StockInformationKey;
+        transaction.StockArea.StockAreaKey = stock.StockArea.StockAreaKey;
+        transaction.Part.PartKey = stock.Part.PartKey;
+        transaction.Quantity = quantity;
+        transaction.UnitCost = unitCost;
+        transaction.TransactionDateTime = DateTime.Now;
     }
 
     static void Report(string step, Result result) => Console.WriteLine($"{step}: {result}");
