@@ -17,6 +17,9 @@ namespace Welririx.Inventory
         IManufacturerCatalogCollection ManufacturerCatalogs { get; }
         IPartCatalogAttachmentsCollection PartCatalogAttachments { get; }
         IVendorCatalogCollection VendorCatalogs { get; }
+        bool IsSerialized { get; set; }
+        bool IsTrackedByLotNumber { get; set; }
+        bool IsKit { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -19,6 +19,10 @@ namespace Welririx.Inventory
         double QuantityReceived { get; set; }
         double QuantityUsed { get; set; }
         string SerialNumber { get; set; }
+        System.DateTime ExpireDate { get; set; }
+        string LotNumber { get; set; }
+        System.DateTime ReceivedDateTime { get; set; }
+        decimal UnitCost { get; set; }
     }
 
     /// <summary>

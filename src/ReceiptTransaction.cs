@@ -12,6 +12,14 @@ namespace Welririx.Inventory
 	using System.Data;
 	using System.Xml.Serialization;
 	using Welririx.Inventory.MaterialsManagement;
+
+    public interface IReceiptTransaction : IReceiptTransactionBase {
+        Result AddReceipt();
+        Result AddDirectShipment();
+        Result Add(string[] SerialNumber, string[] ExpirationDate);
+        Result Add(string[] LotNumber, double[] Quantity, string[] ExpirationDate);
+        Result Add(string[] SerialNumber, string[] LotNumber, string[] ExpirationDate);
+    }
 	
 
 	#endregion
@@ -137,7 +145,7 @@ namespace Welririx.Inventory
 			// is used instead; only keys above 1 are loaded.
 			if(result.IsSuccess && this.VendorCatalog.VendorCatalogKey <= 1)
 			{
-				this.VendorCatalog.VendorCatalogKey = this.PurchaseOrderItem.VendorPartCatalog.VendorCatalogKey;
+				this.VendorCatalog.VendorCatalogKey = ((IVendorCatalog)this.PurchaseOrderItem.VendorPartCatalog).VendorCatalogKey;
 			}
 
 			if(result.IsSuccess && this.VendorCatalog.VendorCatalogKey > 1)

@@ -7,6 +7,10 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IReturnFromIssueTransaction : IReturnFromIssueTransactionBase {
+        Result AddReturnFromIssue(out double OriginalQty);
+    }
+
 	[Serializable()]
 	public class ReturnFromIssueTransaction : ReturnFromIssueTransactionBase, IReturnFromIssueTransaction
 	{

@@ -24,6 +24,11 @@ namespace Welririx.Inventory
         Int16 IsDeleted { get; set; }
         decimal AreaAverageCost { get; set; }
         DateTime LastReceivedDate { get; set; }
+        DateTime LastCountDate { get; set; }
+        DateTime LastIssueDate { get; set; }
+        double LastIssueQuantity { get; set; }
+        double LastReceivedQuantity { get; set; }
+        double QuantityPerUOI { get; set; }
     }
 
 	/// <summary>

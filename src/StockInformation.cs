@@ -27,6 +27,7 @@ namespace Welririx.Inventory {
         decimal GetUnitCostForCostingAbbreviation(string costingType);
         double QuantityOnHand { get; }
         Result ValidateAndAdd();
+        Result ValidateAndUpdate();
     }
 
   /// <summary>

@@ -10,6 +10,18 @@ using Welririx.WorkManagement;
 
 namespace Welririx.Inventory
 {
+    public interface ITransactionCore : Welririx.Core.Business.IComponent {
+        double Quantity { get; set; }
+        IStockInformation StockInformation { get; set; }
+        DateTime TransactionDateTime { get; set; }
+        decimal UnitCost { get; set; }
+        IPartCatalog Part { get; set; }
+        IStockArea StockArea { get; set; }
+        Welririx.Resources.IEmployee TransactionBy { get; set; }
+        IPartTransLocation TransactionLocation { get; set; }
+        string TransactionType { get; set; }
+    }
+
 	public abstract partial class TransactionCore : Component, ITransactionCore, IDisposable
     {
 
@@ -115,7 +127,7 @@ namespace Welririx.Inventory
                                             // this stock key is reversed in turn. If there are
                                             // none, nothing beyond the reversing transaction is
                                             // written.
-                                            sql = "select qty AS Quantity, stklotkey AS LotKey, STKKEY AS StockInfoKey from Inventory.PRTLTTN where stkkey = " + stkInfoKey + "and trnno = " + RevTranNo;
+                                            sql = "select qty AS Quantity, stklotkey AS LotKey, STKKEY AS StockInfoKey from Inventory.PRTLTTN where stkkey = " + stkInfoKey + " and trnno = " + RevTranNo;
 
                                             DataSet dsLotTrans;
                                             res = DataServices.ExecSQL(this.UserInfo.GetProvider(), sql, null, out dsLotTrans);

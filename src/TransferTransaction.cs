@@ -8,8 +8,12 @@ namespace Welririx.Inventory
     using Welririx.Core;
     using Welririx.Core.Business;
 
+    public interface ITransferTransaction : ITransferTransactionBase {
+        Result AddTransfer(out double Qty);
+    }
+
     [Serializable()]
-    public class TransferTransaction : TransferTransactionBase
+    public class TransferTransaction : TransferTransactionBase, ITransferTransaction
     {
         public TransferTransaction() { }
 

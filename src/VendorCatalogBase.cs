@@ -17,6 +17,10 @@ namespace Welririx.Inventory{
         IVendorDiscountCollection VendorDiscounts { get; }
         string VendorPartNumber { get; set; }
         IManufacturerCrossReferenceCollection VendorParts { get; }
+        DateTime LastPurchaseDate { get; set; }
+        double LastPurchaseQuantity { get; set; }
+        IUnitOfMeasure PurchaseUnitOfMeasure { get; set; }
+        double QuantityPerUnitOfPurchase { get; set; }
     }
 
 [GeneratedCode("Example Vendor - Public Sector Rev 8.4.0.0", "8.4.0.0")]

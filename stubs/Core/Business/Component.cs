@@ -145,6 +145,21 @@ namespace Welririx.Core.Business
             return current;
         }
 
+        /// <summary>Takes the set column values of a component of the same kind; its keys only when copyKeys.</summary>
+        public Result CopyFrom(IComponent source, bool copyKeys)
+        {
+            if (!(source is Component from) || from.UnderlyingDataStore.GetType() != UnderlyingDataStore.GetType())
+                return new Result(28011, ResultSeverity.Error, "Only a component of the same kind can be copied.");
+            Result result = Result.Success;
+            foreach (System.Reflection.FieldInfo field in UnderlyingDataStore.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+            {
+                if (!DataStore.HasColumn(UnderlyingDataStore, field.Name) || from.IsNull(field.Name)) continue;
+                if (!copyKeys && KeyColumns.Any(k => string.Equals(k.Column, field.Name, StringComparison.OrdinalIgnoreCase))) continue;
+                result += SetDataValue(field.Name, from.GetDataValue(field.Name));
+            }
+            return result;
+        }
+
         public void SetProperty(string name, object value) => GetType().GetProperty(name)?.SetValue(this, value);
         #endregion
 
@@ -206,11 +221,7 @@ namespace Welririx.Core.Business
 
         public Result LoadByKey() => LoadWhere(KeyColumns.Select(k => k.Column));
 
-        public virtual Result LoadByID()
-        {
-            TakeChildKeys();
-            return LoadWhere(IDColumns.Select(k => k.Column));
-        }
+        public virtual Result LoadByID() => LoadWhere(IDColumns.Select(k => k.Column));
 
         /// <summary>Loads by the ID columns and the unique properties a component adds to the where clause.</summary>
         public virtual Result Load()
@@ -225,12 +236,16 @@ namespace Welririx.Core.Business
 
         public virtual Result Load(DBOperativeCollection where) => LoadWith(where);
 
+        /// <summary>Loads by the filters of where; the select items name what to read, here always the whole row.</summary>
+        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where) => LoadWith(where);
+
         public virtual Result LoadWithPartialID(object value) => new Result(2037, ResultSeverity.Error, "A partial ID is not supported by " + MonikerName + ".");
 
         protected virtual void AddUniquePropertiesToWhereClause(DBOperativeCollection where) { }
 
         private Result LoadWhere(IEnumerable<string> columns)
         {
+            TakeChildKeys();
             var where = new DBOperativeCollection();
             foreach (string column in columns)
                 where.Add(new IDOperative(TablesProductFamily, m_sTableName + "." + column, ComparisonOperator.Equals, DataStore.Get(UnderlyingDataStore, column)));
@@ -366,6 +381,7 @@ namespace Welririx.Core.Business
 
         protected Result DeleteInternal()
         {
+            TakeChildKeys();
             Result result = Result.Success;
             if (ProcessCollectionsRecursively)
                 foreach (ComponentCollection collection in ChildCollections)
