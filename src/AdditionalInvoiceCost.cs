@@ -7,6 +7,10 @@ namespace Welririx.Inventory {
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
+    public interface IAdditionalInvoiceCost : IAdditionalInvoiceCostBase {
+        decimal AdditionalItemcost { get; set; }
+    }
+
 	/// <summary>This class represenet the Additional Invoice Cost table class. </summary>
 	[Serializable()]
 	public class AdditionalInvoiceCost : AdditionalInvoiceCostBase, Welririx.Inventory.IAdditionalInvoiceCost {

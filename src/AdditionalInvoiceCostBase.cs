@@ -11,6 +11,8 @@ namespace Welririx.Inventory
     using System.Xml.Schema;
     using System.Xml.Serialization;
 
+    public interface IAdditionalInvoiceCostBase : Welririx.Core.Business.IComponent { }
+
     [GeneratedCode("Example Global Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class AdditionalInvoiceCostBase : Component, IAdditionalInvoiceCostBase
     {

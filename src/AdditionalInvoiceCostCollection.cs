@@ -7,6 +7,8 @@ namespace Welririx.Inventory {
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
+    public interface IAdditionalInvoiceCostCollection : IAdditionalInvoiceCostCollectionBase { }
+
 	/// <summary>This class represenet the Additional Invoice Cost table collection class. </summary>
 	[Serializable()]
 	public class AdditionalInvoiceCostCollection : AdditionalInvoiceCostCollectionBase, Welririx.Inventory.IAdditionalInvoiceCostCollection {

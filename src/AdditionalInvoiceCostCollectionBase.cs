@@ -8,6 +8,10 @@ namespace Welririx.Inventory {
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
+    public interface IAdditionalInvoiceCostCollectionBase : Welririx.Core.Business.IComponentCollection {
+        int InvoiceKey { get; set; }
+    }
+
 	/// <summary>This class represenet the Additional Invoice Cost table collection base class. </summary>
 	[GeneratedCode("Sample Component Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class AdditionalInvoiceCostCollectionBase : ComponentCollection, Welririx.Inventory.IAdditionalInvoiceCostCollectionBase {

@@ -8,6 +8,10 @@ using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 namespace Welririx.Inventory
 {
+    public interface IInvoiceCostBase : Welririx.Core.Business.IComponent {
+        int InvoiceKey { get; set; }
+    }
+
 	[GeneratedCode("Business Component Generator Rev 8.4.0.0","8.4.0.0")]public abstract class InvoiceCostBase : Welririx.Core.Business.Component, Welririx.Inventory.IInvoiceCostBase
 	{
 		protected static Welririx.Core.Data.SchemaTable m_SchemaTable = null;

@@ -17,6 +17,8 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IInvoiceCost : IInvoiceCostBase { }
+
     #region InvoiceCost Component
 
     /// <summary>

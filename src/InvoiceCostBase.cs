@@ -14,6 +14,10 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
+    public interface IInvoiceCostCollectionBase : Welririx.Core.Business.IComponentCollection { }
+
+    public interface IInvoiceCostCollection : IInvoiceCostCollectionBase { }
+
     #region InvoiceCostCollection Component
 
     /// <summary>

@@ -8,6 +8,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IInvoiceReceipt : IInvoiceReceiptBase { }
+
     [Serializable]
     public class InvoiceReceipt : InvoiceReceiptBase, IInvoiceReceipt
     {

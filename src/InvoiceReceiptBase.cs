@@ -9,6 +9,14 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
+    public interface IInvoiceReceiptBase : Welririx.Core.Business.IComponent {
+        decimal AdjustedAdditionalCost { get; set; }
+        IInvoiceCost InvoiceKey { get; set; }
+        double Quantity { get; set; }
+        IReceiptTransaction TransactionNumber { get; set; }
+        decimal UnitCost { get; set; }
+    }
+
     /// <summary>
     /// Business class for InvoiceReceipt.
     /// </summary>

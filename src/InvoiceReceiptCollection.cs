@@ -5,6 +5,8 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory
 {
+    public interface IInvoiceReceiptCollection : IInvoiceReceiptCollectionBase { }
+
     /// <summary>
     /// The InvoiceReceiptCollection Class is derived component  InvoiceReceiptCollectionBase.
     /// </summary>

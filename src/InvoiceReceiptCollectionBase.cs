@@ -8,6 +8,10 @@ using Welririx.Core.Data.Paging;
 // DO NOT MODIFY THIS FILE - WILL BE OVERWRITTEN!
 namespace Welririx.Inventory
 {
+    public interface IInvoiceReceiptCollectionBase : Welririx.Core.Business.IComponentCollection {
+        int InvoiceKey { get; set; }
+    }
+
     /// <summary>
     /// The InvoiceReceiptCollectionBase Class is a generated class that represents Welririx Data component InvoiceReceipt.
     /// </summary>

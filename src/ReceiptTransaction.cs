@@ -19,6 +19,10 @@ namespace Welririx.Inventory
         Result Add(string[] SerialNumber, string[] ExpirationDate);
         Result Add(string[] LotNumber, double[] Quantity, string[] ExpirationDate);
         Result Add(string[] SerialNumber, string[] LotNumber, string[] ExpirationDate);
+        bool HasUsedOnInvoice { get; set; }
+        Result ProcessOtherInfoFromInvoice();
+        Result UpdateUnitCost(decimal decUnitCost);
+        Welririx.Resources.IVendor Vendor { get; set; }
     }
 	
 
