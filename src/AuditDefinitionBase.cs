@@ -10,6 +10,8 @@ namespace Welririx.Inventory
 {
     public interface IAuditDefinitionBase : Welririx.Core.Business.IComponent {
         int AuditDefinitionKey { get; set; }
+        IStockInformationCollection AuditStockInformation { get; }
+        IStockArea StockArea { get; set; }
     }
 
 	/// <summary>

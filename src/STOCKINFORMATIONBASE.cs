@@ -29,6 +29,7 @@ namespace Welririx.Inventory
         double LastIssueQuantity { get; set; }
         double LastReceivedQuantity { get; set; }
         double QuantityPerUOI { get; set; }
+        IAuditDefinition AuditDefinition { get; set; }
     }
 
 	/// <summary>

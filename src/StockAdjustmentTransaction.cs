@@ -17,6 +17,7 @@ namespace Welririx.Inventory
         Result LoadByAuditKey(int AuditKey);
         Result AddAdjustment(bool UnitCostProvided);
         Result AddAdjustment(bool UnitCostProvided, out decimal AvgCost, out decimal AreaAvgCost, out decimal LastRecdCost);
+        Result AddAuditAdjustment(IStockAudit audit);
     }
 
 	#region Class StockAdjustmentTransaction

@@ -14,6 +14,9 @@ namespace Welririx.Inventory
 {
     public interface IStockAudit : IStockAuditBase {
         IStockAdjustmentTransaction AdjustmentTransaction { get; }
+        Result CloseAudit();
+        Result RecountAudit();
+        Result SetCalculatedQuantityForCompletedAudit();
     }
 
 	/// <summary>

@@ -32,6 +32,10 @@ namespace Welririx.Inventory
         double CountQuantity { get; set; }
         IStockArea StockArea { get; set; }
         IStockInformation StockInformation { get; set; }
+        double CalculatedQuantityAtAuditDateTime { get; set; }
+        DateTime CompletedDateTime { get; set; }
+        double QuantityOnHand { get; set; }
+        Status Status { get; set; }
     }
 
     /// <summary>
