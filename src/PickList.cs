@@ -6,6 +6,7 @@ using Welririx.Core.Data;
 namespace Welririx.Inventory
 {
     public interface IPickList : IPickListBase {
+        Result GetExistingTotalQuantity(IStockInformation stockInfo, CDBProvider provider, out double qtyAvailable, out double qtyOnHand);
     }
 
 	/// <summary>

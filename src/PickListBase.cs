@@ -10,6 +10,9 @@ namespace Welririx.Inventory
 {
     public interface IPickListBase : Welririx.Core.Business.IComponent {
         int PickListKey { get; set; }
+        string Description { get; set; }
+        Welririx.Inventory.IPickListItemCollection PickListItems { get; }
+        Welririx.Inventory.IStockArea StockArea { get; set; }
     }
 
     // The base type which all PickList types derive from,

@@ -9,7 +9,11 @@ namespace Welririx.Inventory
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 
-    public interface IPickListItemBase : Welririx.Core.Business.ILinkComponent { }
+    public interface IPickListItemBase : Welririx.Core.Business.ILinkComponent {
+        IPickList PickList { get; set; }
+        double QuantityNeeded { get; set; }
+        IStockInformation StockInformation { get; set; }
+    }
 
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute(AssemblyInfo.CodeGeneratorName, AssemblyInfo.CodeGeneratorVersion)]

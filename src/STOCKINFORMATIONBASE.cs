@@ -30,6 +30,7 @@ namespace Welririx.Inventory
         double LastReceivedQuantity { get; set; }
         double QuantityPerUOI { get; set; }
         IAuditDefinition AuditDefinition { get; set; }
+        double QuantityReserved { get; set; }
     }
 
 	/// <summary>

@@ -53,5 +53,40 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(14, OnHand(db, s));
             Assert.Equal(adjustment.TransactionNumber, audit.AdjustmentTransaction.TransactionNumber);
         }
+
+        [Fact]
+        public void PickListWithTwoItemsIsSavedLoadedAndGivesOnHandAndAvailable()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Stock other = AddStock(db, "EAST");
+            Receive(db, s, 10, 2.00m, Day);
+            s.Record.QuantityReserved = 3;
+            Ok(s.Record.Update());
+
+            var list = db.New<IPickList>();
+            list.Description = "WO 17";
+            list.StockArea = s.Area;
+            list.ProcessCollectionsRecursively = true;
+            foreach (Stock at in new[] { s, other })
+            {
+                var item = db.New<IPickListItem>();
+                item.StockInformation = at.Record;
+                item.QuantityNeeded = 4;
+                Ok(list.PickListItems.Add(item));
+            }
+            Ok(list.Add());
+
+            var loaded = db.New<IPickList>();
+            loaded.PickListKey = list.PickListKey;
+            Ok(loaded.LoadByKey());
+            Assert.Equal("WO 17", loaded.Description);
+            Assert.Equal(2, loaded.PickListItems.Count);
+            Assert.Equal(4, ((IPickListItem)loaded.PickListItems[1]).QuantityNeeded);
+
+            Ok(loaded.GetExistingTotalQuantity(s.Record, db.Provider, out double available, out double onHand));
+            Assert.Equal(10, onHand);
+            Assert.Equal(7, available);
+        }
     }
 }
