@@ -10,6 +10,11 @@ namespace Welririx.Inventory
 {
     public interface IInvoiceCostBase : Welririx.Core.Business.IComponent {
         int InvoiceKey { get; set; }
+        Welririx.Inventory.IAdditionalInvoiceCostCollection AdditionalInvoiceCosts { get; }
+        string InvoiceNumber { get; set; }
+        Welririx.Inventory.IInvoiceReceiptCollection InvoiceReceipt { get; }
+        bool IsDistributed { get; set; }
+        Welririx.Resources.IVendor Vendor { get; set; }
     }
 
 	[GeneratedCode("Business Component Generator Rev 8.4.0.0","8.4.0.0")]public abstract class InvoiceCostBase : Welririx.Core.Business.Component, Welririx.Inventory.IInvoiceCostBase

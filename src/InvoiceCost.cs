@@ -17,7 +17,12 @@ using Welririx.Resources;
 
 namespace Welririx.Inventory
 {
-    public interface IInvoiceCost : IInvoiceCostBase { }
+    public interface IInvoiceCost : IInvoiceCostBase {
+        Result CalculateInvoiceCosts();
+        bool CheckInvoice();
+        Result DistributeInvoiceCost(bool bCont);
+        Result LoadInvoiceCosts(out decimal decTotUnitCst, out decimal decTotAdditionalCst, out decimal decTotInvoiceCst, out decimal decTotCst);
+    }
 
     #region InvoiceCost Component
 

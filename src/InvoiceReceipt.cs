@@ -164,7 +164,7 @@ namespace Welririx.Inventory
 
             if (oReceiptTrans != null)
             {
-                oReceiptTrans.PrimaryKey = TransactionNumber;
+                oReceiptTrans.PrimaryKey = TransactionNumber.TransactionNumber;
                 oResult += oReceiptTrans.LoadByKey();
 
                 if (oResult.IsSuccess && !oResult.IsNoDataFound)

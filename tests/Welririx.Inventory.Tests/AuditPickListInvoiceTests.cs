@@ -1,5 +1,6 @@
 using System;
 using Welririx.Core;
+using Welririx.Resources;
 using Xunit;
 using static Welririx.Inventory.Tests.TransactionTests;
 
@@ -87,6 +88,108 @@ namespace Welririx.Inventory.Tests
             Ok(loaded.GetExistingTotalQuantity(s.Record, db.Provider, out double available, out double onHand));
             Assert.Equal(10, onHand);
             Assert.Equal(7, available);
+        }
+
+        private static IVendor Vendor(TestDatabase db, string code)
+        {
+            var vendor = db.New<IVendor>();
+            vendor.Code = code;
+            Ok(vendor.Add());
+            return vendor;
+        }
+
+        private static IReceiptTransaction ReceiveFrom(TestDatabase db, Stock s, IVendor vendor, double qty, decimal cost, DateTime when)
+        {
+            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, qty, cost, when);
+            receipt.Vendor = vendor;
+            Ok(receipt.Add());
+            return receipt;
+        }
+
+        /// <summary>An invoice of the vendor with its receipts at the invoiced unit costs and an additional cost.</summary>
+        private static IInvoiceCost Invoice(TestDatabase db, IVendor vendor, string number, decimal additional, params (IReceiptTransaction Receipt, decimal Cost)[] lines)
+        {
+            var invoice = db.New<IInvoiceCost>();
+            invoice.Vendor = vendor;
+            invoice.InvoiceNumber = number;
+            invoice.ProcessCollectionsRecursively = true;
+            foreach (var line in lines)
+            {
+                var item = db.New<IInvoiceReceipt>();
+                item.TransactionNumber = line.Receipt;
+                item.Quantity = line.Receipt.Quantity;
+                item.UnitCost = line.Cost;
+                Ok(invoice.InvoiceReceipt.Add(item));
+            }
+            var cost = db.New<IAdditionalInvoiceCost>();
+            cost.AdditionalItemcost = additional;
+            Ok(invoice.AdditionalInvoiceCosts.Add(cost));
+            return invoice;
+        }
+
+        [Fact]
+        public void InvoiceMarksItsReceiptsAndSpreadsAndDistributesItsCosts()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "FIFO");
+            IVendor vendor = Vendor(db, "ACME");
+            IReceiptTransaction first = ReceiveFrom(db, s, vendor, 10, 2.00m, Day);
+            IReceiptTransaction second = ReceiveFrom(db, s, vendor, 10, 4.00m, Day.AddDays(1));
+
+            IInvoiceCost invoice = Invoice(db, vendor, "INV-1", 33.00m, (first, 2.60m), (second, 4.00m));
+            Ok(invoice.Add());
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE FILLED = 'Y'"));
+            Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTINVR WHERE INVKEY = {invoice.InvoiceKey}"));
+
+            Ok(invoice.CalculateInvoiceCosts()); // 26.00 and 40.00 share 33.00
+            Assert.Equal(13.00, Number(db, $"SELECT ADDTLCST FROM Inventory.PRTINVR WHERE TRNNO = {first.TransactionNumber}"));
+            Assert.Equal(20.00, Number(db, $"SELECT ADDTLCST FROM Inventory.PRTINVR WHERE TRNNO = {second.TransactionNumber}"));
+
+            Ok(invoice.DistributeInvoiceCost(false));
+            Assert.Equal("Y", Value(db, $"SELECT DISTFLAG FROM Inventory.PRTINV WHERE INVKEY = {invoice.InvoiceKey}"));
+            Assert.Equal(2.60, Number(db, $"SELECT UNITCST FROM Inventory.PRTTRNR WHERE TRNNO = {first.TransactionNumber}"));
+            Assert.Equal(2.60, Number(db, $"SELECT UNITCST FROM Inventory.PRTSKTN WHERE TRNNO = {first.TransactionNumber}"));
+            Assert.Equal(1, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE UNITCST = 2.6"));
+            var record = db.New<IStockInformation>();
+            record.StockInformationKey = s.Record.StockInformationKey;
+            Ok(record.LoadByKey());
+            Assert.Equal(3.40m, record.AverageCost); // (10 x 3.00 + 26.00) / 20, then (10 x 2.80 + 40.00) / 20
+        }
+
+        [Fact]
+        public void InvoiceWithATakenNumberOrReceiptsOfAnotherVendorIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            IVendor acme = Vendor(db, "ACME"), other = Vendor(db, "OTHER");
+            IReceiptTransaction first = ReceiveFrom(db, s, acme, 10, 2.00m, Day);
+            IReceiptTransaction second = ReceiveFrom(db, s, acme, 5, 2.00m, Day);
+            IReceiptTransaction foreign = ReceiveFrom(db, s, other, 5, 3.00m, Day);
+            Ok(Invoice(db, acme, "INV-1", 0m, (first, 2.00m)).Add());
+
+            Assert.Equal(1498999, Invoice(db, acme, "INV-1", 0m, (second, 2.00m)).Add().Code);
+            Assert.Equal(1498996, Invoice(db, acme, "INV-2", 0m, (second, 2.00m), (foreign, 3.00m)).Add().Code);
+            Ok(Invoice(db, other, "INV-1", 0m, (foreign, 3.00m)).Add()); // the number is taken per vendor
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTINV WHERE INVKEY > 1"));
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE FILLED = 'Y'"));
+        }
+
+        [Fact]
+        public void InvoiceWhoseCostsDoNotAddUpIsNotDistributedAndARemovedReceiptIsFreed()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            IVendor vendor = Vendor(db, "ACME");
+            IReceiptTransaction receipt = ReceiveFrom(db, s, vendor, 10, 2.00m, Day);
+            IInvoiceCost invoice = Invoice(db, vendor, "INV-1", 5.00m, (receipt, 2.50m));
+            Ok(invoice.Add());
+
+            Assert.Equal(1498998, invoice.DistributeInvoiceCost(false).Code); // the 5.00 is not spread yet
+            Assert.Equal(2.00, Number(db, $"SELECT UNITCST FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal("N", Value(db, $"SELECT DISTFLAG FROM Inventory.PRTINV WHERE INVKEY = {invoice.InvoiceKey}"));
+
+            Ok(((IInvoiceReceipt)invoice.InvoiceReceipt[0]).Delete());
+            Assert.Equal("N", Value(db, $"SELECT FILLED FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
         }
     }
 }
