@@ -53,6 +53,34 @@ namespace Welririx.Inventory.Tests
             Ok(adjustment.AddAuditAdjustment(audit));
             Assert.Equal(14, OnHand(db, s));
             Assert.Equal(adjustment.TransactionNumber, audit.AdjustmentTransaction.TransactionNumber);
+            Assert.Equal(2538007, db.New<IStockAdjustmentTransaction>().AddAuditAdjustment(audit).Code); // one adjustment per audit
+        }
+
+        [Fact]
+        public void AuditDefinitionNeedsAUniqueCodeAndAnOpenAuditIsNeitherRecountedNorClosed()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            var definition = db.New<IAuditDefinition>();
+            definition.StockArea = s.Area;
+            Assert.Equal(2648000, definition.Add().Code);
+            definition.AuditCode = "CYCLE";
+            Ok(definition.Add());
+            var twin = db.New<IAuditDefinition>();
+            twin.AuditCode = "CYCLE";
+            twin.StockArea = s.Area;
+            Assert.False(twin.Add().IsSuccess);
+
+            var audit = db.New<IStockAudit>();
+            audit.StockArea = s.Area;
+            audit.StockInformation = s.Record;
+            audit.Status = Status.In_Progress;
+            Ok(audit.Add());
+            Assert.Equal(2706999, audit.RecountAudit().Code);
+            Assert.Equal(2706999, audit.CloseAudit().Code);
+            Assert.Equal(Status.In_Progress, audit.Status);
+            Assert.Equal("O", Value(db, "SELECT STATUS FROM Inventory.PRTADT WHERE ADTNO = " + audit.AuditKey));
+            Assert.Null(Value(db, $"SELECT LSTCTDATE FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey} AND LSTCTDATE IS NOT NULL"));
         }
 
         [Fact]
@@ -88,6 +116,30 @@ namespace Welririx.Inventory.Tests
             Ok(loaded.GetExistingTotalQuantity(s.Record, db.Provider, out double available, out double onHand));
             Assert.Equal(10, onHand);
             Assert.Equal(7, available);
+        }
+
+        [Fact]
+        public void PickListItemOfAnUnknownListOrTwiceOnOneRecordIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            var stray = db.New<IPickListItem>();
+            stray.PickList.PickListKey = 999;
+            stray.StockInformation = s.Record;
+            Assert.Equal(2686001, stray.Add().Code);
+
+            var list = db.New<IPickList>();
+            list.StockArea = s.Area;
+            list.ProcessCollectionsRecursively = true;
+            for (int i = 0; i < 2; i++)
+            {
+                var item = db.New<IPickListItem>();
+                item.StockInformation = s.Record;
+                Ok(list.PickListItems.Add(item));
+            }
+            Assert.False(list.Add().IsSuccess);
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTPLST WHERE PICKLSTKEY > 1"));
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTPLSTI WHERE PICKLSTKEY > 1"));
         }
 
         private static IVendor Vendor(TestDatabase db, string code)
