@@ -6,6 +6,7 @@ using Welririx.Core;
 namespace Welririx.Inventory
 {
     public interface IPartReserveTransaction : IPartReserveTransactionBase {
+        Result AddReserve(out double Qty, bool ReserveQtySpecified);
     }
 
     [Serializable]

@@ -8,6 +8,8 @@ using Welririx.Core.Data;
 namespace Welririx.Inventory
 {
     public interface IReturnFromReserveTransaction : IReturnFromReserveTransactionBase {
+        Welririx.Core.Result AddReturnFromReserve(out double OriginalQty);
+        int TransactionNumber { get; set; }
     }
 
 	[Serializable]

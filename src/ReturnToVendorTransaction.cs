@@ -9,6 +9,12 @@ using Welririx.Resources;
 namespace Welririx.Inventory
 {
     public interface IReturnToVendorTransaction : IReturnToVendorTransactionBase {
+        Result Add(out double QtyAvailable, bool IssueQtySpecified, string[] SerialNumber, string[] ExpirationDate);
+        Result Add(out double QtyAvailable, bool IssueQtySpecified, string[] LotNumber, double[] Quantity, string[] ExpirationDate);
+        Result Add(out double QtyAvailable, bool IssueQtySpecified, string[] SerialNumber, string[] LotNumber, string[] ExpirationDate);
+        Result AddReturnFromDirectShipment(out double Qty, bool IssueQtySpecified);
+        Result AddReturnFromDirectShipment(out double Qty, bool IssueQtySpecified, bool ReOpenPO);
+        Result AddReturnToVendor(out double Qty, bool IssueQtySpecified);
     }
 
 
