@@ -8,6 +8,8 @@ namespace Welririx.Inventory
     using Welririx.Core.Attributes;
 
     public interface IAverageCostAdjustmentTransaction : IAverageCostAdjustmentTransactionBase {
+        Welririx.Core.Result AddCostAdjustment();
+        int TransactionNumber { get; set; }
     }
 
     /// <summary>

@@ -63,8 +63,9 @@ namespace Welririx.Inventory
             get
             {
                 // The PRTTRNA and PRTTRNT tables expose no Part or TransactionLocation of their
-                // own. For those, the part is reached through StockInformation, as CstMethod does.
-                if (m_sTableName != "PRTTRNA" && m_sTableName != "PRTTRNT")
+                // own, and PRTTRNCA, PRTTRNM and PRTTRND no Part. For those, the part is reached
+                // through StockInformation, as CstMethod does.
+                if (m_sTableName != "PRTTRNA" && m_sTableName != "PRTTRNT" && m_sTableName != "PRTTRNCA" && m_sTableName != "PRTTRNM" && m_sTableName != "PRTTRND")
                 {
                     Welririx.Core.Result res = null;
                     Welririx.Core.Business.IComponent child = null;

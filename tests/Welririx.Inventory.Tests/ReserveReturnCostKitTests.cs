@@ -62,5 +62,26 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(3, Number(db, $"SELECT PRTSRET FROM Inventory.PRTTRNRM WHERE TRNNO = {rtv.TransactionNumber}"));
             Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RTV' AND TRNNO = {rtv.TransactionNumber}"));
         }
+
+        [Fact]
+        public void AverageCostAndAreaAverageCostAreAdjusted()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN", "AVERAGE");
+            Receive(db, s, 10, 2.00m, Day);
+
+            IAverageCostAdjustmentTransaction cost = On<IAverageCostAdjustmentTransaction>(db, s, 0, 0m, Day.AddDays(1));
+            cost.AdjustedCost = 3.00m;
+            Ok(cost.AddCostAdjustment());
+            Assert.Equal(3, Number(db, $"SELECT AVERAGECST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(10, Number(db, $"SELECT TOTCSTADJ FROM Inventory.PRTTRNCA WHERE TRNNO = {cost.TransactionNumber}"));
+
+            IAverageCostAdjustmentTransaction area = On<IAverageCostAdjustmentTransaction>(db, s, 0, 0m, Day.AddDays(2));
+            area.AdjustedCost = 5.00m;
+            area.IsAreaAvgCostAdjustment = true;
+            Ok(area.AddCostAdjustment());
+            Assert.Equal(5, Number(db, $"SELECT AREAAVGCST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'CAD'"));
+        }
     }
 }
