@@ -11,7 +11,10 @@ using System.Collections;
 
 namespace Welririx.Inventory
 {
-    public interface IAssembleTransaction : IAssembleTransactionBase { }
+    public interface IAssembleTransaction : IAssembleTransactionBase {
+        Result AddAssemble(Hashtable oKitStockInfo, Hashtable oKitPartQty);
+        int TransactionNumber { get; set; }
+    }
 
 	#region AssembleTransaction class
 	

@@ -9,7 +9,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory
 {
-    public interface IDisassembleTransaction : IDisassembleTransactionBase { }
+    public interface IDisassembleTransaction : IDisassembleTransactionBase {
+        Result AddDisassemble(Hashtable oKitStockInfo, Hashtable oKitPartQty);
+        int TransactionNumber { get; set; }
+    }
 
 	[Serializable()]
 	public class DisassembleTransaction : DisassembleTransactionBase, IDisassembleTransaction

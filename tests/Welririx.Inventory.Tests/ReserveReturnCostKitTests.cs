@@ -83,5 +83,52 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(5, Number(db, $"SELECT AREAAVGCST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
             Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'CAD'"));
         }
+
+        /// <summary>The kit hashtable: per component part number, a table of its stock key, the quantity used (assemble reads
+        /// AvailableQty, disassemble QtySpecified) and the unit cost (disassemble).</summary>
+        private static Hashtable Components(params (string part, Stock s, double qty, decimal cost)[] rows)
+        {
+            var table = new Hashtable();
+            foreach (var r in rows)
+            {
+                var t = new DataTable();
+                t.Columns.Add("StkKey"); t.Columns.Add("AvailableQty"); t.Columns.Add("QtySpecified"); t.Columns.Add("UnitCost");
+                t.Rows.Add(r.s.Record.StockInformationKey, r.qty, r.qty, r.cost);
+                table[r.part] = t;
+            }
+            return table;
+        }
+
+        [Fact]
+        public void KitIsAssembledFromItsComponentsAndDisassembledBack()
+        {
+            using var db = new TestDatabase();
+            Stock a = AddStock(db, "MAIN", "FIFO");
+            Stock b = AddStock(db, "EAST", "FIFO");
+            var part = db.New<IPartCatalog>();
+            part.PartNumber = "KIT";
+            part.IsKit = true;
+            Ok(part.Add());
+            Stock kit = AddStock(db, "KITS", "FIFO", part);
+            Receive(db, a, 4, 2.00m, Day);
+            Receive(db, b, 4, 3.00m, Day);
+
+            IAssembleTransaction assemble = On<IAssembleTransaction>(db, kit, 2, 0m, Day.AddDays(1));
+            Ok(assemble.AddAssemble(Components(("P-MAIN", a, 2, 0m), ("P-EAST", b, 4, 0m)), new Hashtable()));
+            Assert.Equal(2, OnHand(db, a));
+            Assert.Equal(0, OnHand(db, b));
+            Assert.Equal(4, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 3"));
+            Assert.Equal(2, OnHand(db, kit));
+            Assert.Equal(8.00m, assemble.UnitCost); // (2 x 2.00 + 4 x 3.00) / 2
+            Assert.Equal(8, Number(db, $"SELECT AVERAGECST FROM Inventory.PRTSTK WHERE STKKEY = {kit.Record.StockInformationKey}"));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNM WHERE TRNNO = {assemble.TransactionNumber}"));
+
+            IDisassembleTransaction disassemble = On<IDisassembleTransaction>(db, kit, 1, 0m, Day.AddDays(2));
+            Ok(disassemble.AddDisassemble(Components(("P-MAIN", a, 1, 2.00m), ("P-EAST", b, 2, 3.00m)), new Hashtable()));
+            Assert.Equal(1, OnHand(db, kit));
+            Assert.Equal(3, OnHand(db, a));
+            Assert.Equal(2, OnHand(db, b));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRND WHERE TRNNO = {disassemble.TransactionNumber}"));
+        }
     }
 }
