@@ -130,5 +130,43 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(2, OnHand(db, b));
             Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRND WHERE TRNNO = {disassemble.TransactionNumber}"));
         }
+
+        [Fact]
+        public void ReturnToVendorOfMoreThanReceivedOrOfReservedStockIsRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Receive(db, s, 5, 2.00m, Day);
+            Result more = On<IReturnToVendorTransaction>(db, s, 6, 0m, Day.AddDays(1)).AddReturnToVendor(out double onHand, false);
+            Assert.Equal(68004, more.Code);
+            Assert.Equal(5, onHand);
+
+            Reserve(db, s, 4);
+            Result reserved = On<IReturnToVendorTransaction>(db, s, 2, 0m, Day.AddDays(2)).AddReturnToVendor(out double available, false);
+            Assert.Equal(68005, reserved.Code);
+            Assert.Equal(1, available);
+            Assert.Equal(5, OnHand(db, s));
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNRM WHERE TRNNO > 1"));
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RTV'"));
+        }
+
+        [Fact]
+        public void CostAdjustmentToTheSameCostAndAssemblyOfAPartThatIsNoKitAreRefused()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            Receive(db, s, 10, 2.00m, Day);
+            IAverageCostAdjustmentTransaction cost = On<IAverageCostAdjustmentTransaction>(db, s, 0, 0m, Day.AddDays(1));
+            cost.AdjustedCost = 2.00m;
+            Assert.Equal(80500, cost.AddCostAdjustment().Code);
+
+            Stock other = AddStock(db, "EAST");
+            Receive(db, other, 4, 3.00m, Day);
+            Result assemble = On<IAssembleTransaction>(db, s, 1, 0m, Day.AddDays(1)).AddAssemble(Components(("P-EAST", other, 2, 0m)), new Hashtable());
+            Assert.Equal(999, assemble.Code);
+            Assert.Equal(4, OnHand(db, other));
+            Assert.Equal(10, OnHand(db, s));
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE IN ('CAD', 'ASS')"));
+        }
     }
 }
