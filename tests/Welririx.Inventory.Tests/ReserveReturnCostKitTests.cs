@@ -168,5 +168,24 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(10, OnHand(db, s));
             Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE IN ('CAD', 'ASS')"));
         }
+
+        [Fact]
+        public void AutomaticRequisitionStaysOffAndTheTransactionsComplete()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN"); // its area has no administrator: a requisition raised here would fail
+            s.Record.AutoRequisitioned = true;
+            s.Record.ReorderLevel = 10;
+            s.Record.ReorderQuantity = 5;
+            Ok(s.Record.Update());
+            Receive(db, s, 6, 2.00m, Day);
+            double requisitions = Number(db, "SELECT COUNT(*) FROM MaterialsManagement.REQUISITION");
+
+            Reserve(db, s, 2);
+            Ok(On<IReturnToVendorTransaction>(db, s, 3, 0m, Day.AddDays(2)).AddReturnToVendor(out double _, false));
+            Assert.Equal(3, OnHand(db, s));
+            Assert.Equal(requisitions, Number(db, "SELECT COUNT(*) FROM MaterialsManagement.REQUISITION"));
+            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY > 1"));
+        }
     }
 }
