@@ -454,7 +454,7 @@ namespace Welririx.Inventory
 						else
 						{
 							partReserveTransaction.QuantityReturned = alreadyIssued + reserveQty;
-							partReserveTransaction.Update();
+							result = partReserveTransaction.Update();
 						}
 					}
 				}
