@@ -64,6 +64,27 @@ namespace Welririx.Inventory.Tests
         }
 
         [Fact]
+        public void ReturnFromADirectShipmentTakesItOffTheIssue()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 4, 5.00m, Day);
+            receipt.StockInformation.StockInformationKey = 1;
+            Ok(receipt.AddDirectShipment());
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 4, 5.00m, Day);
+            issue.StockInformation.StockInformationKey = 1;
+            Ok(issue.AddDirectShipment(receipt.TransactionNumber));
+
+            IReturnToVendorTransaction rtv = On<IReturnToVendorTransaction>(db, s, 1, 0m, Day.AddDays(1));
+            rtv.DirectShipmentTransactionNumber.TransactionNumber = issue.TransactionNumber;
+            Ok(rtv.AddReturnFromDirectShipment(out double _, false));
+            Assert.Equal(5.00m, rtv.UnitCost);
+            Assert.Equal(3, Number(db, $"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RFD' AND STKKEY = 1 AND TRNNO = {rtv.TransactionNumber}"));
+            Assert.Equal(1, Number(db, $"SELECT PRTSRET FROM Inventory.PRTTRNRM WHERE TRNNO = {rtv.TransactionNumber}"));
+        }
+
+        [Fact]
         public void AverageCostAndAreaAverageCostAreAdjusted()
         {
             using var db = new TestDatabase();
