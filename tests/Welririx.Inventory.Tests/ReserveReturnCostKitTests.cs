@@ -102,6 +102,8 @@ namespace Welririx.Inventory.Tests
             area.IsAreaAvgCostAdjustment = true;
             Ok(area.AddCostAdjustment());
             Assert.Equal(5, Number(db, $"SELECT AREAAVGCST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal("Y", Value(db, $"SELECT ADJAREAAVGCOST FROM Inventory.PRTTRNCA WHERE TRNNO = {area.TransactionNumber}"));
+            Assert.Equal(30, Number(db, $"SELECT TOTCSTADJ FROM Inventory.PRTTRNCA WHERE TRNNO = {area.TransactionNumber}")); // (5.00 - 2.00) x 10: the area average was still 2.00
             Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'CAD'"));
         }
 
