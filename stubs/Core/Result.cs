@@ -56,7 +56,7 @@ namespace Welririx.Core
         /// <summary>A success that found no row.</summary>
         public static Result NoDataFound => new Result(NO_DATA_FOUND, ResultSeverity.Information, "No data found.");
 
-        public bool IsSuccess => !_failure && !_items.Exists(i => i.Severity >= ResultSeverity.Error);
+        public bool IsSuccess => !_failure && !_items.Exists(i => i.Severity >= ResultSeverity.Warning);
         public bool IsFailure => !IsSuccess;
         public bool HasFailed => !IsSuccess;
         public bool Failure { get => !IsSuccess; set => _failure = value; }

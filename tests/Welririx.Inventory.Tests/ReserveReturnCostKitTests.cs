@@ -44,6 +44,11 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(1, Number(db, $"SELECT QTYRET FROM Inventory.PRTTRNV WHERE TRNNO = {reserve.TransactionNumber}"));
             Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNRV WHERE TRNNO = {back.TransactionNumber}"));
             Assert.Equal(10, OnHand(db, s));
+
+            IReturnFromReserveTransaction tooMany = On<IReturnFromReserveTransaction>(db, s, 4, 0m, Day.AddDays(3));
+            tooMany.FromTransactionNumber.TransactionNumber = reserve.TransactionNumber;
+            Assert.Equal(68001, tooMany.AddReturnFromReserve(out double _).Code);
+            Assert.Equal(3, Reserved(db, s));
         }
 
         [Fact]
