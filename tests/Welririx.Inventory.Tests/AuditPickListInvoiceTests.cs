@@ -2,6 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Resources;
 using Xunit;
+using static Welririx.Inventory.Tests.TestDatabase;
 using static Welririx.Inventory.Tests.TransactionTests;
 
 namespace Welririx.Inventory.Tests
@@ -31,7 +32,7 @@ namespace Welririx.Inventory.Tests
             audit.QuantityOnHand = 10;
             audit.Status = Status.In_Progress;
             Ok(audit.Add());
-            Assert.Equal("O", Value(db, "SELECT STATUS FROM Inventory.PRTADT WHERE ADTNO = " + audit.AuditKey));
+            Assert.Equal("O", db.Value("SELECT STATUS FROM Inventory.PRTADT WHERE ADTNO = " + audit.AuditKey));
             Receive(db, s, 5, 2.00m, Day.AddDays(1));
             Ok(audit.Update()); // in progress: completed now
             audit.Status = Status.Calculate_Later;
@@ -79,8 +80,8 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(2706999, audit.RecountAudit().Code);
             Assert.Equal(2706999, audit.CloseAudit().Code);
             Assert.Equal(Status.In_Progress, audit.Status);
-            Assert.Equal("O", Value(db, "SELECT STATUS FROM Inventory.PRTADT WHERE ADTNO = " + audit.AuditKey));
-            Assert.Null(Value(db, $"SELECT LSTCTDATE FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey} AND LSTCTDATE IS NOT NULL"));
+            Assert.Equal("O", db.Value("SELECT STATUS FROM Inventory.PRTADT WHERE ADTNO = " + audit.AuditKey));
+            Assert.Null(db.Value($"SELECT LSTCTDATE FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey} AND LSTCTDATE IS NOT NULL"));
         }
 
         [Fact]
@@ -138,8 +139,8 @@ namespace Welririx.Inventory.Tests
                 Ok(list.PickListItems.Add(item));
             }
             Assert.False(list.Add().IsSuccess);
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTPLST WHERE PICKLSTKEY > 1"));
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTPLSTI WHERE PICKLSTKEY > 1"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTPLST WHERE PICKLSTKEY > 1"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTPLSTI WHERE PICKLSTKEY > 1"));
         }
 
         private static IVendor Vendor(TestDatabase db, string code)
@@ -190,18 +191,18 @@ namespace Welririx.Inventory.Tests
 
             IInvoiceCost invoice = Invoice(db, vendor, "INV-1", 33.00m, (first, 2.60m), (second, 4.00m));
             Ok(invoice.Add());
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE FILLED = 'Y'"));
-            Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTINVR WHERE INVKEY = {invoice.InvoiceKey}"));
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE FILLED = 'Y'"));
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTINVR WHERE INVKEY = {invoice.InvoiceKey}"));
 
             Ok(invoice.CalculateInvoiceCosts()); // 26.00 and 40.00 share 33.00
-            Assert.Equal(13.00, Number(db, $"SELECT ADDTLCST FROM Inventory.PRTINVR WHERE TRNNO = {first.TransactionNumber}"));
-            Assert.Equal(20.00, Number(db, $"SELECT ADDTLCST FROM Inventory.PRTINVR WHERE TRNNO = {second.TransactionNumber}"));
+            Assert.Equal(13.00, db.Number($"SELECT ADDTLCST FROM Inventory.PRTINVR WHERE TRNNO = {first.TransactionNumber}"));
+            Assert.Equal(20.00, db.Number($"SELECT ADDTLCST FROM Inventory.PRTINVR WHERE TRNNO = {second.TransactionNumber}"));
 
             Ok(invoice.DistributeInvoiceCost(false));
-            Assert.Equal("Y", Value(db, $"SELECT DISTFLAG FROM Inventory.PRTINV WHERE INVKEY = {invoice.InvoiceKey}"));
-            Assert.Equal(2.60, Number(db, $"SELECT UNITCST FROM Inventory.PRTTRNR WHERE TRNNO = {first.TransactionNumber}"));
-            Assert.Equal(2.60, Number(db, $"SELECT UNITCST FROM Inventory.PRTSKTN WHERE TRNNO = {first.TransactionNumber}"));
-            Assert.Equal(1, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE UNITCST = 2.6"));
+            Assert.Equal("Y", db.Value($"SELECT DISTFLAG FROM Inventory.PRTINV WHERE INVKEY = {invoice.InvoiceKey}"));
+            Assert.Equal(2.60, db.Number($"SELECT UNITCST FROM Inventory.PRTTRNR WHERE TRNNO = {first.TransactionNumber}"));
+            Assert.Equal(2.60, db.Number($"SELECT UNITCST FROM Inventory.PRTSKTN WHERE TRNNO = {first.TransactionNumber}"));
+            Assert.Equal(1, db.Number("SELECT COUNT(*) FROM Inventory.PRTLOT WHERE UNITCST = 2.6"));
             var record = db.New<IStockInformation>();
             record.StockInformationKey = s.Record.StockInformationKey;
             Ok(record.LoadByKey());
@@ -222,8 +223,8 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(1498999, Invoice(db, acme, "INV-1", 0m, (second, 2.00m)).Add().Code);
             Assert.Equal(1498996, Invoice(db, acme, "INV-2", 0m, (second, 2.00m), (foreign, 3.00m)).Add().Code);
             Ok(Invoice(db, other, "INV-1", 0m, (foreign, 3.00m)).Add()); // the number is taken per vendor
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTINV WHERE INVKEY > 1"));
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE FILLED = 'Y'"));
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTINV WHERE INVKEY > 1"));
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE FILLED = 'Y'"));
         }
 
         [Fact]
@@ -237,11 +238,11 @@ namespace Welririx.Inventory.Tests
             Ok(invoice.Add());
 
             Assert.Equal(1498998, invoice.DistributeInvoiceCost(false).Code); // the 5.00 is not spread yet
-            Assert.Equal(2.00, Number(db, $"SELECT UNITCST FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
-            Assert.Equal("N", Value(db, $"SELECT DISTFLAG FROM Inventory.PRTINV WHERE INVKEY = {invoice.InvoiceKey}"));
+            Assert.Equal(2.00, db.Number($"SELECT UNITCST FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal("N", db.Value($"SELECT DISTFLAG FROM Inventory.PRTINV WHERE INVKEY = {invoice.InvoiceKey}"));
 
             Ok(((IInvoiceReceipt)invoice.InvoiceReceipt[0]).Delete());
-            Assert.Equal("N", Value(db, $"SELECT FILLED FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal("N", db.Value($"SELECT FILLED FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
         }
     }
 }

@@ -1,6 +1,4 @@
-using System.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Data;
 using Welririx.Resources;
 using Xunit;
 
@@ -9,19 +7,7 @@ namespace Welririx.Inventory.Tests
     /// <summary>Vendor and manufacturer catalogs, part attachments and location cross references.</summary>
     public class CatalogTests
     {
-        private static int Count(TestDatabase db, string sql)
-        {
-            Assert.True(DataServices.ExecSQL(db.Provider, sql, null, out DataSet ds).IsSuccess);
-            return System.Convert.ToInt32(ds.Tables[0].Rows[0][0]);
-        }
 
-        private static IPartCatalog AddPart(TestDatabase db, string number)
-        {
-            var part = db.New<IPartCatalog>();
-            part.PartNumber = number;
-            Assert.True(part.Add().IsSuccess);
-            return part;
-        }
 
         private static IVendorCatalog AddVendorCatalog(TestDatabase db, IPartCatalog part, string vendorCode)
         {
@@ -42,7 +28,7 @@ namespace Welririx.Inventory.Tests
         public void VendorCatalogEntryKeepsItsDiscounts()
         {
             using var db = new TestDatabase();
-            IPartCatalog part = AddPart(db, "P-1");
+            IPartCatalog part = db.AddPart("P-1");
             IVendorCatalog entry = AddVendorCatalog(db, part, "ACME");
             var discount = db.New<IVendorDiscount>();
             discount.VendorCatalog = entry;
@@ -64,7 +50,7 @@ namespace Welririx.Inventory.Tests
         public void ManufacturerCatalogEntryIsCrossReferencedOnceToAVendorEntry()
         {
             using var db = new TestDatabase();
-            IPartCatalog part = AddPart(db, "P-1");
+            IPartCatalog part = db.AddPart("P-1");
             IVendorCatalog vendorEntry = AddVendorCatalog(db, part, "ACME");
             var maker = db.New<IManufacturer>();
             Assert.True(maker.Add().IsSuccess);
@@ -90,14 +76,14 @@ namespace Welririx.Inventory.Tests
             }
             vendorEntry.ProcessCollectionsRecursively = true;
             Assert.True(vendorEntry.Update().IsSuccess);
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTVMXRF WHERE VENDCATKEY = {vendorEntry.VendorCatalogKey}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTVMXRF WHERE VENDCATKEY = {vendorEntry.VendorCatalogKey}"));
         }
 
         [Fact]
         public void AttachmentAndLocationCrossReferenceAreSavedAndLoaded()
         {
             using var db = new TestDatabase();
-            IPartCatalog part = AddPart(db, "P-1");
+            IPartCatalog part = db.AddPart("P-1");
             var attachment = db.New<IAttachment>();
             Assert.True(attachment.Add().IsSuccess);
             var link = db.New<IPartCatalogAttachments>();
@@ -123,7 +109,7 @@ namespace Welririx.Inventory.Tests
             cross.StockLocation = location;
             added = cross.Add();
             Assert.True(added.IsSuccess, added.ToString());
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTLOCX WHERE PRTKEY = {part.PartKey} AND STKLOCKEY = {location.StockLocationKey}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTLOCX WHERE PRTKEY = {part.PartKey} AND STKLOCKEY = {location.StockLocationKey}"));
         }
     }
 }

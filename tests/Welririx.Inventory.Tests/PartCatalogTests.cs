@@ -1,32 +1,17 @@
-using System.Data;
 using System.Linq;
 using Welririx.Core;
-using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.Inventory.Tests
 {
     public class PartCatalogTests
     {
-        private static IPartCatalog AddPart(TestDatabase db, string number)
-        {
-            var part = db.New<IPartCatalog>();
-            part.PartNumber = number;
-            part.Description = "Part " + number;
-            Assert.True(part.Add().IsSuccess);
-            return part;
-        }
 
-        private static int Count(TestDatabase db, string sql)
-        {
-            Assert.True(DataServices.ExecSQL(db.Provider, sql, null, out DataSet ds).IsSuccess);
-            return System.Convert.ToInt32(ds.Tables[0].Rows[0][0]);
-        }
 
         private static IPartCatalog PartWithSubstituteAndKitPart(TestDatabase db)
         {
-            IPartCatalog substitute = AddPart(db, "SUB-1");
-            IPartCatalog component = AddPart(db, "COMP-1");
+            IPartCatalog substitute = db.AddPart("SUB-1");
+            IPartCatalog component = db.AddPart("COMP-1");
             var part = db.New<IPartCatalog>();
             part.PartNumber = "KIT-1";
             var sub = db.New<IPartSubstitute>();
@@ -46,8 +31,8 @@ namespace Welririx.Inventory.Tests
             using var db = new TestDatabase();
             IPartCatalog part = PartWithSubstituteAndKitPart(db);
             Assert.True(part.PartKey > 1);
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 2"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 2"));
 
             var found = db.New<IPartCatalog>();
             found.PartNumber = "KIT-1";
@@ -64,7 +49,7 @@ namespace Welririx.Inventory.Tests
             var part = db.New<IPartCatalog>();
             part.Description = "No number";
             Assert.False(part.Add().IsSuccess);
-            Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY > 1"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY > 1"));
         }
 
         [Fact]
@@ -77,8 +62,8 @@ namespace Welririx.Inventory.Tests
             loaded.Description = "Renamed kit";
             ((IKitPart)loaded.KitParts[0]).Quantity = 5;
             Assert.True(loaded.Update().IsSuccess);
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY = {part.PartKey} AND PRTDESC = 'Renamed kit'"));
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 5"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY = {part.PartKey} AND PRTDESC = 'Renamed kit'"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 5"));
         }
 
         [Fact]
@@ -103,16 +88,16 @@ namespace Welririx.Inventory.Tests
 
             var deleted = part.Delete();
             Assert.True(deleted.IsSuccess, deleted.ToString());
-            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND DELETED = 0"));
-            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
-            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(0, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND DELETED = 0"));
+            Assert.Equal(0, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(0, db.Number($"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey}"));
             Assert.Equal(1, part.IsDeleted);
 
-            IPartCatalog again = AddPart(db, "KIT-1");
+            IPartCatalog again = db.AddPart("KIT-1");
             Assert.True(again.Delete().IsSuccess);
             Assert.Equal(2, again.IsDeleted);
 
-            IPartCatalog live = AddPart(db, "KIT-1");
+            IPartCatalog live = db.AddPart("KIT-1");
             var found = db.New<IPartCatalog>();
             found.PartNumber = "KIT-1";
             Assert.True(found.LoadByID().IsSuccess);

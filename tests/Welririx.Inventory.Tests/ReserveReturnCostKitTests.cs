@@ -4,6 +4,7 @@ using System.Data;
 using Welririx.Core;
 using Welririx.WorkManagement;
 using Xunit;
+using static Welririx.Inventory.Tests.TestDatabase;
 using static Welririx.Inventory.Tests.TransactionTests;
 
 namespace Welririx.Inventory.Tests
@@ -13,7 +14,7 @@ namespace Welririx.Inventory.Tests
     {
         private static readonly DateTime Day = new DateTime(2026, 3, 2, 9, 0, 0);
 
-        private static double Reserved(TestDatabase db, Stock s) => Number(db, $"SELECT QTYRSVD FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}");
+        private static double Reserved(TestDatabase db, Stock s) => db.Number($"SELECT QTYRSVD FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}");
 
         private static IPartReserveTransaction Reserve(TestDatabase db, Stock s, double qty)
         {
@@ -34,15 +35,15 @@ namespace Welririx.Inventory.Tests
             Receive(db, s, 10, 2.00m, Day);
             IPartReserveTransaction reserve = Reserve(db, s, 4);
             Assert.Equal(4, Reserved(db, s));
-            Assert.Equal(500, Number(db, $"SELECT HISTKEY FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RES' AND TRNNO = {reserve.TransactionNumber}"));
-            Assert.Equal(500, Number(db, $"SELECT HISTKEY FROM Inventory.PRTTRNV WHERE TRNNO = {reserve.TransactionNumber}"));
+            Assert.Equal(500, db.Number($"SELECT HISTKEY FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RES' AND TRNNO = {reserve.TransactionNumber}"));
+            Assert.Equal(500, db.Number($"SELECT HISTKEY FROM Inventory.PRTTRNV WHERE TRNNO = {reserve.TransactionNumber}"));
 
             IReturnFromReserveTransaction back = On<IReturnFromReserveTransaction>(db, s, 1, 0m, Day.AddDays(2));
             back.FromTransactionNumber.TransactionNumber = reserve.TransactionNumber;
             Ok(back.AddReturnFromReserve(out double _));
             Assert.Equal(3, Reserved(db, s));
-            Assert.Equal(1, Number(db, $"SELECT QTYRET FROM Inventory.PRTTRNV WHERE TRNNO = {reserve.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNRV WHERE TRNNO = {back.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT QTYRET FROM Inventory.PRTTRNV WHERE TRNNO = {reserve.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNRV WHERE TRNNO = {back.TransactionNumber}"));
             Assert.Equal(10, OnHand(db, s));
 
             IReturnFromReserveTransaction tooMany = On<IReturnFromReserveTransaction>(db, s, 4, 0m, Day.AddDays(3));
@@ -62,10 +63,10 @@ namespace Welririx.Inventory.Tests
             Ok(rtv.AddReturnToVendor(out double _, false));
 
             Assert.Equal(7, OnHand(db, s));
-            Assert.Equal(3, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 2"));
-            Assert.Equal(-3, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {rtv.TransactionNumber}"));
-            Assert.Equal(3, Number(db, $"SELECT PRTSRET FROM Inventory.PRTTRNRM WHERE TRNNO = {rtv.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RTV' AND TRNNO = {rtv.TransactionNumber}"));
+            Assert.Equal(3, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 2"));
+            Assert.Equal(-3, db.Number($"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {rtv.TransactionNumber}"));
+            Assert.Equal(3, db.Number($"SELECT PRTSRET FROM Inventory.PRTTRNRM WHERE TRNNO = {rtv.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RTV' AND TRNNO = {rtv.TransactionNumber}"));
         }
 
         [Fact]
@@ -84,9 +85,9 @@ namespace Welririx.Inventory.Tests
             rtv.DirectShipmentTransactionNumber.TransactionNumber = issue.TransactionNumber;
             Ok(rtv.AddReturnFromDirectShipment(out double _, false));
             Assert.Equal(5.00m, rtv.UnitCost);
-            Assert.Equal(3, Number(db, $"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RFD' AND STKKEY = 1 AND TRNNO = {rtv.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT PRTSRET FROM Inventory.PRTTRNRM WHERE TRNNO = {rtv.TransactionNumber}"));
+            Assert.Equal(3, db.Number($"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RFD' AND STKKEY = 1 AND TRNNO = {rtv.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT PRTSRET FROM Inventory.PRTTRNRM WHERE TRNNO = {rtv.TransactionNumber}"));
         }
 
         [Fact]
@@ -99,17 +100,17 @@ namespace Welririx.Inventory.Tests
             IAverageCostAdjustmentTransaction cost = On<IAverageCostAdjustmentTransaction>(db, s, 0, 0m, Day.AddDays(1));
             cost.AdjustedCost = 3.00m;
             Ok(cost.AddCostAdjustment());
-            Assert.Equal(3, Number(db, $"SELECT AVERAGECST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
-            Assert.Equal(10, Number(db, $"SELECT TOTCSTADJ FROM Inventory.PRTTRNCA WHERE TRNNO = {cost.TransactionNumber}"));
+            Assert.Equal(3, db.Number($"SELECT AVERAGECST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(10, db.Number($"SELECT TOTCSTADJ FROM Inventory.PRTTRNCA WHERE TRNNO = {cost.TransactionNumber}"));
 
             IAverageCostAdjustmentTransaction area = On<IAverageCostAdjustmentTransaction>(db, s, 0, 0m, Day.AddDays(2));
             area.AdjustedCost = 5.00m;
             area.IsAreaAvgCostAdjustment = true;
             Ok(area.AddCostAdjustment());
-            Assert.Equal(5, Number(db, $"SELECT AREAAVGCST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
-            Assert.Equal("Y", Value(db, $"SELECT ADJAREAAVGCOST FROM Inventory.PRTTRNCA WHERE TRNNO = {area.TransactionNumber}"));
-            Assert.Equal(30, Number(db, $"SELECT TOTCSTADJ FROM Inventory.PRTTRNCA WHERE TRNNO = {area.TransactionNumber}")); // (5.00 - 2.00) x 10: the area average was still 2.00
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'CAD'"));
+            Assert.Equal(5, db.Number($"SELECT AREAAVGCST FROM Inventory.PRTSTK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal("Y", db.Value($"SELECT ADJAREAAVGCOST FROM Inventory.PRTTRNCA WHERE TRNNO = {area.TransactionNumber}"));
+            Assert.Equal(30, db.Number($"SELECT TOTCSTADJ FROM Inventory.PRTTRNCA WHERE TRNNO = {area.TransactionNumber}")); // (5.00 - 2.00) x 10: the area average was still 2.00
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'CAD'"));
         }
 
         /// <summary>The kit hashtable: per component part number, a table of its stock key, the quantity used (assemble reads
@@ -145,18 +146,18 @@ namespace Welririx.Inventory.Tests
             Ok(assemble.AddAssemble(Components(("P-MAIN", a, 2, 0m), ("P-EAST", b, 4, 0m)), new Hashtable()));
             Assert.Equal(2, OnHand(db, a));
             Assert.Equal(0, OnHand(db, b));
-            Assert.Equal(4, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 3"));
+            Assert.Equal(4, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 3"));
             Assert.Equal(2, OnHand(db, kit));
             Assert.Equal(8.00m, assemble.UnitCost); // (2 x 2.00 + 4 x 3.00) / 2
-            Assert.Equal(8, Number(db, $"SELECT AVERAGECST FROM Inventory.PRTSTK WHERE STKKEY = {kit.Record.StockInformationKey}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNM WHERE TRNNO = {assemble.TransactionNumber}"));
+            Assert.Equal(8, db.Number($"SELECT AVERAGECST FROM Inventory.PRTSTK WHERE STKKEY = {kit.Record.StockInformationKey}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNM WHERE TRNNO = {assemble.TransactionNumber}"));
 
             IDisassembleTransaction disassemble = On<IDisassembleTransaction>(db, kit, 1, 0m, Day.AddDays(2));
             Ok(disassemble.AddDisassemble(Components(("P-MAIN", a, 1, 2.00m), ("P-EAST", b, 2, 3.00m)), new Hashtable()));
             Assert.Equal(1, OnHand(db, kit));
             Assert.Equal(3, OnHand(db, a));
             Assert.Equal(2, OnHand(db, b));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRND WHERE TRNNO = {disassemble.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRND WHERE TRNNO = {disassemble.TransactionNumber}"));
         }
 
         [Fact]
@@ -174,8 +175,8 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(68005, reserved.Code);
             Assert.Equal(1, available);
             Assert.Equal(5, OnHand(db, s));
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNRM WHERE TRNNO > 1"));
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RTV'"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTTRNRM WHERE TRNNO > 1"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'RTV'"));
         }
 
         [Fact]
@@ -194,7 +195,7 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(999, assemble.Code);
             Assert.Equal(4, OnHand(db, other));
             Assert.Equal(10, OnHand(db, s));
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE IN ('CAD', 'ASS')"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE IN ('CAD', 'ASS')"));
         }
 
         [Fact]
@@ -207,13 +208,13 @@ namespace Welririx.Inventory.Tests
             s.Record.ReorderQuantity = 5;
             Ok(s.Record.Update());
             Receive(db, s, 6, 2.00m, Day);
-            double requisitions = Number(db, "SELECT COUNT(*) FROM MaterialsManagement.REQUISITION");
+            double requisitions = db.Number("SELECT COUNT(*) FROM MaterialsManagement.REQUISITION");
 
             Reserve(db, s, 2);
             Ok(On<IReturnToVendorTransaction>(db, s, 3, 0m, Day.AddDays(2)).AddReturnToVendor(out double _, false));
             Assert.Equal(3, OnHand(db, s));
-            Assert.Equal(requisitions, Number(db, "SELECT COUNT(*) FROM MaterialsManagement.REQUISITION"));
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY > 1"));
+            Assert.Equal(requisitions, db.Number("SELECT COUNT(*) FROM MaterialsManagement.REQUISITION"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY > 1"));
         }
     }
 }

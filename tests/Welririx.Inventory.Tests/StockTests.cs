@@ -1,19 +1,12 @@
-using System.Data;
-using Welririx.Core.Data;
 using Xunit;
+using static Welririx.Inventory.Tests.TestDatabase;
 
 namespace Welririx.Inventory.Tests
 {
     /// <summary>Stock locations, stock records and their lots.</summary>
     public class StockTests
     {
-        private static int Count(TestDatabase db, string sql)
-        {
-            Assert.True(DataServices.ExecSQL(db.Provider, sql, null, out DataSet ds).IsSuccess);
-            return System.Convert.ToInt32(ds.Tables[0].Rows[0][0]);
-        }
 
-        private static void Ok(Welririx.Core.Result result) => Assert.True(result.IsSuccess, result.ToString());
 
         private static IStockArea AddArea(TestDatabase db, string name)
         {
@@ -33,13 +26,6 @@ namespace Welririx.Inventory.Tests
             return location;
         }
 
-        private static IPartCatalog AddPart(TestDatabase db, string number)
-        {
-            var part = db.New<IPartCatalog>();
-            part.PartNumber = number;
-            Ok(part.Add());
-            return part;
-        }
 
         private static IStockInformation AddStock(TestDatabase db, IPartCatalog part, IStockArea area, IStockLocation location, double reorderLevel)
         {
@@ -69,7 +55,7 @@ namespace Welririx.Inventory.Tests
         {
             using var db = new TestDatabase();
             IStockArea area = AddArea(db, "MAIN");
-            IPartCatalog part = AddPart(db, "P-1");
+            IPartCatalog part = db.AddPart("P-1");
             IStockInformation first = AddStock(db, part, area, AddLocation(db, area, "A-01"), 5);
             Assert.True(IsStocked(db, part));
             Assert.Equal(3m, first.GetUnitCostForCostingAbbreviation("AVG"));
@@ -78,7 +64,7 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(0m, first.GetUnitCostForCostingAbbreviation("NONE"));
 
             IStockInformation second = AddStock(db, part, area, AddLocation(db, area, "B-01"), 9);
-            Assert.Equal(2, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND REORDLEV = 9"));
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND REORDLEV = 9"));
             Assert.Equal(13m, first.GetUnitCostForCostingAbbreviation("ALRCVD"));
 
             var lot = db.New<IPartLotInfo>();
@@ -107,7 +93,7 @@ namespace Welririx.Inventory.Tests
         public void SerialNumberUsedBeforeForThePartIsRefused()
         {
             using var db = new TestDatabase();
-            IPartCatalog part = AddPart(db, "P-1");
+            IPartCatalog part = db.AddPart("P-1");
             var first = db.New<IPartLotInfo>();
             first.Part = part;
             first.SerialNumber = "SN-1";
@@ -150,7 +136,7 @@ namespace Welririx.Inventory.Tests
             IStockArea area = AddArea(db, "MAIN");
             area.AreMultiplesPerLocationAllowed = true;
             Ok(area.Update());
-            IPartCatalog part = AddPart(db, "P-1");
+            IPartCatalog part = db.AddPart("P-1");
             IStockInformation NewStock(IStockLocation location)
             {
                 var stock = db.New<IStockInformation>();
@@ -167,11 +153,11 @@ namespace Welririx.Inventory.Tests
             Ok(second.ValidateAndAdd());
             Assert.True(first.PrimaryLocation);
             Assert.False(second.PrimaryLocation);
-            Assert.Equal(1, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND PRIMLOC = 'Y'"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey} AND PRIMLOC = 'Y'"));
 
             Welririx.Core.Result again = NewStock(a).ValidateAndAdd();
             Assert.Equal(30107, again.Code);
-            Assert.Equal(2, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey}"));
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey}"));
         }
 
         [Fact]
@@ -180,12 +166,12 @@ namespace Welririx.Inventory.Tests
             using var db = new TestDatabase();
             IStockArea area = AddArea(db, "MAIN");
             IStockLocation location = AddLocation(db, area, "A-01");
-            AddStock(db, AddPart(db, "P-1"), area, location, 1);
+            AddStock(db, db.AddPart("P-1"), area, location, 1);
             var loaded = db.New<IStockArea>();
             loaded.StockAreaKey = area.StockAreaKey;
             Ok(loaded.Delete());
-            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTLOC WHERE STKAREAKEY = {area.StockAreaKey} AND DELETED = 0"));
-            Assert.Equal(0, Count(db, $"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE STKAREAKEY = {area.StockAreaKey} AND DELETED = 0"));
+            Assert.Equal(0, db.Number($"SELECT COUNT(*) FROM Inventory.PRTLOC WHERE STKAREAKEY = {area.StockAreaKey} AND DELETED = 0"));
+            Assert.Equal(0, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE STKAREAKEY = {area.StockAreaKey} AND DELETED = 0"));
         }
     }
 }

@@ -1,9 +1,8 @@
 using System;
-using System.Data;
 using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Inventory.MaterialsManagement;
 using Xunit;
+using static Welririx.Inventory.Tests.TestDatabase;
 
 namespace Welririx.Inventory.Tests
 {
@@ -48,7 +47,6 @@ namespace Welririx.Inventory.Tests
             return s;
         }
 
-        internal static void Ok(Result result) => Assert.True(result.IsSuccess, result.ToString());
 
         internal static T On<T>(TestDatabase db, Stock s, double qty, decimal cost, DateTime when) where T : ITransactionCore
         {
@@ -69,15 +67,9 @@ namespace Welririx.Inventory.Tests
             return r;
         }
 
-        internal static object Value(TestDatabase db, string sql)
-        {
-            Assert.True(DataServices.ExecSQL(db.Provider, sql, null, out DataSet ds).IsSuccess, sql);
-            return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
 
-        internal static double Number(TestDatabase db, string sql) => Convert.ToDouble(Value(db, sql) is DBNull or null ? 0 : Value(db, sql));
 
-        internal static double OnHand(TestDatabase db, Stock s) => Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTSK WHERE STKKEY = {s.Record.StockInformationKey}");
+        internal static double OnHand(TestDatabase db, Stock s) => db.Number($"SELECT SUM(QTY) FROM Inventory.PRTLTSK WHERE STKKEY = {s.Record.StockInformationKey}");
 
         private static IStockInformation Reload(TestDatabase db, Stock s)
         {
@@ -96,9 +88,9 @@ namespace Welririx.Inventory.Tests
             Receive(db, s, 10, 4.00m, Day.AddDays(1));
 
             Assert.True(first.TransactionNumber > 1);
-            Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'REC' AND STKKEY = {s.Record.StockInformationKey}"));
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO > 1"));
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1"));
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'REC' AND STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO > 1"));
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1"));
             Assert.Equal(20, OnHand(db, s));
             IStockInformation record = Reload(db, s);
             Assert.Equal(3.00m, record.AverageCost);
@@ -115,7 +107,7 @@ namespace Welririx.Inventory.Tests
             Result result = On<IReceiptTransaction>(db, s, 10, 0m, Day).Add();
             Assert.False(result.IsSuccess);
             Assert.Equal(67990, result.Code);
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNNO > 1"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNNO > 1"));
         }
 
         /// <summary>Receives 10 at 2.00 and 10 at 4.00, then issues 12.</summary>
@@ -136,11 +128,11 @@ namespace Welririx.Inventory.Tests
             IIssueTransaction issue = ReceiveTwoAndIssue12(db, s);
 
             Assert.Equal(8, OnHand(db, s));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTLTSK WHERE STKKEY = {s.Record.StockInformationKey}"));
-            Assert.Equal(10, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 2"));
-            Assert.Equal(2, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 4"));
-            Assert.Equal(-12, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTLTSK WHERE STKKEY = {s.Record.StockInformationKey}"));
+            Assert.Equal(10, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 2"));
+            Assert.Equal(2, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE UNITCST = 4"));
+            Assert.Equal(-12, db.Number($"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
             Assert.Equal(2.3333m, issue.UnitCost); // 10 at 2.00 and 2 at 4.00, to four places
             Assert.Equal(12, Reload(db, s).LastIssueQuantity);
         }
@@ -154,7 +146,7 @@ namespace Welririx.Inventory.Tests
             Result result = On<IIssueTransaction>(db, s, 6, 0m, Day.AddDays(1)).Add(out double _, true);
             Assert.False(result.IsSuccess);
             Assert.Equal(5, OnHand(db, s));
-            Assert.Equal(0, Number(db, "SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'ISS'"));
+            Assert.Equal(0, db.Number("SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'ISS'"));
         }
 
         [Fact]
@@ -169,11 +161,11 @@ namespace Welririx.Inventory.Tests
 
             Assert.Equal(12, issued);
             Assert.Equal(10, OnHand(db, s));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNRI WHERE TRNNO = {back.TransactionNumber}"));
-            Assert.Equal(2, Number(db, "SELECT QTYRECD FROM Inventory.PRTLOT WHERE STKLOTKEY = (SELECT MAX(STKLOTKEY) FROM Inventory.PRTLOT)"));
-            Assert.Equal(2.3333, Number(db, "SELECT UNITCST FROM Inventory.PRTLOT WHERE STKLOTKEY = (SELECT MAX(STKLOTKEY) FROM Inventory.PRTLOT)"), 4);
-            Assert.Equal(10, Number(db, $"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
-            Assert.Equal(2, Number(db, $"SELECT SUM(QTYRETURN) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNRI WHERE TRNNO = {back.TransactionNumber}"));
+            Assert.Equal(2, db.Number("SELECT QTYRECD FROM Inventory.PRTLOT WHERE STKLOTKEY = (SELECT MAX(STKLOTKEY) FROM Inventory.PRTLOT)"));
+            Assert.Equal(2.3333, db.Number("SELECT UNITCST FROM Inventory.PRTLOT WHERE STKLOTKEY = (SELECT MAX(STKLOTKEY) FROM Inventory.PRTLOT)"), 4);
+            Assert.Equal(10, db.Number($"SELECT ACTQTY FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(2, db.Number($"SELECT SUM(QTYRETURN) FROM Inventory.PRTLTTN WHERE TRNNO = {issue.TransactionNumber}"));
         }
 
         [Fact]
@@ -193,9 +185,9 @@ namespace Welririx.Inventory.Tests
 
             Assert.Equal(17, OnHand(db, from));
             Assert.Equal(8, OnHand(db, to));
-            Assert.Equal(3, Number(db, $"SELECT QTY FROM Inventory.PRTLTSK WHERE STKKEY = {to.Record.StockInformationKey} AND STKLOTKEY = (SELECT STKLOTKEY FROM Inventory.PRTLOT WHERE UNITCST = 2)"));
-            Assert.Equal(2, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTLTTN WHERE TRNNO = {transfer.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNT WHERE TRNNO = {transfer.TransactionNumber}"));
+            Assert.Equal(3, db.Number($"SELECT QTY FROM Inventory.PRTLTSK WHERE STKKEY = {to.Record.StockInformationKey} AND STKLOTKEY = (SELECT STKLOTKEY FROM Inventory.PRTLOT WHERE UNITCST = 2)"));
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTLTTN WHERE TRNNO = {transfer.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNT WHERE TRNNO = {transfer.TransactionNumber}"));
             Assert.Equal(4.5m, Reload(db, to).AverageCost); // (5 x 6.00 + 3 x 2.00) / 8
         }
 
@@ -210,13 +202,13 @@ namespace Welririx.Inventory.Tests
             Ok(up.AddAdjustment(true, out decimal averageBefore, out decimal _, out decimal _));
             Assert.Equal(2.00m, averageBefore);
             Assert.Equal(15, OnHand(db, s));
-            Assert.Equal(5, Number(db, "SELECT QTYRECD FROM Inventory.PRTLOT WHERE UNITCST = 4"));
+            Assert.Equal(5, db.Number("SELECT QTYRECD FROM Inventory.PRTLOT WHERE UNITCST = 4"));
 
             IStockAdjustmentTransaction down = On<IStockAdjustmentTransaction>(db, s, 4, 0m, Day.AddDays(2));
             Ok(down.AddAdjustment(false));
             Assert.Equal(4, OnHand(db, s));
-            Assert.Equal(-11, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {down.TransactionNumber}"));
-            Assert.Equal(2, Number(db, "SELECT COUNT(*) FROM Inventory.PRTTRNA WHERE TRNNO > 1"));
+            Assert.Equal(-11, db.Number($"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {down.TransactionNumber}"));
+            Assert.Equal(2, db.Number("SELECT COUNT(*) FROM Inventory.PRTTRNA WHERE TRNNO > 1"));
 
             Result same = On<IStockAdjustmentTransaction>(db, s, 4, 0m, Day.AddDays(3)).AddAdjustment(false);
             Assert.Equal(67996, same.Code);
@@ -234,8 +226,8 @@ namespace Welririx.Inventory.Tests
             Ok(reverse.AddReverse(second.TransactionNumber));
 
             Assert.Equal(10, OnHand(db, s));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNREV WHERE REVTRNNO = {second.TransactionNumber}"));
-            Assert.Equal(-10, Number(db, $"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {reverse.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNREV WHERE REVTRNNO = {second.TransactionNumber}"));
+            Assert.Equal(-10, db.Number($"SELECT SUM(QTY) FROM Inventory.PRTLTTN WHERE TRNNO = {reverse.TransactionNumber}"));
             IStockInformation record = Reload(db, s);
             Assert.Equal(2.00m, record.AverageCost);
             Assert.Equal(2.00m, record.LastReceivedCost);
@@ -258,11 +250,11 @@ namespace Welririx.Inventory.Tests
             issue.StockInformation.StockInformationKey = 1;
             Ok(issue.AddDirectShipment(receipt.TransactionNumber));
 
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
-            Assert.Equal(1, Number(db, $"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
-            Assert.Equal(4, Number(db, $"SELECT QTY FROM Inventory.PRTLTTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
-            Assert.Equal(1, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1 AND QTYRECD = 4 AND QTYUSED = 4"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
+            Assert.Equal(4, db.Number($"SELECT QTY FROM Inventory.PRTLTTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
+            Assert.Equal(1, db.Number("SELECT COUNT(*) FROM Inventory.PRTLOT WHERE STKLOTKEY > 1 AND QTYRECD = 4 AND QTYUSED = 4"));
             Assert.Equal(0, OnHand(db, s));
         }
 
@@ -328,14 +320,14 @@ namespace Welririx.Inventory.Tests
             Stock s = TrackedStock(db, true, false);
             IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 3, 10.00m, Day);
             Ok(receipt.Add(new[] { "SN-1", "SN-2", "SN-3" }, new[] { "2027-01-01", "2027-01-01", "2027-01-01" }));
-            Assert.Equal(3, Number(db, "SELECT COUNT(*) FROM Inventory.PRTLOT WHERE SERNO LIKE 'SN-%' AND QTYRECD = 1"));
+            Assert.Equal(3, db.Number("SELECT COUNT(*) FROM Inventory.PRTLOT WHERE SERNO LIKE 'SN-%' AND QTYRECD = 1"));
             Assert.Equal(3, OnHand(db, s));
 
             IIssueTransaction issue = On<IIssueTransaction>(db, s, 1, 0m, Day.AddDays(1));
             Ok(issue.Add(out double _, true, new[] { "SN-2" }, new[] { "2027-01-01" }));
             Assert.Equal(2, OnHand(db, s));
-            Assert.Equal(1, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE SERNO = 'SN-2'"));
-            Assert.Equal(0, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE SERNO = 'SN-1'"));
+            Assert.Equal(1, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE SERNO = 'SN-2'"));
+            Assert.Equal(0, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE SERNO = 'SN-1'"));
         }
 
         [Fact]
@@ -345,14 +337,14 @@ namespace Welririx.Inventory.Tests
             Stock s = TrackedStock(db, false, true);
             IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 10, 3.00m, Day);
             Ok(receipt.Add(new[] { "L-A", "L-B" }, new[] { 4.0, 6.0 }, new[] { "2027-01-01", "2027-06-01" }));
-            Assert.Equal(6, Number(db, "SELECT QTYRECD FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
+            Assert.Equal(6, db.Number("SELECT QTYRECD FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
             Assert.Equal(10, OnHand(db, s));
 
             IIssueTransaction issue = On<IIssueTransaction>(db, s, 5, 0m, Day.AddDays(1));
             Ok(issue.Add(out double _, true, new[] { "L-B" }, new[] { 5.0 }, new[] { "2027-06-01" }));
             Assert.Equal(5, OnHand(db, s));
-            Assert.Equal(5, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
-            Assert.Equal(0, Number(db, "SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-A'"));
+            Assert.Equal(5, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-B'"));
+            Assert.Equal(0, db.Number("SELECT QTYUSED FROM Inventory.PRTLOT WHERE LOTNO = 'L-A'"));
         }
 
         [Fact]
@@ -374,7 +366,7 @@ namespace Welririx.Inventory.Tests
             Ok(transfer.AddTransfer(out double _));
 
             Assert.Equal(12, OnHand(db, to));
-            Assert.Equal(12, Number(db, $"SELECT QTYACCEPTED FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY = {line.LineItemSingleKey}"));
+            Assert.Equal(12, db.Number($"SELECT QTYACCEPTED FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY = {line.LineItemSingleKey}"));
         }
 
         [Fact]
