@@ -19,15 +19,9 @@ namespace Welririx.AssetManagement
     public class Asset : StandInComponent, IAsset
     {
         [Serializable]
-        public class AssetData : ComponentData<AssetData>
+        public class AssetData : StandInData<AssetData>
         {
             public int COMPKEY;
-
-            public AssetData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "COMPKEY" ? 0 : -1;
-
-            protected override void Copy(AssetData from, AssetData to) => to.COMPKEY = from.COMPKEY;
         }
 
         private static SchemaTable _schema;

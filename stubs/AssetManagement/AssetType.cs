@@ -20,15 +20,9 @@ namespace Welririx.AssetManagement
     public abstract class AssetTypeBase : StandInComponent, IAssetTypeBase
     {
         [Serializable]
-        public class AssetTypeData : ComponentData<AssetTypeData>
+        public class AssetTypeData : StandInData<AssetTypeData>
         {
             public int COMPTYPE;
-
-            public AssetTypeData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "COMPTYPE" ? 0 : -1;
-
-            protected override void Copy(AssetTypeData from, AssetTypeData to) => to.COMPTYPE = from.COMPTYPE;
         }
 
         private static SchemaTable _schema;

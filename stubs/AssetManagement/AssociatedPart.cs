@@ -22,31 +22,11 @@ namespace Welririx.AssetManagement
     public class AssociatedPart : StandInComponent
     {
         [Serializable]
-        public class AssociatedPartData : ComponentData<AssociatedPartData>
+        public class AssociatedPartData : StandInData<AssociatedPartData>
         {
             public int ASSOCPARTKEY;
             public int COMPKEY;
             public int PRTKEY;
-
-            public AssociatedPartData() : base(3) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "ASSOCPARTKEY": return 0;
-                    case "COMPKEY": return 1;
-                    case "PRTKEY": return 2;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(AssociatedPartData from, AssociatedPartData to)
-            {
-                to.ASSOCPARTKEY = from.ASSOCPARTKEY;
-                to.COMPKEY = from.COMPKEY;
-                to.PRTKEY = from.PRTKEY;
-            }
         }
 
         private static SchemaTable _schema;

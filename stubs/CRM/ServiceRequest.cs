@@ -19,15 +19,9 @@ namespace Welririx.CRM
     public class ServiceRequest : StandInComponent, IServiceRequest
     {
         [Serializable]
-        public class ServiceRequestData : ComponentData<ServiceRequestData>
+        public class ServiceRequestData : StandInData<ServiceRequestData>
         {
             public int SERVNO;
-
-            public ServiceRequestData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "SERVNO" ? 0 : -1;
-
-            protected override void Copy(ServiceRequestData from, ServiceRequestData to) => to.SERVNO = from.SERVNO;
         }
 
         private static SchemaTable _schema;

@@ -54,7 +54,7 @@ namespace Welririx.Inventory.MaterialsManagement
     public class LineItemSingle : StandInComponent, ILineItemSingle
     {
         [Serializable]
-        public class LineItemSingleData : ComponentData<LineItemSingleData>
+        public class LineItemSingleData : StandInData<LineItemSingleData>
         {
             public int LINEITEMSINGLEKEY;
             public int REQUISITIONKEY;
@@ -72,52 +72,6 @@ namespace Welririx.Inventory.MaterialsManagement
             public int SUPPLYSTKAREA;
             public string UNITOFSTOCK;
             public int DELIVERYCNTCT;
-
-            public LineItemSingleData() : base(16) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "LINEITEMSINGLEKEY": return 0;
-                    case "REQUISITIONKEY": return 1;
-                    case "LINEITEM": return 2;
-                    case "STATUS": return 3;
-                    case "REQTYPE": return 4;
-                    case "ITEMTYPE": return 5;
-                    case "DESCRIPT": return 6;
-                    case "NEEDDATE": return 7;
-                    case "QTY": return 8;
-                    case "QTYISSUED": return 9;
-                    case "QTYRESERVED": return 10;
-                    case "QTYACCEPTED": return 11;
-                    case "PRTKEY": return 12;
-                    case "SUPPLYSTKAREA": return 13;
-                    case "UNITOFSTOCK": return 14;
-                    case "DELIVERYCNTCT": return 15;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(LineItemSingleData from, LineItemSingleData to)
-            {
-                to.LINEITEMSINGLEKEY = from.LINEITEMSINGLEKEY;
-                to.REQUISITIONKEY = from.REQUISITIONKEY;
-                to.LINEITEM = from.LINEITEM;
-                to.STATUS = from.STATUS;
-                to.REQTYPE = from.REQTYPE;
-                to.ITEMTYPE = from.ITEMTYPE;
-                to.DESCRIPT = from.DESCRIPT;
-                to.NEEDDATE = from.NEEDDATE;
-                to.QTY = from.QTY;
-                to.QTYISSUED = from.QTYISSUED;
-                to.QTYRESERVED = from.QTYRESERVED;
-                to.QTYACCEPTED = from.QTYACCEPTED;
-                to.PRTKEY = from.PRTKEY;
-                to.SUPPLYSTKAREA = from.SUPPLYSTKAREA;
-                to.UNITOFSTOCK = from.UNITOFSTOCK;
-                to.DELIVERYCNTCT = from.DELIVERYCNTCT;
-            }
 
             public void SetDefaults()
             {

@@ -21,28 +21,10 @@ namespace Welririx.Inventory.MaterialsManagement
     public abstract class PurchaseOrderBase : StandInComponent, IPurchaseOrderBase
     {
         [Serializable]
-        public class PurchaseOrderData : ComponentData<PurchaseOrderData>
+        public class PurchaseOrderData : StandInData<PurchaseOrderData>
         {
             public int PURCHASEORDERKEY;
             public string POSTATUS;
-
-            public PurchaseOrderData() : base(2) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "PURCHASEORDERKEY": return 0;
-                    case "POSTATUS": return 1;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(PurchaseOrderData from, PurchaseOrderData to)
-            {
-                to.PURCHASEORDERKEY = from.PURCHASEORDERKEY;
-                to.POSTATUS = from.POSTATUS;
-            }
         }
 
         private static SchemaTable _schema;

@@ -31,31 +31,11 @@ namespace Welririx.Inventory.MaterialsManagement
     public abstract class PurchaseOrderDeliveryBase : StandInComponent, IPurchaseOrderDeliveryBase
     {
         [Serializable]
-        public class PurchaseOrderDeliveryData : ComponentData<PurchaseOrderDeliveryData>
+        public class PurchaseOrderDeliveryData : StandInData<PurchaseOrderDeliveryData>
         {
             public int PODELIVERYKEY;
             public int POLINEITEMKEY;
             public double QTYRECEIVED;
-
-            public PurchaseOrderDeliveryData() : base(3) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "PODELIVERYKEY": return 0;
-                    case "POLINEITEMKEY": return 1;
-                    case "QTYRECEIVED": return 2;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(PurchaseOrderDeliveryData from, PurchaseOrderDeliveryData to)
-            {
-                to.PODELIVERYKEY = from.PODELIVERYKEY;
-                to.POLINEITEMKEY = from.POLINEITEMKEY;
-                to.QTYRECEIVED = from.QTYRECEIVED;
-            }
         }
 
         private static SchemaTable _schema;

@@ -33,7 +33,7 @@ namespace Welririx.Inventory.MaterialsManagement
     public abstract class PurchaseOrderLineItemBase : StandInComponent, IPurchaseOrderLineItemBase
     {
         [Serializable]
-        public class PurchaseOrderLineItemData : ComponentData<PurchaseOrderLineItemData>
+        public class PurchaseOrderLineItemData : StandInData<PurchaseOrderLineItemData>
         {
             public int POLINEITEMKEY;
             public int PURCHASEORDERKEY;
@@ -42,34 +42,6 @@ namespace Welririx.Inventory.MaterialsManagement
             public double QTYORDERED;
             public double QTYRECEIVED;
             public double QTYPERUOP;
-
-            public PurchaseOrderLineItemData() : base(7) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "POLINEITEMKEY": return 0;
-                    case "PURCHASEORDERKEY": return 1;
-                    case "PRTKEY": return 2;
-                    case "VENDCATKEY": return 3;
-                    case "QTYORDERED": return 4;
-                    case "QTYRECEIVED": return 5;
-                    case "QTYPERUOP": return 6;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(PurchaseOrderLineItemData from, PurchaseOrderLineItemData to)
-            {
-                to.POLINEITEMKEY = from.POLINEITEMKEY;
-                to.PURCHASEORDERKEY = from.PURCHASEORDERKEY;
-                to.PRTKEY = from.PRTKEY;
-                to.VENDCATKEY = from.VENDCATKEY;
-                to.QTYORDERED = from.QTYORDERED;
-                to.QTYRECEIVED = from.QTYRECEIVED;
-                to.QTYPERUOP = from.QTYPERUOP;
-            }
         }
 
         private static SchemaTable _schema;

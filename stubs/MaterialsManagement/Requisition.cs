@@ -48,7 +48,7 @@ namespace Welririx.Inventory.MaterialsManagement
     public class Requisition : StandInComponent, IRequisition
     {
         [Serializable]
-        public class RequisitionData : ComponentData<RequisitionData>
+        public class RequisitionData : StandInData<RequisitionData>
         {
             public int REQUISITIONKEY;
             public DateTime NEEDDATE;
@@ -58,36 +58,6 @@ namespace Welririx.Inventory.MaterialsManagement
             public int HISTKEY;
             public int SERVNO;
             public int GRPPROJKEY;
-
-            public RequisitionData() : base(8) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "REQUISITIONKEY": return 0;
-                    case "NEEDDATE": return 1;
-                    case "REQUESTER": return 2;
-                    case "REQSTKAREA": return 3;
-                    case "DELIVERYCNTCT": return 4;
-                    case "HISTKEY": return 5;
-                    case "SERVNO": return 6;
-                    case "GRPPROJKEY": return 7;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(RequisitionData from, RequisitionData to)
-            {
-                to.REQUISITIONKEY = from.REQUISITIONKEY;
-                to.NEEDDATE = from.NEEDDATE;
-                to.REQUESTER = from.REQUESTER;
-                to.REQSTKAREA = from.REQSTKAREA;
-                to.DELIVERYCNTCT = from.DELIVERYCNTCT;
-                to.HISTKEY = from.HISTKEY;
-                to.SERVNO = from.SERVNO;
-                to.GRPPROJKEY = from.GRPPROJKEY;
-            }
         }
 
         private static SchemaTable _schema;

@@ -17,28 +17,10 @@ namespace Welririx.Resources
     public class AccountingPeriod : StandInComponent
     {
         [Serializable]
-        public class AccountingPeriodData : ComponentData<AccountingPeriodData>
+        public class AccountingPeriodData : StandInData<AccountingPeriodData>
         {
             public int FISCALYEAR;
             public int ACCTPERIOD;
-
-            public AccountingPeriodData() : base(2) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "FISCALYEAR": return 0;
-                    case "ACCTPERIOD": return 1;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(AccountingPeriodData from, AccountingPeriodData to)
-            {
-                to.FISCALYEAR = from.FISCALYEAR;
-                to.ACCTPERIOD = from.ACCTPERIOD;
-            }
         }
 
         private static SchemaTable _schema;

@@ -21,28 +21,10 @@ namespace Welririx.Resources
     public abstract class BudgetNumberBase : StandInComponent, IBudgetNumberBase
     {
         [Serializable]
-        public class BudgetNumberData : ComponentData<BudgetNumberData>
+        public class BudgetNumberData : StandInData<BudgetNumberData>
         {
             public int BUDGETNUMBERKEY;
             public string CODE;
-
-            public BudgetNumberData() : base(2) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "BUDGETNUMBERKEY": return 0;
-                    case "CODE": return 1;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(BudgetNumberData from, BudgetNumberData to)
-            {
-                to.BUDGETNUMBERKEY = from.BUDGETNUMBERKEY;
-                to.CODE = from.CODE;
-            }
         }
 
         private static SchemaTable _schema;

@@ -19,15 +19,9 @@ namespace Welririx.Resources
     public class Contact : StandInComponent, IContact
     {
         [Serializable]
-        public class ContactData : ComponentData<ContactData>
+        public class ContactData : StandInData<ContactData>
         {
             public int CNTCTKEY;
-
-            public ContactData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "CNTCTKEY" ? 0 : -1;
-
-            protected override void Copy(ContactData from, ContactData to) => to.CNTCTKEY = from.CNTCTKEY;
         }
 
         private static SchemaTable _schema;

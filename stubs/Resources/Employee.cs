@@ -19,31 +19,11 @@ namespace Welririx.Resources
     public class Employee : StandInComponent, IEmployee
     {
         [Serializable]
-        public class EmployeeData : ComponentData<EmployeeData>
+        public class EmployeeData : StandInData<EmployeeData>
         {
             public string EMPID;
             public string ADDBY;
             public DateTime ADDDTTM;
-
-            public EmployeeData() : base(3) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "EMPID": return 0;
-                    case "ADDBY": return 1;
-                    case "ADDDTTM": return 2;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(EmployeeData from, EmployeeData to)
-            {
-                to.EMPID = from.EMPID;
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-            }
         }
 
         private static SchemaTable _schema;

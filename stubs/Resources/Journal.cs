@@ -37,7 +37,7 @@ namespace Welririx.Resources
     public class Journal : StandInComponent, IJournal
     {
         [Serializable]
-        public class JournalData : ComponentData<JournalData>
+        public class JournalData : StandInData<JournalData>
         {
             public int JOURNALKEY;
             public int ORIGIN;
@@ -49,40 +49,6 @@ namespace Welririx.Resources
             public DateTime TRANSDTTM;
             public int TRANSNO;
             public decimal AMOUNT;
-
-            public JournalData() : base(10) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "JOURNALKEY": return 0;
-                    case "ORIGIN": return 1;
-                    case "FISCALYEAR": return 2;
-                    case "ACCTPERIOD": return 3;
-                    case "DEBITBGTKEY": return 4;
-                    case "CREDITBGTKEY": return 5;
-                    case "TRANSBY": return 6;
-                    case "TRANSDTTM": return 7;
-                    case "TRANSNO": return 8;
-                    case "AMOUNT": return 9;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(JournalData from, JournalData to)
-            {
-                to.JOURNALKEY = from.JOURNALKEY;
-                to.ORIGIN = from.ORIGIN;
-                to.FISCALYEAR = from.FISCALYEAR;
-                to.ACCTPERIOD = from.ACCTPERIOD;
-                to.DEBITBGTKEY = from.DEBITBGTKEY;
-                to.CREDITBGTKEY = from.CREDITBGTKEY;
-                to.TRANSBY = from.TRANSBY;
-                to.TRANSDTTM = from.TRANSDTTM;
-                to.TRANSNO = from.TRANSNO;
-                to.AMOUNT = from.AMOUNT;
-            }
         }
 
         private static SchemaTable _schema;

@@ -19,15 +19,9 @@ namespace Welririx.Resources
     public class Manufacturer : StandInComponent, IManufacturer
     {
         [Serializable]
-        public class ManufacturerData : ComponentData<ManufacturerData>
+        public class ManufacturerData : StandInData<ManufacturerData>
         {
             public int MFGKEY;
-
-            public ManufacturerData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "MFGKEY" ? 0 : -1;
-
-            protected override void Copy(ManufacturerData from, ManufacturerData to) => to.MFGKEY = from.MFGKEY;
         }
 
         private static SchemaTable _schema;

@@ -3,12 +3,29 @@
 // schema builders, and foreign-key children handed out in step with the key column that names them (the
 // framework takes a key set on a child into its column before a load by ID or a save).
 using System;
+using System.Reflection;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.StandIns
 {
+    /// <summary>The column values of a stand-in: each public field is a column, numbered in declaration order.</summary>
+    [Serializable]
+    public abstract class StandInData<T> : ComponentData<T> where T : StandInData<T>
+    {
+        private static readonly FieldInfo[] Columns = typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance);
+
+        protected StandInData() : base(Columns.Length) { }
+
+        public override int GetColumnIndex(string name) => Array.FindIndex(Columns, c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
+
+        protected override void Copy(T from, T to)
+        {
+            foreach (FieldInfo column in Columns) column.SetValue(to, column.GetValue(from));
+        }
+    }
+
     [Serializable]
     public abstract class StandInComponent : Component
     {

@@ -20,28 +20,10 @@ namespace Welririx.Resources
     public class Vendor : StandInComponent, IVendor
     {
         [Serializable]
-        public class VendorData : ComponentData<VendorData>
+        public class VendorData : StandInData<VendorData>
         {
             public int VENDKEY;
             public string CODE;
-
-            public VendorData() : base(2) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "VENDKEY": return 0;
-                    case "CODE": return 1;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(VendorData from, VendorData to)
-            {
-                to.VENDKEY = from.VENDKEY;
-                to.CODE = from.CODE;
-            }
         }
 
         private static SchemaTable _schema;

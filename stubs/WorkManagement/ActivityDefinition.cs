@@ -19,15 +19,9 @@ namespace Welririx.WorkManagement
     public class ActivityDefinition : StandInComponent, IActivityDefinition
     {
         [Serializable]
-        public class ActivityDefinitionData : ComponentData<ActivityDefinitionData>
+        public class ActivityDefinitionData : StandInData<ActivityDefinitionData>
         {
             public int ACTKEY;
-
-            public ActivityDefinitionData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "ACTKEY" ? 0 : -1;
-
-            protected override void Copy(ActivityDefinitionData from, ActivityDefinitionData to) => to.ACTKEY = from.ACTKEY;
         }
 
         private static SchemaTable _schema;

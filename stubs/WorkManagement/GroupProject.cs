@@ -19,15 +19,9 @@ namespace Welririx.WorkManagement
     public class GroupProject : StandInComponent, IGroupProject
     {
         [Serializable]
-        public class GroupProjectData : ComponentData<GroupProjectData>
+        public class GroupProjectData : StandInData<GroupProjectData>
         {
             public int GRPPROJKEY;
-
-            public GroupProjectData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "GRPPROJKEY" ? 0 : -1;
-
-            protected override void Copy(GroupProjectData from, GroupProjectData to) => to.GRPPROJKEY = from.GRPPROJKEY;
         }
 
         private static SchemaTable _schema;

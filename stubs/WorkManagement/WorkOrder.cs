@@ -19,15 +19,9 @@ namespace Welririx.WorkManagement
     public class WorkOrder : StandInComponent, IWorkOrder
     {
         [Serializable]
-        public class WorkOrderData : ComponentData<WorkOrderData>
+        public class WorkOrderData : StandInData<WorkOrderData>
         {
             public int HISTKEY;
-
-            public WorkOrderData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "HISTKEY" ? 0 : -1;
-
-            protected override void Copy(WorkOrderData from, WorkOrderData to) => to.HISTKEY = from.HISTKEY;
         }
 
         private static SchemaTable _schema;

@@ -18,15 +18,9 @@ namespace Welririx.Core.AccessControl
     public class AccessGroup : StandInComponent, IAccessGroup
     {
         [Serializable]
-        public class AccessGroupData : ComponentData<AccessGroupData>
+        public class AccessGroupData : StandInData<AccessGroupData>
         {
             public int ACCESSGROUPKEY;
-
-            public AccessGroupData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "ACCESSGROUPKEY" ? 0 : -1;
-
-            protected override void Copy(AccessGroupData from, AccessGroupData to) => to.ACCESSGROUPKEY = from.ACCESSGROUPKEY;
         }
 
         private static SchemaTable _schema;

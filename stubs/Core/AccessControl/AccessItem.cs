@@ -22,37 +22,13 @@ namespace Welririx.Core.AccessControl
     public class AccessItem : StandInComponent, IAccessItem
     {
         [Serializable]
-        public class AccessItemData : ComponentData<AccessItemData>
+        public class AccessItemData : StandInData<AccessItemData>
         {
             public int ACCESSITEMKEY;
             public int ACCESSGROUPKEY;
             public string ACCESSNAME;
             public string GROUPPERM;
             public string LOWVERSION;
-
-            public AccessItemData() : base(5) { }
-
-            public override int GetColumnIndex(string name)
-            {
-                switch (name.ToUpperInvariant())
-                {
-                    case "ACCESSITEMKEY": return 0;
-                    case "ACCESSGROUPKEY": return 1;
-                    case "ACCESSNAME": return 2;
-                    case "GROUPPERM": return 3;
-                    case "LOWVERSION": return 4;
-                    default: return -1;
-                }
-            }
-
-            protected override void Copy(AccessItemData from, AccessItemData to)
-            {
-                to.ACCESSITEMKEY = from.ACCESSITEMKEY;
-                to.ACCESSGROUPKEY = from.ACCESSGROUPKEY;
-                to.ACCESSNAME = from.ACCESSNAME;
-                to.GROUPPERM = from.GROUPPERM;
-                to.LOWVERSION = from.LOWVERSION;
-            }
         }
 
         private static SchemaTable _schema;

@@ -18,15 +18,9 @@ namespace Welririx.Core.Attachments
     public class Attachment : StandInComponent, IAttachment
     {
         [Serializable]
-        public class AttachmentData : ComponentData<AttachmentData>
+        public class AttachmentData : StandInData<AttachmentData>
         {
             public int ATTCHMTKEY;
-
-            public AttachmentData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "ATTCHMTKEY" ? 0 : -1;
-
-            protected override void Copy(AttachmentData from, AttachmentData to) => to.ATTCHMTKEY = from.ATTCHMTKEY;
         }
 
         private static SchemaTable _schema;

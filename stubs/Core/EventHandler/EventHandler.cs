@@ -19,15 +19,9 @@ namespace Welririx.Core
     public class EventHandler : StandInComponent, IEventHandler
     {
         [Serializable]
-        public class EventHandlerData : ComponentData<EventHandlerData>
+        public class EventHandlerData : StandInData<EventHandlerData>
         {
             public int HANDLERKEY;
-
-            public EventHandlerData() : base(1) { }
-
-            public override int GetColumnIndex(string name) => name.ToUpperInvariant() == "HANDLERKEY" ? 0 : -1;
-
-            protected override void Copy(EventHandlerData from, EventHandlerData to) => to.HANDLERKEY = from.HANDLERKEY;
         }
 
         private static SchemaTable _schema;
