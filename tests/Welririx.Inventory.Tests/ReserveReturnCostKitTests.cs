@@ -74,12 +74,7 @@ namespace Welririx.Inventory.Tests
         {
             using var db = new TestDatabase();
             Stock s = AddStock(db, "MAIN");
-            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 4, 5.00m, Day);
-            receipt.StockInformation.StockInformationKey = 1;
-            Ok(receipt.AddDirectShipment());
-            IIssueTransaction issue = On<IIssueTransaction>(db, s, 4, 5.00m, Day);
-            issue.StockInformation.StockInformationKey = 1;
-            Ok(issue.AddDirectShipment(receipt.TransactionNumber));
+            (_, IIssueTransaction issue) = ShipDirect(db, s);
 
             IReturnToVendorTransaction rtv = On<IReturnToVendorTransaction>(db, s, 1, 0m, Day.AddDays(1));
             rtv.DirectShipmentTransactionNumber.TransactionNumber = issue.TransactionNumber;

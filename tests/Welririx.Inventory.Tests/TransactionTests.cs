@@ -60,6 +60,18 @@ namespace Welririx.Inventory.Tests
             return t;
         }
 
+        /// <summary>A direct shipment of 4 at 5.00, received and issued on stock key 1.</summary>
+        internal static (IReceiptTransaction, IIssueTransaction) ShipDirect(TestDatabase db, Stock s)
+        {
+            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 4, 5.00m, Day);
+            receipt.StockInformation.StockInformationKey = 1;
+            Ok(receipt.AddDirectShipment());
+            IIssueTransaction issue = On<IIssueTransaction>(db, s, 4, 5.00m, Day);
+            issue.StockInformation.StockInformationKey = 1;
+            Ok(issue.AddDirectShipment(receipt.TransactionNumber));
+            return (receipt, issue);
+        }
+
         internal static IReceiptTransaction Receive(TestDatabase db, Stock s, double qty, decimal cost, DateTime when)
         {
             IReceiptTransaction r = On<IReceiptTransaction>(db, s, qty, cost, when);
@@ -243,12 +255,7 @@ namespace Welririx.Inventory.Tests
         {
             using var db = new TestDatabase();
             Stock s = AddStock(db, "MAIN");
-            IReceiptTransaction receipt = On<IReceiptTransaction>(db, s, 4, 5.00m, Day);
-            receipt.StockInformation.StockInformationKey = 1;
-            Ok(receipt.AddDirectShipment());
-            IIssueTransaction issue = On<IIssueTransaction>(db, s, 4, 5.00m, Day);
-            issue.StockInformation.StockInformationKey = 1;
-            Ok(issue.AddDirectShipment(receipt.TransactionNumber));
+            (IReceiptTransaction receipt, IIssueTransaction issue) = ShipDirect(db, s);
 
             Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSKTN WHERE TRNTYPE = 'DIR' AND STKKEY = 1 AND TRNNO = {receipt.TransactionNumber}"));
             Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNR WHERE TRNNO = {receipt.TransactionNumber}"));
