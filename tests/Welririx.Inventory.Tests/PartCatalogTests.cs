@@ -61,9 +61,16 @@ namespace Welririx.Inventory.Tests
             loaded.PartKey = part.PartKey;
             loaded.Description = "Renamed kit";
             ((IKitPart)loaded.KitParts[0]).Quantity = 5;
-            Assert.True(loaded.Update().IsSuccess);
+            IPartCatalog second = db.AddPart("SUB-2");
+            var sub = db.New<IPartSubstitute>();
+            sub.Substitute = second;
+            Assert.True(loaded.SubstituteParts.Add(sub).IsSuccess);
+            TestDatabase.Ok(loaded.Update());
             Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTCAT WHERE PRTKEY = {part.PartKey} AND PRTDESC = 'Renamed kit'"));
-            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND QTY = 5"));
+            double component = db.Number("SELECT PRTKEY FROM Inventory.PRTCAT WHERE PRTNO = 'COMP-1'");
+            Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY = {part.PartKey} AND KITPRTKEY = {component} AND QTY = 5"));
+            Assert.Equal(1, db.Number("SELECT COUNT(*) FROM Inventory.PRTKIT WHERE PRTKEY > 1"));
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSUB WHERE PRTKEY = {part.PartKey} AND SUBPRTKEY <> PRTKEY"));
         }
 
         [Fact]

@@ -392,14 +392,16 @@ namespace Welririx.Core.Business
             return result;
         }
 
-        /// <summary>Copies the parent's key values into this component's linked columns.</summary>
+        /// <summary>Copies the parent's key values into this component's linked columns that hold no key yet.</summary>
         public virtual Result LinkToParent(Component parent)
         {
             Result result = Result.Success;
             foreach (DBParentLinkage linkage in ParentLinkages)
             {
                 object value = DataStore.Get(parent.UnderlyingDataStore, linkage.ParentColumn);
-                if (value != null && DataStore.HasColumn(UnderlyingDataStore, linkage.ChildColumn) && !IsEmptyValue(value))
+                object current = DataStore.Get(UnderlyingDataStore, linkage.ChildColumn);
+                if (value != null && DataStore.HasColumn(UnderlyingDataStore, linkage.ChildColumn) && !IsEmptyValue(value)
+                    && (IsEmptyValue(current) || IsNullRecValue(current)))
                     result += SetDataValue(linkage.ChildColumn, value);
             }
             return result;
