@@ -371,9 +371,7 @@ namespace Welririx.Inventory
                             if (!alSerialNumberList.Contains(str))
                             {
                                 alSerialNumberList.Add(str);
-                                // Each result overwrites the previous one, so a validation failure
-                                // on an earlier serial is lost when a later serial passes. Only
-                                // the last serial's validation result is returned.
+                                // The first serial refused stops the check, and its result is returned.
                                 res = ValidateEachSerialNumber(iPartKey, str);
                                 // The override flag clears only error code 1254998 from serial
                                 // validation; every other validation error still stands.
@@ -383,6 +381,8 @@ namespace Welririx.Inventory
                                 {
                                     res = Result.Success;
                                 }
+                                if (!res.IsSuccess)
+                                    break;
                             }
                             else
                             {

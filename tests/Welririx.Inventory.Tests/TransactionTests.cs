@@ -330,6 +330,11 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(3, db.Number("SELECT COUNT(*) FROM Inventory.PRTLOT WHERE SERNO LIKE 'SN-%' AND QTYRECD = 1"));
             Assert.Equal(3, OnHand(db, s));
 
+            IReceiptTransaction again = On<IReceiptTransaction>(db, s, 2, 10.00m, Day);
+            Assert.Equal(1254999, again.Add(new[] { "SN-1", "SN-4" }, new[] { "2027-01-01", "2027-01-01" }).Code); // SN-1 is in stock
+            Assert.Equal(1, db.Number("SELECT COUNT(*) FROM Inventory.PRTLOT WHERE SERNO IN ('SN-1', 'SN-4')"));
+            Assert.Equal(3, OnHand(db, s));
+
             IIssueTransaction issue = On<IIssueTransaction>(db, s, 1, 0m, Day.AddDays(1));
             Ok(issue.Add(out double _, true, new[] { "SN-2" }, new[] { "2027-01-01" }));
             Assert.Equal(2, OnHand(db, s));
