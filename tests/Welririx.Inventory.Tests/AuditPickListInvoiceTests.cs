@@ -30,7 +30,6 @@ namespace Welririx.Inventory.Tests
             audit.StockArea = s.Area;
             audit.StockInformation = s.Record;
             audit.QuantityOnHand = 10;
-            audit.Status = Status.In_Progress;
             Ok(audit.Add());
             Assert.Equal("O", db.Value("SELECT STATUS FROM Inventory.PRTADT WHERE ADTNO = " + audit.AuditKey));
             Receive(db, s, 5, 2.00m, Day.AddDays(1));

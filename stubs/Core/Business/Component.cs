@@ -56,7 +56,17 @@ namespace Welririx.Core.Business
         public abstract IComponentData UnderlyingDataStore { get; }
 
         protected virtual Result InitComponent() => Result.Success;
-        internal Result Initialize() => InitComponent();
+
+        /// <summary>The values SetDefaultValues gave a component (not a collection, whose set values filter its loads) count as set.</summary>
+        internal Result Initialize()
+        {
+            if (!(this is ComponentCollection))
+                foreach (System.Reflection.FieldInfo field in UnderlyingDataStore.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                    if (DataStore.HasColumn(UnderlyingDataStore, field.Name) && !IsEmptyValue(field.GetValue(UnderlyingDataStore))
+                        && !KeyColumns.Any(k => string.Equals(k.Column, field.Name, StringComparison.OrdinalIgnoreCase)))
+                        DataStore.SetNull(UnderlyingDataStore, field.Name, false);
+            return InitComponent();
+        }
         protected virtual Result GetTheSchemaTable(out SchemaTable oTable) { oTable = null; return Result.Success; }
         protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) => Result.Success;
 
