@@ -154,7 +154,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 AddColumn(t, "QTYRESERVED", "QuantityReserved", "F");
                 AddColumn(t, "QTYACCEPTED", "QuantityAccepted", "F");
                 AddForeignKey(t, "PRTKEY", "Part", "I", "Inventory.PRTCAT", "Inventory.PartCatalog", "PRTKEY");
-                AddForeignKey(t, "SUPPLYSTKAREA", "SupplierStockArea", "I", "Inventory.PRTAREA", "Inventory.StockArea", "STKAREAKEY");
+                AddForeignKey(t, "SUPPLYSTKAREA", "SupplierStockArea", "I", "Inventory.PRTAREA", "Inventory.StockArea", "STKAREAKEY").DefaultValue = "1";
                 AddForeignKey(t, "UNITOFSTOCK", "UnitOfStock", "V", "Inventory.INVENTORYUOM", "Inventory.UnitOfMeasure", "CODE", 10);
                 AddForeignKey(t, "DELIVERYCNTCT", "DeliveryContact", "I", "Resources.CONTACT", "Resources.Contact", "CNTCTKEY");
                 _schema = t;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using Welririx.Core;
+using Welririx.Resources;
 using Welririx.WorkManagement;
 using Xunit;
 using static Welririx.Inventory.Tests.TestDatabase;
@@ -210,6 +211,28 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(3, OnHand(db, s));
             Assert.Equal(requisitions, db.Number("SELECT COUNT(*) FROM MaterialsManagement.REQUISITION"));
             Assert.Equal(0, db.Number("SELECT COUNT(*) FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY > 1"));
+        }
+
+        [Fact]
+        public void AutomaticRequisitionCountsItsOwnOpenLine()
+        {
+            using var db = new TestDatabase();
+            Stock s = AddStock(db, "MAIN");
+            var administrator = db.New<IEmployee>();
+            administrator.EmployeeID = "ADMIN";
+            Ok(administrator.Add());
+            s.Area.StockAreaAdministrator = administrator;
+            Ok(s.Area.Update());
+            s.Record.AutoRequisitioned = true;
+            s.Record.ReorderLevel = 2;
+            s.Record.ReorderQuantity = 5;
+            Ok(s.Record.Update());
+
+            var lots = db.New<IStockLotInfo>();
+            Ok(lots.GenerateAutoRequisition(s.Area.StockAreaKey, s.Part.PartKey));
+            Ok(lots.GenerateAutoRequisition(s.Area.StockAreaKey, s.Part.PartKey)); // its open line of 5 covers the level of 2
+            Assert.Equal(1, db.Number("SELECT COUNT(*) FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY > 1 AND QTY = 5"));
+            Assert.Equal(1, db.Number("SELECT COUNT(*) FROM MaterialsManagement.REQUISITION WHERE REQUISITIONKEY > 1"));
         }
     }
 }
