@@ -1,5 +1,6 @@
 // Stand-in for the missing framework (Welririx.Core): the outcome of an operation, a list of coded items.
-// Items of severity Error or worse make it a failure; Warning and Information items keep it a success.
+// Items of severity Warning or worse make it a failure, as the transaction code expects (it stops its work on
+// a warning); Information items keep it a success.
 using System;
 using System.Collections.Generic;
 
