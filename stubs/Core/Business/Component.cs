@@ -61,12 +61,17 @@ namespace Welririx.Core.Business
         internal Result Initialize()
         {
             if (!(this is ComponentCollection))
-                foreach (System.Reflection.FieldInfo field in UnderlyingDataStore.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
-                    if (DataStore.HasColumn(UnderlyingDataStore, field.Name) && !IsEmptyValue(field.GetValue(UnderlyingDataStore))
-                        && !KeyColumns.Any(k => string.Equals(k.Column, field.Name, StringComparison.OrdinalIgnoreCase)))
-                        DataStore.SetNull(UnderlyingDataStore, field.Name, false);
+                foreach (string column in DataColumns.Where(c => !IsKey(c) && !IsEmptyValue(DataStore.Get(UnderlyingDataStore, c))))
+                    DataStore.SetNull(UnderlyingDataStore, column, false);
             return InitComponent();
         }
+
+        /// <summary>The columns of the data store: its public fields that name a column.</summary>
+        private IEnumerable<string> DataColumns =>
+            UnderlyingDataStore.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)
+                .Select(f => f.Name).Where(name => DataStore.HasColumn(UnderlyingDataStore, name));
+
+        private bool IsKey(string column) => KeyColumns.Any(k => string.Equals(k.Column, column, StringComparison.OrdinalIgnoreCase));
         protected virtual Result GetTheSchemaTable(out SchemaTable oTable) { oTable = null; return Result.Success; }
         protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) => Result.Success;
 
@@ -99,7 +104,7 @@ namespace Welririx.Core.Business
             {
                 DataStore.SetDirty(UnderlyingDataStore, name);
                 field.SetValue(UnderlyingDataStore, value);
-                if (KeyColumns.Any(k => string.Equals(k.Column, name, StringComparison.OrdinalIgnoreCase))) { IsValid = false; IsLoaded = false; }
+                if (IsKey(name)) { IsValid = false; IsLoaded = false; }
             }
             DataStore.SetNull(UnderlyingDataStore, name, IsEmptyValue(value));
             return Result.Success;
@@ -161,12 +166,8 @@ namespace Welririx.Core.Business
             if (!(source is Component from) || from.UnderlyingDataStore.GetType() != UnderlyingDataStore.GetType())
                 return new Result(28011, ResultSeverity.Error, "Only a component of the same kind can be copied.");
             Result result = Result.Success;
-            foreach (System.Reflection.FieldInfo field in UnderlyingDataStore.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
-            {
-                if (!DataStore.HasColumn(UnderlyingDataStore, field.Name) || from.IsNull(field.Name)) continue;
-                if (!copyKeys && KeyColumns.Any(k => string.Equals(k.Column, field.Name, StringComparison.OrdinalIgnoreCase))) continue;
-                result += SetDataValue(field.Name, from.GetDataValue(field.Name));
-            }
+            foreach (string column in DataColumns.Where(c => !from.IsNull(c) && (copyKeys || !IsKey(c))))
+                result += SetDataValue(column, from.GetDataValue(column));
             return result;
         }
 
@@ -227,7 +228,7 @@ namespace Welririx.Core.Business
 
         protected bool CanAutoLoad(string column) =>
             AutoLoad && !IsLoaded && !(this is ComponentCollection) && ComponentStatus != ComponentProcessStatus.New && KeyColumns.Count > 0
-            && KeyColumns.All(k => !IsNull(k.Column)) && !KeyColumns.Any(k => string.Equals(k.Column, column, StringComparison.OrdinalIgnoreCase));
+            && KeyColumns.All(k => !IsNull(k.Column)) && !IsKey(column);
 
         public Result LoadByKey() => LoadWhere(KeyColumns.Select(k => k.Column));
 
