@@ -51,6 +51,10 @@ namespace Welririx.Inventory
             const string TRANSACTIONKEY = "AddAssemble";
 
             result = base.BeginTransaction(TRANSACTIONKEY);
+            if (!result.IsSuccess)
+            {
+                return result;
+            }
 
             int transno = 0;
             decimal dunitCost = 0;
