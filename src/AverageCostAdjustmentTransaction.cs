@@ -44,9 +44,12 @@ namespace Welririx.Inventory
         {
             Welririx.Core.Result result = Welririx.Core.Result.Success;
             string transactionName = @"AddCostAdjustment";
-            // A failed BeginTransaction result is overwritten by the next call, so the add still
-            // goes ahead even if no transaction was opened.
+            // When BeginTransaction fails, nothing is added and its failure result is returned.
             result = this.BeginTransaction(transactionName);
+            if (!result.IsSuccess)
+            {
+                return result;
+            }
             int documentNumber = 0;
             decimal totalCostAdjustment = 0m;
             // The document number and total are worked out before AddInternal so the new row is
@@ -63,7 +66,7 @@ namespace Welririx.Inventory
             // back under the same transaction name.
             if (result.IsSuccess)
             {
-                this.CommitTransaction(transactionName);
+                result += this.CommitTransaction(transactionName);
             }
             else
             {
