@@ -351,6 +351,7 @@ namespace Welririx.Inventory
                             else
                             {
                                 lrt += RollBackTransaction("DistInvoiceCost");
+                                IsDistributed = false;
                             }
                         }
                         else
