@@ -243,9 +243,9 @@ namespace Welririx.Inventory
 				this.NumberIssued = Quantity;
 				this.ActualIssueQuantity = Quantity;
 
-				// The result of AddMain is discarded here, so a failure while writing the row does
-				// not by itself roll back the outer transaction.
-				AddMain();
+				// The result of AddMain is kept, so a failure while writing the row rolls back
+				// the outer transaction.
+				r = AddMain();
 
 			}
 
@@ -644,6 +644,11 @@ namespace Welririx.Inventory
 				if(r.IsSuccess)
 				{
 					this.TransactionNumber = TransNumber;
+
+					if(this.StockInformation.QuantityPerUOI == 0)
+					{
+						this.StockInformation.QuantityPerUOI = 1;
+					}
 
 					//Validate that requested quantity
 					this.NumberIssued = this.Quantity * (double)this.StockInformation.QuantityPerUOI;
