@@ -84,8 +84,7 @@ namespace Welririx.Inventory
 				result += PartsSubstitutedFor.RemoveParentLinkage("PRTKEY");
 				result += KitParts.RemoveParentLinkage("KITPRTKEY");
 
-				// If clearing the links fails, no transaction is committed or rolled back here,
-				// and the one begun above stays open.
+				// If clearing the links fails, the transaction begun above is rolled back.
 				if (result.IsSuccess)
 				{
 					try
@@ -108,6 +107,10 @@ namespace Welririx.Inventory
 						result += RollBackTransaction("A_1070_1077");
 						result += new Result(2031L, ResultSeverity.Error, ex);
 					}
+				}
+				else
+				{
+					result += RollBackTransaction("A_1070_1077");
 				}
 			}
 
