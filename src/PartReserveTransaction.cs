@@ -34,6 +34,11 @@ namespace Welririx.Inventory
             string fcnName = "AddReserve";
 
             result = base.BeginTransaction( fcnName );
+            if ( !result.IsSuccess )
+            {
+                Qty = 0;
+                return result;
+            }
 
             int newTransNr = 0;
             int invlocid = 0;
@@ -50,7 +55,7 @@ namespace Welririx.Inventory
             }
 
 
-            // Qty always receives the available quantity from UpdateReserveTransaction, whether or
+            // Qty receives the available quantity from UpdateReserveTransaction, whether or
             // not the save succeeded, because an out parameter must be assigned on every path.
             Qty = availQty;
 
