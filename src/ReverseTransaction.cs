@@ -41,6 +41,8 @@ namespace Welririx.Inventory
 			string transName = "AddReverse";
 
 			result = BeginTransaction(transName);
+			if (!result.IsSuccess)
+				return result;
 
 			int ReverseTransNo = 0; 
 			int StockKey = 0;
