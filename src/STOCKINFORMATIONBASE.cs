@@ -3079,7 +3079,7 @@ namespace Welririx.Inventory
 			_stockInformationBaseData.BIDPERIOD = NullDefault.ShortDefault;
 			_stockInformationBaseData.CANORD = "N";
 			_stockInformationBaseData.CARRYCST = NullDefault.DecimalDefault;
-			_stockInformationBaseData.CSTMETHOD = "'AREAAVERAGE'";
+			_stockInformationBaseData.CSTMETHOD = "AREAAVERAGE";
 			_stockInformationBaseData.DELETED = 0;
 			_stockInformationBaseData.ESTYRUSG = NullDefault.DoubleDefault;
 			_stockInformationBaseData.HTUM = NullDefault.StringDefault;
