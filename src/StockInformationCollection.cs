@@ -321,19 +321,14 @@ namespace Welririx.Inventory
                             break;
                         }
 
-                        // The scan stops at the first primary in the same area. If the updated
+                        // A primary in the same area is handled here. If the updated
                         // record claims primary, that one is demoted; otherwise it keeps the flag.
-                        // Records after it are not checked for duplicates.
+                        // Records after it are still checked for duplicates.
                         if (toValidate.PrimaryLocation == true && toValidate.StockArea.StockArea == CurrObj.StockArea.StockArea)
                         {
                             if (CurrObj.PrimaryLocation == true)
                             {
                                 toValidate.PrimaryLocation = false;
-                                break;
-                            }
-                            else
-                            {
-                                break;
                             }
                         }
                     }
