@@ -402,7 +402,9 @@ namespace Welririx.Inventory {
 			{
 				Result result = Result.Success;
 				DataSet dsLocations = new DataSet();
-				result += LoadStockLocations(part, provider, null, out dsLocations);
+				// Only the location's own area is searched, so a location of the same name in
+				// another area does not match.
+				result += LoadStockLocations(part, provider, location.StockArea, out dsLocations);
 
 				if (result.IsSuccess && dsLocations != null && dsLocations.Tables != null && dsLocations.Tables.Count > 0)
 				{
