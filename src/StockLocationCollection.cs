@@ -138,7 +138,7 @@ namespace Welririx.Inventory
 					stkInfoPrimaryExist = true;
 					// Only an incoming entry flagged primary demotes the existing primary, and
 					// only when that primary sits at a different stock location key.
-					if(currStockInfoObj.PrimaryLocation &&
+					if(stkLocNotExists && currStockInfoObj.PrimaryLocation &&
 						oStkInfo.StockLocation.StockLocationKey != currStockInfoObj.StockLocation.StockLocationKey)
 					{
 						oStkInfo.PrimaryLocation = false;
@@ -193,8 +193,8 @@ namespace Welririx.Inventory
 			}
 			else
 			{
-				// Replaces rather than appends, dropping earlier messages; demotions already
-				// committed above are not undone.
+				// Replaces rather than appends, dropping earlier messages; no demotion is made
+				// above for a duplicate name.
 				result = new Result(30107, ResultSeverity.Error,
 					"Stock location must be unique.");
 			}
@@ -210,6 +210,15 @@ namespace Welririx.Inventory
 		public Result ValidateAndUpdate(IStockLocation CurrObj)
 		{
 			Result result = Result.Success;
+
+			foreach ( IStockLocation loc in this )
+			{
+				if (loc.LocationName == CurrObj.LocationName && loc.StockLocationKey != CurrObj.StockLocationKey)
+				{
+					return new Result(30107, ResultSeverity.Error,
+						"Stock location must be unique.");
+				}
+			}
 
 			// Entries removed during editing are deleted first, because the edited copy is merged
 			// back by removing the old location and adding it again.
@@ -309,8 +318,9 @@ namespace Welririx.Inventory
 					if(currStockInfoObj.PrimaryLocation)
 					{
 						// The first remaining location found holding the same part number becomes
-						// primary; isPrimarySet is never reset, so at most one part is reassigned
-						// in a call.
+						// primary; isPrimarySet is reset for each part, so every such part is
+						// reassigned in a call.
+						isPrimarySet = false;
 						foreach ( IStockLocation loc in this )
 						{
 							foreach(IStockInformation stockInfoObj in loc.LocationStockInformation)
