@@ -415,9 +415,9 @@ namespace Welririx.Inventory
                     oLT.Quantity = qtyToUpdate;
                   }
                   result = oLT.Update();
-                  // Records the entry's full absolute quantity rather than the amount taken from
-                  // it, so later processing converts that many units for this key.
-                  htStockLots.Add(intStockLotKey, Math.Abs(dtmQty));
+                  // Records the amount taken from the entry, so later processing converts that
+                  // many units for this key.
+                  htStockLots.Add(intStockLotKey, qtyRemainToReturn);
                 }
               }
               if (!result.IsSuccess)
