@@ -35,7 +35,7 @@ namespace Welririx.Inventory
             Result oResult = Result.Success;
 
             int nTransKey = 0;
-            string sTransReference;
+            string sTransReference = null;
             double dTransNumber;
             int nStkKey = 1;
             int nTransType = 1;
@@ -113,8 +113,12 @@ namespace Welririx.Inventory
 
                     int nStkLotKey = 0;
                     // The transaction header is created before the quantity checks, so its key
-                    // exists even when the return is later rejected.
-                    oResult = GetTransactionKeys(nStkKey, nTransType, nCurID, dcUnitCst, lQty, false, false, out nTransKey, out sTransReference, out dTransNumber);
+                    // exists even when the return is later rejected. A unit cost that fails for
+                    // want of stock is reported below as 68004 with the total on hand.
+                    if (oResult.IsSuccess || NumberExtensions.CompareAbsTolerance(dTotalQty, dTempNum) == -1)
+                    {
+                        oResult = GetTransactionKeys(nStkKey, nTransType, nCurID, dcUnitCst, lQty, false, false, out nTransKey, out sTransReference, out dTransNumber);
+                    }
 
                     if (oResult.IsSuccess)
                     {
@@ -221,6 +225,11 @@ namespace Welririx.Inventory
                                                 {
                                                     oResult = MakeLotTransactionEntry(nTransKey, sTransReference, -dPrtlTskQty, nStkLotKey, nStkKey);
                                                 }
+                                            }
+
+                                            if (oResult.IsFailure)
+                                            {
+                                                break;
                                             }
                                         }//if
                                     }//foreach 
@@ -573,9 +582,8 @@ namespace Welririx.Inventory
                     }
 
 
-                    // This result replaces the one from MakeLotTransactionEntry, so the issue lot
-                    // update runs even if that entry failed.
-                    if (nIssTrans > 1)
+                    // The issue lot update runs only when the lot entry above succeeded.
+                    if (oResult.IsSuccess && nIssTrans > 1)
                     {
                         oResult = UpdateLotTransactionForReturnTransaction(lQty, nIssTrans, nStkKey);
                     }
