@@ -102,6 +102,7 @@ namespace Welririx.Inventory
                                         double areaTotalQty = 0.0;
                                         string tranType = null;
                                         double tranQty = 0.0;
+                                        bool bCostReversed = false;
 
                                         // The reversed transaction's area and part are copied onto
                                         // this component because the area quantity, the area cost
@@ -218,8 +219,9 @@ namespace Welririx.Inventory
                                                     // recalculated when the reversed quantity is
                                                     // positive. Negative reversals change lots but leave
                                                     // costs as they were.
-                                                    if (res.IsSuccess && ((decimal)reverseTransactionQuantity > ((decimal)0)))
+                                                    if (res.IsSuccess && !bCostReversed && ((decimal)reverseTransactionQuantity > ((decimal)0)))
                                                     {
+                                                        bCostReversed = true;
                                                         IStockInformation oStockInformation;
                                                         res = this.LoadStockInformation(stkInfoKey, out oStockInformation);
                                                         if (res.IsSuccess)
