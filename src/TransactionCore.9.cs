@@ -244,9 +244,9 @@ namespace Welririx.Inventory
                 {
                     retVal = AddTransJournal(true);
                 }
-                // This runs even when backing out the old entry failed, and the result of the
-                // second posting replaces the first result.
-                retVal = PrepJournalRec(objNewTrans);
+                // The new entry is posted only when backing out the old entry succeeded.
+                if (retVal.IsSuccess)
+                    retVal = PrepJournalRec(objNewTrans);
                 if (retVal.IsSuccess)
                 {
                     retVal = AddTransJournal(false);
