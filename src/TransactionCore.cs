@@ -357,8 +357,8 @@ namespace Welririx.Inventory
             Result res = Result.Success;
 
             int transNumber = 0;
-            string LotNumber;
-            double LotCost;
+            string LotNumber = null;
+            double LotCost = 0;
             int StkInvKey = 1;
             int PartReserveTransKey = 1;
             int PSTKey = 1;
@@ -455,7 +455,8 @@ namespace Welririx.Inventory
                             res = LoadPartReserveTransaction(reservedTransNumber, out reservedTransQty, out partReserveTrans);
                         }
 
-                        res = GetTransactionKeys(StkInvKey, PartReserveTransKey, PSTKey, dUnitCost, qtyRequired, false, false, out transNumber, out LotNumber, out LotCost);
+                        if (reservedTransNumber <= 1 || res.IsSuccess)
+                            res = GetTransactionKeys(StkInvKey, PartReserveTransKey, PSTKey, dUnitCost, qtyRequired, false, false, out transNumber, out LotNumber, out LotCost);
 
                         if (res.IsSuccess)
                         {
@@ -655,6 +656,7 @@ namespace Welririx.Inventory
                                                     // once, when the last lot covers what remains.
                                                     res = MakeLotTransactionEntry(transNumber, LotNumber, -qtyInLot, LocInvKey, StkInvKey);
                                                 }
+                                                if (!res.IsSuccess) break;
 
                                             }
 
