@@ -181,10 +181,9 @@ namespace Welririx.Inventory
                         // change, so the update still commits.
                         if (result.IsSuccess && !result.IsNoDataFound)
                         {
-                            // The old line item loses the current quantity, not the quantity
-                            // stored before the edit, so a change of both quantity and line item
-                            // moves the new amount.
-                            oldLineItem.QuantityAccepted -= this.Quantity;
+                            // The old line item loses the quantity stored before the edit, so a
+                            // change of both quantity and line item removes the amount it held.
+                            oldLineItem.QuantityAccepted -= oldComponent.Quantity;
 
                             result = oldLineItem.LineItemComplete();
 
@@ -203,8 +202,7 @@ namespace Welririx.Inventory
 
                         if (result.IsSuccess && !result.IsNoDataFound)
                         {
-                            // The new line item gains the same quantity removed from the old one,
-                            // keeping the accepted total balanced across both line items.
+                            // The new line item gains the current quantity of the transfer.
                             newLineItem.QuantityAccepted += this.Quantity;
 
                             result = newLineItem.LineItemTransferred();
