@@ -652,7 +652,7 @@ namespace Welririx.Inventory
 			_vendorDiscountBaseData.MODBY = NullDefault.StringDefault;
 			_vendorDiscountBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			_vendorDiscountBaseData.VENDCATKEY = NullDefault.IntDefault;
-			_vendorDiscountBaseData.VENDORDISCOUNTKEY = 1;
+			_vendorDiscountBaseData.VENDORDISCOUNTKEY = NullDefault.IntDefault;
 			base.SetDefaultValues();
 		}
 	}
