@@ -144,7 +144,7 @@ namespace Welririx.Inventory
             this._vendorDiscountBaseData.MODBY = NullDefault.StringDefault;
             this._vendorDiscountBaseData.MODDTTM = NullDefault.DateTimeDefault;
             this._vendorDiscountBaseData.VENDCATKEY = NullDefault.IntDefault;
-            this._vendorDiscountBaseData.VENDORDISCOUNTKEY = 1;
+            this._vendorDiscountBaseData.VENDORDISCOUNTKEY = NullDefault.IntDefault;
             base.SetDefaultValues();
         }
 
