@@ -2325,7 +2325,7 @@ namespace Welririx.Inventory {
 			_stockAreaBaseData.CARRYCST = NullDefault.DecimalDefault;
 			_stockAreaBaseData.COMPKEY = NullDefault.IntDefault;
 			_stockAreaBaseData.COMPTYPE = NullDefault.IntDefault;
-			_stockAreaBaseData.CSTMETHOD = "'AREAAVERAGE'";
+			_stockAreaBaseData.CSTMETHOD = "AREAAVERAGE";
 			_stockAreaBaseData.DELETED = (short)0;
 			_stockAreaBaseData.DELIVERYCNTCT = NullDefault.IntDefault;
 			_stockAreaBaseData.LOCREQUIRED = NullDefault.StringDefault;
