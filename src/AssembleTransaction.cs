@@ -76,7 +76,7 @@ namespace Welririx.Inventory
             // back all work done under this key.
             if (result.IsSuccess)
             {
-                base.CommitTransaction(TRANSACTIONKEY);
+                result += base.CommitTransaction(TRANSACTIONKEY);
             }
             else
             {

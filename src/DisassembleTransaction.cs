@@ -41,7 +41,8 @@ namespace Welririx.Inventory
             decimal UnitCost = 0;
             // Uses the same transaction key as the begin, commit and rollback calls, so the kit
             // update and the record insert commit or roll back as one unit.
-            myResult = UpdateDisassembleTransaction(oKitStockInfo, oKitPartQty, out TransactionNumber, out UnitCost);
+            if (myResult.IsSuccess)
+                myResult = UpdateDisassembleTransaction(oKitStockInfo, oKitPartQty, out TransactionNumber, out UnitCost);
 
             //Then update transaction record with transaction number and quantity
             if (myResult.IsSuccess)
@@ -59,7 +60,7 @@ namespace Welririx.Inventory
             if (myResult.IsSuccess)
             {
                 //Commit if successful
-                CommitTransaction(sTransactionKey);
+                myResult += CommitTransaction(sTransactionKey);
             }
             else
             {

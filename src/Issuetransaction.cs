@@ -233,7 +233,8 @@ namespace Welririx.Inventory
 
 			// Get the Issue Transaction number first to 
 			// get the correct transaction number 
-			r = UpdateDirectShipmentTransaction(ReceiptTransactionNumber, out TranNo);
+			if(r.IsSuccess)
+				r = UpdateDirectShipmentTransaction(ReceiptTransactionNumber, out TranNo);
 
 			if(r.IsSuccess)
 			{
@@ -251,7 +252,7 @@ namespace Welririx.Inventory
 
 			if(r.IsSuccess)
 			{
-				CommitTransaction(TransactionName);		
+				r += CommitTransaction(TransactionName);		
 			}
 			else
 			{
@@ -597,7 +598,7 @@ namespace Welririx.Inventory
 
 			r = BeginTransaction(TransactionName);
 
-			bool IsIssueSuccess = true;
+			bool IsIssueSuccess = r.IsSuccess;
 
 
 			int TransNumber = 0;
@@ -674,7 +675,7 @@ namespace Welririx.Inventory
 
 			if(r.IsSuccess)
 			{
-				CommitTransaction(TransactionName);
+				r += CommitTransaction(TransactionName);
 			}
 			else
 			{

@@ -64,7 +64,7 @@ namespace Welririx.Inventory
             // the save.
             if ( result.IsSuccess )
             {
-                base.CommitTransaction( fcnName );
+                result += base.CommitTransaction( fcnName );
             }
             else
             {

@@ -202,7 +202,7 @@ namespace Welririx.Inventory
 			// validation, rolls back the whole receipt.
 			if (result.IsSuccess)
 			{
-				this.CommitTransaction(sTransactionName);
+				result += this.CommitTransaction(sTransactionName);
 			}
 			else
 			{
@@ -277,7 +277,7 @@ namespace Welririx.Inventory
 
 			if (result.IsSuccess)
 			{
-				this.CommitTransaction(sTransactionName);
+				result += this.CommitTransaction(sTransactionName);
 			}
 			else
 			{

@@ -106,7 +106,7 @@ namespace Welririx.Inventory
 
 			if (res.IsSuccess)
 			{
-				this.CommitTransaction(transGroup);
+				res += this.CommitTransaction(transGroup);
 			}
 			else
 			{

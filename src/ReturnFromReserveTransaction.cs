@@ -55,7 +55,7 @@ namespace Welririx.Inventory
 			// Any failed step rolls back everything done since BeginTransaction.
 			if (res.IsSuccess)
 			{
-				CommitTransaction(logName);
+				res += CommitTransaction(logName);
 			}
 			else
 			{

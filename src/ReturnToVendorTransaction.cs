@@ -117,7 +117,7 @@ namespace Welririx.Inventory
             // a failure in either rolls back both.
             if (results.IsSuccess)
             {
-                this.CommitTransaction(tranName);
+                results += this.CommitTransaction(tranName);
             }
             else
             {
@@ -176,7 +176,7 @@ namespace Welririx.Inventory
 
             if (results.IsSuccess)
             {
-                this.CommitTransaction(tranName);
+                results += this.CommitTransaction(tranName);
             }
             else
             {

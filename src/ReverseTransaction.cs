@@ -71,7 +71,7 @@ namespace Welririx.Inventory
 			// Commit only when both the lookup and AddInternal succeeded; any failure rolls back
 			// everything since BeginTransaction.
 			if (result.IsSuccess)
-				CommitTransaction(transName);
+				result += CommitTransaction(transName);
 			else
 				RollBackTransaction(transName);
 

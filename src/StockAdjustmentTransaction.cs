@@ -181,7 +181,7 @@ namespace Welririx.Inventory
             //commit or rollback transaction
             if (result.IsSuccess)
             {
-                this.CommitTransaction(Method);
+                result += this.CommitTransaction(Method);
             }
             else
             {

@@ -89,7 +89,7 @@ namespace Welririx.Inventory
 				if (result.IsSuccess)
 				{
 					//commit the transaction and return success object
-					CommitTransaction(transactionKey);
+					result += CommitTransaction(transactionKey);
 				}
 				else
 				{
@@ -163,11 +163,10 @@ namespace Welririx.Inventory
 			if (this.Status == Status.Completed)
 			{
 				string transactionKey = "RecountAudit";
-				// The result of BeginTransaction is not checked here, unlike in Update, Add and
-				// Delete.
-				this.BeginTransaction(transactionKey);
+				result = this.BeginTransaction(transactionKey);
 				this.Status = Status.Recounted;
-				result = this.UpdateInternal();
+				if (result.IsSuccess)
+					result = this.UpdateInternal();
 				if (result.IsSuccess)
 				{
 					result = this.CommitTransaction(transactionKey);					
@@ -195,9 +194,10 @@ namespace Welririx.Inventory
 			if (this.Status == Status.Completed || this.Status == Status.Recounted)
 			{
 				string transactionKey = "CloseAudit";
-				this.BeginTransaction(transactionKey);
+				result = this.BeginTransaction(transactionKey);
                 StockInformation.LastCountDate = this.CompletedDateTime;
-				result = result + this.StockInformation.ValidateAndUpdate();
+				if (result.IsSuccess)
+					result = result + this.StockInformation.ValidateAndUpdate();
 
 				if (result.IsSuccess)
 				{

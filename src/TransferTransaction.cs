@@ -78,7 +78,8 @@ namespace Welririx.Inventory
             Double dQty = 0;
             // Supplies the transaction number, unit cost and the quantity handed back to the
             // caller; the budget number it returns is not used here.
-            result = UpdateTransfersWithinTransaction(out iTransNum, out dUnitCost, out iBudgetNum, out dQty);
+            if (result.IsSuccess)
+                result = UpdateTransfersWithinTransaction(out iTransNum, out dUnitCost, out iBudgetNum, out dQty);
             if (result.IsSuccess)
             {
                 TransactionNumber = iTransNum;
@@ -95,7 +96,7 @@ namespace Welririx.Inventory
 
             if (result.IsSuccess)
             {
-                CommitTransaction(sTranName);
+                result += CommitTransaction(sTranName);
             }
             else
             {
