@@ -214,6 +214,7 @@ namespace Welririx.Inventory
                                             res = MakeLotTransactionEntry(TransactionNum, batchRef, (-lotTskQty), lotKey, StkInfoKey);
                                         }
                                     }
+                                    if (!res.IsSuccess) break;
                                 }
                             }
 

@@ -350,6 +350,10 @@ namespace Welririx.Inventory
                                                     x = MakeLotTransactionEntry(lTransNo, lEntryType, currLocQty, storedStklotkey, deststkkey);
                                                 }
                                             }
+                                            if (x.IsSuccess == false)
+                                            {
+                                                break;
+                                            }
                                         }
                                         #endregion
                                         else

@@ -578,6 +578,8 @@ namespace Welririx.Inventory
                                             LotCounter, StkInfoKey);
                                     }
                                 }
+                                if (!result.IsSuccess)
+                                    break;
                             }
                         }
                     }
