@@ -19,7 +19,7 @@ namespace Welririx.Inventory.Tests
 
         private static readonly DateTime Day = new DateTime(2026, 3, 2, 9, 0, 0);
 
-        /// <summary>A stock record of the part (made when null) in a new area and location.</summary>
+        /// <summary>A stock record of the part (made when null) in a new area and location; a null costing leaves area and record at their defaults.</summary>
         internal static Stock AddStock(TestDatabase db, string area, string costing = "FIFO", IPartCatalog part = null)
         {
             var s = new Stock { Part = part };
@@ -31,7 +31,7 @@ namespace Welririx.Inventory.Tests
             }
             s.Area = db.New<IStockArea>();
             s.Area.StockArea = area;
-            s.Area.CostingMethod = costing;
+            if (costing != null) s.Area.CostingMethod = costing;
             Ok(s.Area.Add());
             s.Location = db.New<IStockLocation>();
             s.Location.LocationName = area + "-BIN";
@@ -41,8 +41,11 @@ namespace Welririx.Inventory.Tests
             s.Record.Part = s.Part;
             s.Record.StockArea = s.Area;
             s.Record.StockLocation = s.Location;
-            s.Record.CostingMethod = costing;
-            s.Record.QuantityPerUOI = 1;
+            if (costing != null)
+            {
+                s.Record.CostingMethod = costing;
+                s.Record.QuantityPerUOI = 1;
+            }
             Ok(s.Record.Add());
             return s;
         }
@@ -147,6 +150,13 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(1, db.Number($"SELECT COUNT(*) FROM Inventory.PRTTRNI WHERE TRNNO = {issue.TransactionNumber}"));
             Assert.Equal(2.3333m, issue.UnitCost); // 10 at 2.00 and 2 at 4.00, to four places
             Assert.Equal(12, Reload(db, s).LastIssueQuantity);
+
+            Stock plain = AddStock(db, "EAST", null, s.Part);
+            Receive(db, plain, 4, 5.00m, Day);
+            IIssueTransaction atDefaults = On<IIssueTransaction>(db, plain, 3, 0m, Day.AddDays(3));
+            Ok(atDefaults.Add(out double _, true)); // area average cost, one per unit of issue
+            Assert.Equal(5.00m, atDefaults.UnitCost);
+            Assert.Equal(3, db.Number($"SELECT PRTSISS FROM Inventory.PRTTRNI WHERE TRNNO = {atDefaults.TransactionNumber}"));
         }
 
         [Fact]
@@ -248,6 +258,20 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(70530, db.New<IReverseTransaction>().AddReverse(second.TransactionNumber).Code);
             Assert.Equal(70540, db.New<IReverseTransaction>().AddReverse(first.TransactionNumber).Code);
             Assert.Equal(10, OnHand(db, s));
+        }
+
+        [Fact]
+        public void ReversingAReceiptOfTwoLotsBacksOutItsCostOnce()
+        {
+            using var db = new TestDatabase();
+            Stock s = TrackedStock(db, false, true);
+            Ok(On<IReceiptTransaction>(db, s, 10, 2.00m, Day).Add(new[] { "L-A" }, new[] { 10.0 }, new[] { "2027-01-01" }));
+            IReceiptTransaction second = On<IReceiptTransaction>(db, s, 10, 4.00m, Day.AddDays(1));
+            Ok(second.Add(new[] { "L-B", "L-C" }, new[] { 4.0, 6.0 }, new[] { "2027-01-01", "2027-06-01" }));
+
+            Ok(db.New<IReverseTransaction>().AddReverse(second.TransactionNumber));
+            Assert.Equal(10, OnHand(db, s));
+            Assert.Equal(2.00m, Reload(db, s).AverageCost);
         }
 
         [Fact]
