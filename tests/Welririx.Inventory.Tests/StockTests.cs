@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 using static Welririx.Inventory.Tests.TestDatabase;
 
@@ -124,6 +125,13 @@ namespace Welririx.Inventory.Tests
             Assert.Equal(30107, locations.ValidateAndAdd(same).Code);
             Assert.Equal(1, locations.Count);
 
+            IPartCatalog part = db.AddPart("P-1");
+            IStockLocation stocked = AddLocation(db, area, "B-01");
+            AddStock(db, part, area, stocked, 1);
+            var namesake = (StockLocation)AddLocation(db, AddArea(db, "EAST"), "B-01");
+            Assert.True(((StockLocation)stocked).PartExistsAtLocation(part, db.Provider));
+            Assert.False(namesake.PartExistsAtLocation(part, db.Provider));
+
             var blank = db.New<IStockLocation>();
             blank.LocationName = "";
             Assert.Equal(" ", blank.LocationName);
@@ -158,6 +166,45 @@ namespace Welririx.Inventory.Tests
             Welririx.Core.Result again = NewStock(a).ValidateAndAdd();
             Assert.Equal(30107, again.Code);
             Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey}"));
+        }
+
+        [Fact]
+        public void LocationCollectionKeepsARenamedLocationAndGivesEveryPartOfADeletedOneANewPrimary()
+        {
+            using var db = new TestDatabase();
+            IStockArea area = AddArea(db, "MAIN");
+            area.AreMultiplesPerLocationAllowed = true;
+            Ok(area.Update());
+            IStockLocation a = AddLocation(db, area, "A-01");
+            IPartCatalog one = db.AddPart("P-1"), two = db.AddPart("P-2");
+            void Stock(IPartCatalog part, IStockLocation location)
+            {
+                var stock = db.New<IStockInformation>();
+                stock.Part = part;
+                stock.StockArea = area;
+                stock.StockLocation = location;
+                stock.CostingMethod = "FIFO";
+                Ok(stock.ValidateAndAdd());
+            }
+            Stock(one, a);
+            Stock(two, a);
+            Stock(one, AddLocation(db, area, "B-01"));
+            Stock(two, AddLocation(db, area, "C-01"));
+
+            var loaded = db.New<IStockArea>();
+            loaded.StockAreaKey = area.StockAreaKey;
+            var locations = (StockLocationCollection)loaded.StockLocations;
+            IStockLocation Named(string name) => locations.Cast<IStockLocation>().Single(l => l.LocationName == name);
+            var renamed = db.New<IStockLocation>();
+            renamed.StockLocationKey = Named("C-01").StockLocationKey;
+            Ok(renamed.LoadByKey());
+            renamed.LocationName = "B-01";
+            Assert.Equal(30107, locations.ValidateAndUpdate(renamed).Code);
+            Assert.Equal(3, locations.Count);
+
+            Ok(locations.DeleteAndValidate(Named("A-01"), false));
+            Assert.True(((IStockInformation)Named("B-01").LocationStockInformation[0]).PrimaryLocation);
+            Assert.True(((IStockInformation)Named("C-01").LocationStockInformation[0]).PrimaryLocation);
         }
 
         [Fact]
