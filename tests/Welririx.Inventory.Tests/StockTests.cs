@@ -166,6 +166,14 @@ namespace Welririx.Inventory.Tests
             Welririx.Core.Result again = NewStock(a).ValidateAndAdd();
             Assert.Equal(30107, again.Code);
             Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTSTK WHERE PRTKEY = {part.PartKey}"));
+
+            Ok(NewStock(AddLocation(db, area, "C-01")).ValidateAndAdd());
+            var loaded = db.New<IPartCatalog>();
+            loaded.PartKey = part.PartKey;
+            var records = (StockInformationCollection)loaded.PartStockInformation;
+            IStockInformation moved = records.Cast<IStockInformation>().Single(r => r.StockLocation.LocationName == "C-01");
+            moved.StockLocation = second.StockLocation;
+            Assert.Equal(30107, records.ValidateAndUpdate(moved).Code);
         }
 
         [Fact]
