@@ -403,6 +403,18 @@ namespace Welririx.Inventory.Tests
 
             Assert.Equal(12, OnHand(db, to));
             Assert.Equal(12, db.Number($"SELECT QTYACCEPTED FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY = {line.LineItemSingleKey}"));
+
+            var other = db.New<ILineItemSingle>();
+            other.Quantity = 12;
+            Ok(other.Add());
+            var edited = db.New<ITransferTransaction>();
+            edited.TransactionNumber = transfer.TransactionNumber;
+            Ok(edited.LoadByKey());
+            edited.Quantity = 10;
+            edited.RequisitionLineItem.LineItemSingleKey = other.LineItemSingleKey;
+            Ok(edited.Update());
+            Assert.Equal(0, db.Number($"SELECT QTYACCEPTED FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY = {line.LineItemSingleKey}"));
+            Assert.Equal(10, db.Number($"SELECT QTYACCEPTED FROM MaterialsManagement.LINEITEMSINGLE WHERE LINEITEMSINGLEKEY = {other.LineItemSingleKey}"));
         }
 
         [Fact]
