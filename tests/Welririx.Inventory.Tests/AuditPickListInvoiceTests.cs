@@ -7,7 +7,7 @@ using static Welririx.Inventory.Tests.TransactionTests;
 
 namespace Welririx.Inventory.Tests
 {
-    /// <summary>Stock audits, pick lists and invoices (jobs 24-26).</summary>
+    /// <summary>Stock audits, pick lists and invoices.</summary>
     public class AuditPickListInvoiceTests
     {
         private static readonly DateTime Day = new DateTime(2026, 3, 2, 9, 0, 0);

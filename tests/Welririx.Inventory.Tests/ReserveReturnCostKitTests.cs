@@ -10,7 +10,7 @@ using static Welririx.Inventory.Tests.TransactionTests;
 
 namespace Welririx.Inventory.Tests
 {
-    /// <summary>The jobs 20-23: reserve and return from reserve, return to vendor, average cost adjustment, kits.</summary>
+    /// <summary>Reserve and return from reserve, return to vendor, average cost adjustment, kits.</summary>
     public class ReserveReturnCostKitTests
     {
         private static readonly DateTime Day = new DateTime(2026, 3, 2, 9, 0, 0);

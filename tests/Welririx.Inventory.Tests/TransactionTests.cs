@@ -6,7 +6,7 @@ using static Welririx.Inventory.Tests.TestDatabase;
 
 namespace Welririx.Inventory.Tests
 {
-    /// <summary>The transaction jobs (12-19): receive, issue, return, transfer, adjust, reverse, direct shipment, listings.</summary>
+    /// <summary>The transactions: receive, issue, return, transfer, adjust, reverse, direct shipment, listings.</summary>
     public class TransactionTests
     {
         internal sealed class Stock
