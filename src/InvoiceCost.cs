@@ -439,7 +439,7 @@ namespace Welririx.Inventory
             {
                 // Each receipt's value is quantity times unit cost. Quantity is converted through
                 // double before it becomes decimal.
-                decTotUnitCst = decTotUnitCst + ((decimal) (double) item.Quantity*item.UnitCost);
+                decTotUnitCst = decTotUnitCst + ((decimal) item.Quantity*item.UnitCost);
                 invoiceAdd = invoiceAdd + item.AdjustedAdditionalCost;
             }
 
@@ -477,7 +477,7 @@ namespace Welririx.Inventory
                 // Get total cost
                 foreach (IInvoiceReceipt item in InvoiceReceipt)
                 {
-                    cost = cost + ((decimal) (double) item.Quantity*item.UnitCost);
+                    cost = cost + ((decimal) item.Quantity*item.UnitCost);
                 }
 
                 // Get total additional cost
@@ -514,7 +514,7 @@ namespace Welririx.Inventory
                             // Each receipt gets a share of the extra charges in proportion to its
                             // value, rounded to cents. For example, with extra charges of 100.00
                             // and three receipts of equal value, the first two get 33.33 each.
-                            nextAmount = (decimal) (double) item.Quantity*item.UnitCost/cost*totalAdd;
+                            nextAmount = (decimal) item.Quantity*item.UnitCost/cost*totalAdd;
                             nextAmount = Math.Round(nextAmount, 2);
 
                             // Running total so the last receipt takes the remainder

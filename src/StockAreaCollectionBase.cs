@@ -584,7 +584,7 @@ namespace Welririx.Inventory
 			_stockAreaBaseData.CARRYCST = Welririx.Core.Business.NullDefault.DecimalDefault;
 			_stockAreaBaseData.COMPKEY = Welririx.Core.Business.NullDefault.IntDefault;
 			_stockAreaBaseData.COMPTYPE = Welririx.Core.Business.NullDefault.IntDefault;
-			_stockAreaBaseData.CSTMETHOD = Convert.ToString("'AREAAVERAGE'");
+			_stockAreaBaseData.CSTMETHOD = "'AREAAVERAGE'";
 			_stockAreaBaseData.DELETED = Convert.ToInt16(0);
 			_stockAreaBaseData.DELIVERYCNTCT = Welririx.Core.Business.NullDefault.IntDefault;
 			_stockAreaBaseData.LOCREQUIRED = Welririx.Core.Business.NullDefault.StringDefault;

@@ -219,7 +219,7 @@ namespace Welririx.Inventory
                                                     // recalculated when the reversed quantity is
                                                     // positive. Negative reversals change lots but leave
                                                     // costs as they were.
-                                                    if (res.IsSuccess && !bCostReversed && ((decimal)reverseTransactionQuantity > ((decimal)0)))
+                                                    if (res.IsSuccess && !bCostReversed && ((decimal)reverseTransactionQuantity > 0))
                                                     {
                                                         bCostReversed = true;
                                                         IStockInformation oStockInformation;
