@@ -146,7 +146,7 @@ namespace Welririx.Inventory
                     _additionalInvoiceCostBaseData.SetNotNull("CSTTYPE");
                 }
                 child = GetChild("Welririx.Inventory.PartCostType", "CostType", ref component, true);
-                if (child[0].Code == 30)
+                if (child[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     (component as IPartCostType).Code = _additionalInvoiceCostBaseData.CSTTYPE;
                 }
@@ -242,7 +242,7 @@ namespace Welririx.Inventory
                     _additionalInvoiceCostBaseData.SetNotNull("INVKEY");
                 }
                 child = GetChild("Welririx.Inventory.InvoiceCost", "InvoiceKey", ref component, true);
-                if (child[0].Code == 30)
+                if (child[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     (component as IInvoiceCostBase).InvoiceKey = _additionalInvoiceCostBaseData.INVKEY;
                 }

@@ -145,7 +145,7 @@ namespace Welririx.Inventory
 					this._assembleTransactionBaseData.SetNotNull("TRNNO");
 				}
 				result = base.GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((ITransactionListing) component).TransactionNumber = this._assembleTransactionBaseData.TRNNO;
 				}

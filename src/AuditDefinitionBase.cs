@@ -253,7 +253,7 @@ namespace Welririx.Inventory
 					_auditDefinitionBaseData.SetNotNull("ADTCRITFRMLA");
 				}
 				result = GetChild("Welririx.Core.EventHandler", "AuditCriteriaFormula", ref oComp, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					// HandlerKey set as No Value 
 					((IEventHandlerBase)oComp).HandlerKey = _auditDefinitionBaseData.ADTCRITFRMLA;
@@ -364,7 +364,7 @@ namespace Welririx.Inventory
 			{
 				IComponent oComp;
 				Result result = GetChild("Welririx.Inventory.StockInformationCollection", "AuditStockInformation", out oComp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IStockInformationCollectionBase)oComp).AuditDefinition = _auditDefinitionBaseData.ADTKEY;
 				}
@@ -458,7 +458,7 @@ namespace Welririx.Inventory
 					_auditDefinitionBaseData.SetNotNull("STKAREAKEY");
 				}
 				result = GetChild("Welririx.Inventory.StockArea", "StockArea", ref oComp, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					// StockAreaKey set as No Value 
 					((IStockAreaBase)oComp).StockAreaKey = _auditDefinitionBaseData.STKAREAKEY;

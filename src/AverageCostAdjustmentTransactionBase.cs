@@ -137,7 +137,7 @@ namespace Welririx.Inventory
                     this._averageCostAdjustmentTransactionBaseData.SetNotNull("DSTBGTKEY");
                 }
                 aResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref theComponent, true);
-                if ((aResult[0].Code == 30))
+                if ((aResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED))
                 {
                     ((IBudgetNumberBase)(theComponent)).BudgetNumberKey = this._averageCostAdjustmentTransactionBaseData.DSTBGTKEY;
                     return ((IBudgetNumber)(theComponent));
@@ -238,7 +238,7 @@ namespace Welririx.Inventory
                     this._averageCostAdjustmentTransactionBaseData.SetNotNull("REAS");
                 }
                 aResult = this.GetChild("Welririx.Inventory.PartTransReason", "Reason", ref theComponent, true);
-                if ((aResult[0].Code == 30))
+                if ((aResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED))
                 {
                     ((IComponentCode)(theComponent)).Code = this._averageCostAdjustmentTransactionBaseData.REAS;
                     return ((IPartTransReason)(theComponent));
@@ -300,7 +300,7 @@ namespace Welririx.Inventory
                     this._averageCostAdjustmentTransactionBaseData.SetNotNull("SRCBGTKEY");
                 }
                 aResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref theComponent, true);
-                if ((aResult[0].Code == 30))
+                if ((aResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED))
                 {
                     ((IBudgetNumberBase)(theComponent)).BudgetNumberKey = this._averageCostAdjustmentTransactionBaseData.SRCBGTKEY;
                     return ((IBudgetNumber)(theComponent));
@@ -436,7 +436,7 @@ namespace Welririx.Inventory
                     this._averageCostAdjustmentTransactionBaseData.SetNotNull("TRNNO");
                 }
                 aResult = this.GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref theComponent, true);
-                if ((aResult[0].Code == 30))
+                if ((aResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED))
                 {
                     ((ITransactionListingBase)(theComponent)).TransactionNumber = this._averageCostAdjustmentTransactionBaseData.TRNNO;
                     return ((ITransactionListing)(theComponent));

@@ -100,7 +100,7 @@ namespace Welririx.Inventory
 			{
 					Welririx.Core.Business.IComponent oComponent = null;
 					Welririx.Core.Result oResult = GetChild("Welririx.Inventory.AdditionalInvoiceCostCollection", "AdditionalInvoiceCosts", out oComponent);
-					if (oResult[0].Code == 30) {
+					if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) {
 					(( Welririx.Inventory.IAdditionalInvoiceCostCollectionBase )oComponent).InvoiceKey = _invoiceCostBaseData.INVKEY;
 					}
 				return (Welririx.Inventory.IAdditionalInvoiceCostCollection) oComponent;
@@ -226,7 +226,7 @@ namespace Welririx.Inventory
 			{
 					Welririx.Core.Business.IComponent oComponent = null;
 					Welririx.Core.Result oResult = GetChild("Welririx.Inventory.InvoiceReceiptCollection", "InvoiceReceipt", out oComponent);
-					if (oResult[0].Code == 30) {
+					if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) {
 					(( Welririx.Inventory.IInvoiceReceiptCollectionBase )oComponent).InvoiceKey = _invoiceCostBaseData.INVKEY;
 					}
 				return (Welririx.Inventory.IInvoiceReceiptCollection) oComponent;
@@ -324,7 +324,7 @@ namespace Welririx.Inventory
 					_invoiceCostBaseData.SetNotNull("VENDKEY");
 				}
 				oResult = GetChild("Welririx.Resources.Vendor", "Vendor", ref oComponent, true);
-				if (oResult[0].Code == 30 ) {
+				if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED ) {
 					(( Welririx.Resources.IVendorBase ) oComponent).VendorKey = _invoiceCostBaseData.VENDKEY;
 				}
 				else if ( oComponent != null) {

@@ -151,7 +151,7 @@ namespace Welririx.Inventory
                 }
 
 				___retVal = GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref ___Val, true);
-                if (___retVal[0].Code == 30)
+                if (___retVal[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((ITransactionListingBase)___Val).TransactionNumber = _disassembleTransactionBaseData.TRNNO;
                 }

@@ -112,7 +112,7 @@ namespace Welririx.Inventory
 					_invoiceReceiptBaseData.SetNotNull("INVKEY");
 				}
 				result = GetChild("Welririx.Inventory.InvoiceCost", "InvoiceKey", ref child, true);
-			    if (result[0].Code == 30)
+			    if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IInvoiceCostBase)child).InvoiceKey = _invoiceReceiptBaseData.INVKEY;
 				}
@@ -263,7 +263,7 @@ namespace Welririx.Inventory
 					_invoiceReceiptBaseData.SetNotNull("PRTKEY");
 				}
 				result = GetChild("Welririx.Inventory.PartCatalog", "Part", ref child, true);
-			    if (result[0].Code == 30)
+			    if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IPartCatalogBase)child).PartKey = _invoiceReceiptBaseData.PRTKEY;
 				}
@@ -370,7 +370,7 @@ namespace Welririx.Inventory
 					_invoiceReceiptBaseData.SetNotNull("TRNNO");
 				}
 				result = GetChild("Welririx.Inventory.ReceiptTransaction", "TransactionNumber", ref child, true);
-			    if (result[0].Code == 30)
+			    if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IReceiptTransactionBase)child).TransactionNumber = _invoiceReceiptBaseData.TRNNO;
 				}

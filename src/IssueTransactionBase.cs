@@ -321,7 +321,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IBudgetNumberBase) childObj).BudgetNumberKey = _issueTransactionBaseData.DSTBGTKEY;
 				} else {
@@ -374,7 +374,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IGroupProjectBase) childObj).GroupProjectKey = _issueTransactionBaseData.GRPPROJKEY;
 				} else {
@@ -457,7 +457,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Inventory.PickList", "PicklistNumber", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IPickListBase) childObj).PickListKey = _issueTransactionBaseData.PCKLSTNO;
 				} else {
@@ -540,7 +540,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Inventory.ReceiptTransaction", "ReceiptTransactionNumber", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IReceiptTransactionBase) childObj).TransactionNumber = _issueTransactionBaseData.RECTRNNO;
 				} else {
@@ -593,7 +593,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Resources.Employee", "ReceivedBy", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IEmployeeBase) childObj).EmployeeID = _issueTransactionBaseData.RECVEMP;
 				} else {
@@ -646,7 +646,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((ILineItemSingleBase) childObj).LineItemSingleKey = _issueTransactionBaseData.REQLINEITEM;
 				} else {
@@ -699,7 +699,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Inventory.PartReserveTransaction", "ReservedTransactionNumber", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IPartReserveTransactionBase) childObj).TransactionNumber = _issueTransactionBaseData.PRTRSVDKEY;
 				} else {
@@ -743,7 +743,7 @@ namespace Welririx.Inventory
 			Welririx.Core.Business.IComponent childObj = null;
 			Welririx.Core.Result OReturnValue = GetChild("Welririx.Inventory.ReturnFromIssueTransactionCollection", "ReturnFromIssueTransaction", out childObj);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IReturnFromIssueTransactionCollectionBase) childObj).FromTransactionNumber = _issueTransactionBaseData.TRNNO;
 				}
@@ -766,7 +766,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequestNumber", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IServiceRequestBase) childObj).ServiceRequestNumber = _issueTransactionBaseData.SRVNO;
 				} else {
@@ -819,7 +819,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IBudgetNumberBase) childObj).BudgetNumberKey = _issueTransactionBaseData.SRCBGTKEY;
 				} else {
@@ -900,7 +900,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((ITransactionListingBase) childObj).TransactionNumber = _issueTransactionBaseData.TRNNO;
 				} else {
@@ -957,7 +957,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfIssue", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((Welririx.Core.Business.IComponentCode) childObj).Code = _issueTransactionBaseData.UI;
 				} else {
@@ -1010,7 +1010,7 @@ namespace Welririx.Inventory
 
 				OReturnValue = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref childObj, true);
 
-				if (OReturnValue[0].Code == 30)
+				if (OReturnValue[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((Welririx.WorkManagement.IWorkOrderBase) childObj).WorkOrderNumber = _issueTransactionBaseData.HISTKEY;
 				} else {

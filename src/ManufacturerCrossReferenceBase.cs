@@ -139,7 +139,7 @@ namespace Welririx.Inventory
 
 				result = GetChild("Welririx.Inventory.ManufacturerCatalog", "ManufacturerCatalog", ref value, true);
 				// Child was not found
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IManufacturerCatalogBase)(IManufacturerCatalog)value).ManufacturerCatalogKey = _manufacturerCrossReferenceBaseData.MFGCATKEY;
 				}
@@ -257,7 +257,7 @@ namespace Welririx.Inventory
 
 				result = GetChild("Welririx.Inventory.VendorCatalog", "VendorCatalog", ref value, true);
 				// Child was not found
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IVendorCatalogBase)(IVendorCatalog)value).VendorCatalogKey = _manufacturerCrossReferenceBaseData.VENDCATKEY;
 				}

@@ -83,7 +83,7 @@ namespace Welririx.Inventory
 					_partCatalogAttachmentsBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				x = GetChild("Welririx.Core.Attachments.Attachment","Attachment", out y,true);
-				if (x[0].Code == 30) // next time don't need to go to server  (first time we go to server 'cus we don't know for sure that data not in store)
+				if (x[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // next time don't need to go to server  (first time we go to server 'cus we don't know for sure that data not in store)
 				{
 					((IAttachmentBase) ((IAttachment)y)).AttachmentKey = _partCatalogAttachmentsBaseData.ATTCHMTKEY;
 				}
@@ -191,7 +191,7 @@ namespace Welririx.Inventory
 					_partCatalogAttachmentsBaseData.SetNotNull("PRTKEY");
 				}
 				oResult = GetChild("Welririx.Inventory.PartCatalog","Part", out oComponent,true);
-				if (oResult[0].Code == 30) // next time don't need to go to server  (first time we go to server 'cus we don't know for sure that data not in store)
+				if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // next time don't need to go to server  (first time we go to server 'cus we don't know for sure that data not in store)
 				{
 					((IPartCatalogBase) ((IPartCatalog)oComponent)).PartKey = _partCatalogAttachmentsBaseData.PRTKEY;
 				}

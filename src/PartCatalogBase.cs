@@ -272,7 +272,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.AssetManagement.AssociatedPartCollection", "AssociatedAssets", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IAssociatedPartCollectionBase)((IAssociatedPartCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IAssociatedPartCollection)cResult);
@@ -500,7 +500,7 @@ namespace Welririx.Inventory
                 } // if HAZMATL
 
                 cResult = GetChild("Welririx.Inventory.PartHazardCode", "HazardousMaterial", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IPartHazardCode)cNewCode)).Code = _partCatalogBaseData.HAZMATL;
                 }
@@ -842,7 +842,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.KitPartCollection", "KitParts", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IKitPartCollectionBase)((IKitPartCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IKitPartCollection)cResult);
@@ -896,7 +896,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.ManufacturerCatalogCollection", "ManufacturerCatalogs", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IManufacturerCatalogCollectionBase)((IManufacturerCatalogCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IManufacturerCatalogCollection)cResult);
@@ -950,7 +950,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.KitPartCollection", "ParentKitParts", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IKitPartCollectionBase)((IKitPartCollection)cResult)).Kit = _partCatalogBaseData.PRTKEY;
 
                 return ((IKitPartCollection)cResult);
@@ -964,7 +964,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.PartCatalogAttachmentsCollection", "PartCatalogAttachments", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IPartCatalogAttachmentsCollectionBase)((IPartCatalogAttachmentsCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IPartCatalogAttachmentsCollection)cResult);
@@ -992,7 +992,7 @@ namespace Welririx.Inventory
                 } // if PRTCLASS
 
                 cResult = GetChild("Welririx.Inventory.PartClassification", "PartClassification", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IPartClassification)cNewCode)).Code = _partCatalogBaseData.PRTCLASS;
                 }
@@ -1102,7 +1102,7 @@ namespace Welririx.Inventory
                 } // if LEDGER
 
                 cResult = GetChild("Welririx.Inventory.PartLedgerCode", "PartLedger", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IPartLedgerCode)cNewCode)).Code = _partCatalogBaseData.LEDGER;
                 }
@@ -1218,7 +1218,7 @@ namespace Welririx.Inventory
                 } // if OBJECT
 
                 cResult = GetChild("Welririx.Inventory.PartObjectCode", "PartObject", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IPartObjectCode)cNewCode)).Code = _partCatalogBaseData.OBJECT;
                 }
@@ -1270,7 +1270,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.PartSubstituteCollection", "PartsSubstitutedFor", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IPartSubstituteCollectionBase)((IPartSubstituteCollection)cResult)).Substitute = _partCatalogBaseData.PRTKEY;
 
                 return ((IPartSubstituteCollection)cResult);
@@ -1284,7 +1284,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.StockInformationCollection", "PartStockInformation", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IStockInformationCollectionBase)((IStockInformationCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IStockInformationCollection)cResult);
@@ -1392,7 +1392,7 @@ namespace Welririx.Inventory
                 } // if SHELFLIFE
 
                 cResult = GetChild("Welririx.Inventory.PartShelfLife", "ShelfLife", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IPartShelfLife)cNewCode)).Code = _partCatalogBaseData.SHELFLIFE;
                 }
@@ -1458,7 +1458,7 @@ namespace Welririx.Inventory
                 } // if STKUM
 
                 cResult = GetChild("Welririx.Inventory.UnitOfMeasure", "StockUnitOfMeasure", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IUnitOfMeasure)cNewCode)).Code = _partCatalogBaseData.STKUM;
                 }
@@ -1524,7 +1524,7 @@ namespace Welririx.Inventory
                 } // if SUBCLASS
 
                 cResult = GetChild("Welririx.Inventory.PartSubClassification", "SubClass", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IPartSubClassification)cNewCode)).Code = _partCatalogBaseData.SUBCLASS;
                 }
@@ -1576,7 +1576,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.PartSubstituteCollection", "SubstituteParts", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IPartSubstituteCollectionBase)((IPartSubstituteCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IPartSubstituteCollection)cResult);
@@ -1590,7 +1590,7 @@ namespace Welririx.Inventory
             {
                 IComponent cResult = null;
                 Result oResult = this.GetChild("Welririx.Inventory.VendorCatalogCollection", "VendorCatalogs", out cResult);
-                if (oResult[0].Code == 30) // auto create new instance
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) // auto create new instance
                     ((IVendorCatalogCollectionBase)((IVendorCatalogCollection)cResult)).Part = _partCatalogBaseData.PRTKEY;
 
                 return ((IVendorCatalogCollection)cResult);
@@ -1618,7 +1618,7 @@ namespace Welririx.Inventory
                 } // if WTMEAS
 
                 cResult = GetChild("Welririx.Inventory.UnitOfMeasure", "WeightUnitOfMeasure", ref cNewCode, true);
-                if (cResult[0].Code == 30)
+                if (cResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IComponentCode)((IUnitOfMeasure)cNewCode)).Code = _partCatalogBaseData.WTMEAS;
                 }

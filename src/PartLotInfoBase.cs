@@ -145,7 +145,7 @@ namespace Welririx.Inventory
             get
             {
                 Welririx.Core.Result results = GetChild("Welririx.Inventory.StockLotInfoCollection", "LocationPartLots", out IComponent component);
-                if (results[0].Code == 30)
+                if (results[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     // Unique found, automatically set foreign key(s).
                     Welririx.Inventory.IStockLotInfoCollectionBase childBase = ((Welririx.Inventory.IStockLotInfoCollectionBase)component);
@@ -221,7 +221,7 @@ namespace Welririx.Inventory
                 GetChild_result = GetChild("Welririx.Inventory.PartCatalog", "Part", ref returnComponent, true);
 
                 // Check the GetChild results to see if we are asking to create a SmartNumbering. If so then sync the key from the new component to the key of this class.
-                if (GetChild_result[0].Code == 30)
+                if (GetChild_result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     // Unique found, automatically set foreign key(s).
                     Welririx.Inventory.IPartCatalogBase childBase = ((Welririx.Inventory.IPartCatalogBase)returnComponent);
@@ -274,7 +274,7 @@ namespace Welririx.Inventory
             get
             {
                 Welririx.Core.Result results = GetChild("Welririx.Inventory.LotTransactionCollection", "PartLots", out IComponent component);
-                if (results[0].Code == 30)
+                if (results[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     // Unique found, automatically set foreign key(s).
                     Welririx.Inventory.ILotTransactionCollectionBase childBase = ((Welririx.Inventory.ILotTransactionCollectionBase)component);

@@ -131,7 +131,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.WorkManagement.IGroupProject)value).GroupProjectKey = _partReserveTransactionBaseData.GRPPROJKEY;
 			}
@@ -222,7 +222,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.Inventory.Priority", "Priority", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.Inventory.IPriority)value).Code = _partReserveTransactionBaseData.PRI;
 			}
@@ -347,7 +347,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLineItem", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.Inventory.MaterialsManagement.ILineItemSingle)value).LineItemSingleKey = _partReserveTransactionBaseData.REQLINEITEM;
 			}
@@ -405,7 +405,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.Resources.Employee", "ReservedBy", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.Resources.IEmployee)value).EmployeeID = _partReserveTransactionBaseData.RESRVEMP;
 			}
@@ -455,7 +455,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 
 			Welririx.Core.Result rst=GetChild("Welririx.Inventory.ReturnFromReserveTransactionCollection", "ReturnFromReserveTransaction", out result);
 
-			if (rst[0].Code == 30)
+			if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.Inventory.IReturnFromReserveTransactionCollection)result).FromTransactionNumber = _partReserveTransactionBaseData.TRNNO;
             }
@@ -480,7 +480,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequestNumber", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.CRM.IServiceRequest)value).ServiceRequestNumber = _partReserveTransactionBaseData.SERVNO;
 			}
@@ -570,7 +570,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.Inventory.ITransactionListing)value).TransactionNumber = _partReserveTransactionBaseData.TRNNO;
 			}
@@ -667,7 +667,7 @@ public abstract class PartReserveTransactionBase : TransactionCore , IPartReserv
 		
 			rst = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out value);
 
-            if (rst[0].Code == 30)
+            if (rst[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 			{
                 ((Welririx.WorkManagement.IWorkOrder)value).WorkOrderNumber = _partReserveTransactionBaseData.HISTKEY;
 			}

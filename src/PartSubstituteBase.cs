@@ -71,7 +71,7 @@ namespace Welririx.Inventory
 
                 result = GetChild("Welririx.Inventory.PartCatalog", "Part", out loChildComponent, true);
 
-                if (result[0].Code == 30 /* DCOLLECNOTINIT */)
+                if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IPartCatalogBase) loChildComponent).PartKey = _partSubstituteBaseData.PRTKEY;
                 }
@@ -141,7 +141,7 @@ namespace Welririx.Inventory
 
                 result = GetChild("Welririx.Inventory.PartCatalog", "Substitute", out loChildComponent, true);
 
-                if (result[0].Code == 30 /* DCOLLECNOTINIT */)
+                if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((IPartCatalogBase) loChildComponent).PartKey = _partSubstituteBaseData.SUBPRTKEY;
                 }

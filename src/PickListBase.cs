@@ -649,7 +649,7 @@ namespace Welririx.Inventory
             {
                 Welririx.Core.Business.IComponent oComp;
                 Welririx.Core.Result oResult = this.GetChild("Welririx.Inventory.IssueTransactionCollection", "IssueTransactions", out oComp);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == Welririx.Core.ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((Welririx.Inventory.IIssueTransactionCollectionBase)oComp).PicklistNumber = _pickListBaseData.PICKLSTKEY;
                 }
@@ -666,7 +666,7 @@ namespace Welririx.Inventory
             {
                 Welririx.Core.Business.IComponent oComp;
                 Welririx.Core.Result oResult = this.GetChild("Welririx.Inventory.PickListItemCollection", "PickListItems", out oComp);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == Welririx.Core.ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {
                     ((Welririx.Inventory.IPickListItemCollectionBase)oComp).PickList = _pickListBaseData.PICKLSTKEY;
                 }

@@ -155,7 +155,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((Welririx.Resources.IBudgetNumber)oChild).BudgetNumberKey = _returnFromIssueTransactionBaseData.DSTBGTKEY;
                 }
@@ -234,7 +234,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Inventory.IssueTransaction", "FromTransactionNumber", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((IIssueTransaction)oChild).TransactionNumber = _returnFromIssueTransactionBaseData.FRTRNNO;
                 }
@@ -365,7 +365,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Resources.Employee", "ReturnedBy", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((Welririx.Resources.IEmployee)oChild).EmployeeID = _returnFromIssueTransactionBaseData.RETEMP;
                 }
@@ -444,7 +444,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Inventory.PartTransReason", "ReturnReason", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((Welririx.Core.Business.IComponentCode)oChild).Code = _returnFromIssueTransactionBaseData.REASON;
                 }
@@ -523,7 +523,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((Welririx.Resources.IBudgetNumber)oChild).BudgetNumberKey = _returnFromIssueTransactionBaseData.SRCBGTKEY;
                 }
@@ -645,7 +645,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((ITransactionListing)oChild).TransactionNumber = _returnFromIssueTransactionBaseData.TRNNO;
                 }
@@ -726,7 +726,7 @@ namespace Welririx.Inventory
                 // Retrieves the child component         
                 oResult = GetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfIssue", ref oChild, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 {                    
                     ((Welririx.Core.Business.IComponentCode)oChild).Code = _returnFromIssueTransactionBaseData.UI;
                 }

@@ -103,7 +103,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("DSTBGTKEY");
                 }
                 lookupResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((BudgetNumberBase)(Welririx.Resources.IBudgetNumber)childComp).BudgetNumberKey = _returnToVendorTransactionBaseData.DSTBGTKEY;
                 }
@@ -158,7 +158,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("DIRTRNNO");
                 }
                 lookupResult = this.GetChild("Welririx.Inventory.TransactionListing", "DirectShipmentTransactionNumber", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((TransactionListingBase)(Welririx.Inventory.ITransactionListing)childComp).TransactionNumber = _returnToVendorTransactionBaseData.DIRTRNNO;
                 }
@@ -249,7 +249,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("POKEY");
                 }
                 lookupResult = this.GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((PurchaseOrderBase)(Welririx.Inventory.MaterialsManagement.IPurchaseOrder)childComp).PurchaseOrderKey = _returnToVendorTransactionBaseData.POKEY;
                 }
@@ -304,7 +304,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("PODELIVERY");
                 }
                 lookupResult = this.GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDelivery", "PurchaseOrderDelivery", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((PurchaseOrderDeliveryBase)(Welririx.Inventory.MaterialsManagement.IPurchaseOrderDelivery)childComp).PurchaseOrderDeliveryKey = _returnToVendorTransactionBaseData.PODELIVERY;
                 }
@@ -359,7 +359,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("POITEMKEY");
                 }
                 lookupResult = this.GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderItem", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((PurchaseOrderLineItemBase)(Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItem)childComp).PurchaseOrderLineItemKey = _returnToVendorTransactionBaseData.POITEMKEY;
                 }
@@ -450,7 +450,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("REASON");
                 }
                 lookupResult = this.GetChild("Welririx.Inventory.PartTransReason", "ReturnReason", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((Welririx.Core.ComponentCode)(Welririx.Inventory.IPartTransReason)childComp).Code = _returnToVendorTransactionBaseData.REASON;
                 }
@@ -505,7 +505,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("SRCBGTKEY");
                 }
                 lookupResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((BudgetNumberBase)(Welririx.Resources.IBudgetNumber)childComp).BudgetNumberKey = _returnToVendorTransactionBaseData.SRCBGTKEY;
                 }
@@ -589,7 +589,7 @@ namespace Welririx.Inventory
                     _returnToVendorTransactionBaseData.SetNotNull("TRNNO");
                 }
                 lookupResult = this.GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref childComp, true);
-                if (lookupResult[0].Code == 30) //Load Success
+                if (lookupResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) //Load Success
                 {
                     ((TransactionListingBase)(Welririx.Inventory.ITransactionListing)childComp).TransactionNumber = _returnToVendorTransactionBaseData.TRNNO;
                 }

@@ -117,7 +117,7 @@ public abstract class StockAdjustmentTransactionBase : TransactionCore, IStockAd
                 _stockAdjustmentTransactionBaseData.SetNotNull("ADTNO");
             }
             result = this.GetChild("Welririx.Inventory.StockAudit", "AuditNumber", ref child, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
             {
                 ((IStockAuditBase)((IStockAudit)child)).AuditKey = _stockAdjustmentTransactionBaseData.ADTNO;
             }
@@ -238,7 +238,7 @@ public abstract class StockAdjustmentTransactionBase : TransactionCore, IStockAd
                 _stockAdjustmentTransactionBaseData.SetNotNull("DSTBGTKEY");
             }
             result = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
             {
                 ((IBudgetNumberBase)child).BudgetNumberKey = _stockAdjustmentTransactionBaseData.DSTBGTKEY;
             }
@@ -358,7 +358,7 @@ public abstract class StockAdjustmentTransactionBase : TransactionCore, IStockAd
                 _stockAdjustmentTransactionBaseData.SetNotNull("REAS");
             }
             result = this.GetChild("Welririx.Inventory.PartTransReason", "Reason", ref child, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
             {
                 ((IComponentCode)child).Code = _stockAdjustmentTransactionBaseData.REAS;
             }
@@ -428,7 +428,7 @@ public abstract class StockAdjustmentTransactionBase : TransactionCore, IStockAd
                 _stockAdjustmentTransactionBaseData.SetNotNull("SRCBGTKEY");
             }
             result = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
             {
                 ((IBudgetNumberBase)child).BudgetNumberKey = _stockAdjustmentTransactionBaseData.SRCBGTKEY;
             }
@@ -546,7 +546,7 @@ public abstract class StockAdjustmentTransactionBase : TransactionCore, IStockAd
                 _stockAdjustmentTransactionBaseData.SetNotNull("TRNNO");
             }
             result = this.GetChild("Welririx.Inventory.TransactionListing", "TransactionNumber_Reference", ref child, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
             {
                 ((ITransactionListingBase)child).TransactionNumber = _stockAdjustmentTransactionBaseData.TRNNO;
             }

@@ -286,7 +286,7 @@ namespace Welririx.Inventory
 			{
 				IComponent childCollection;
 				Result result = GetChild("Welririx.Inventory.StockInformationCollection", "LocationStockInformation", out childCollection);
-				if (result[0].Code == 30) {
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) {
 					((IStockInformationCollectionBase)(IStockInformationCollection)childCollection).StockLocation = _stockLocationBaseData.STKLOCKEY;
 				}
 				return (IStockInformationCollection)childCollection;
@@ -351,7 +351,7 @@ namespace Welririx.Inventory
 					_stockLocationBaseData.SetNotNull("STKAREAKEY");
 				}
 				childResult = GetChild("Welririx.Inventory.StockArea", "StockArea", ref childComponent, true);
-				if (childResult[0].Code == 30) {
+				if (childResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) {
 					((IStockAreaBase)(IStockArea)childComponent).StockAreaKey = _stockLocationBaseData.STKAREAKEY;
 				} else if (childComponent != null) {
 					_stockLocationBaseData.STKAREAKEY = ((IStockAreaBase)(IStockArea)childComponent).StockAreaKey;
@@ -457,7 +457,7 @@ namespace Welririx.Inventory
 					_stockLocationBaseData.SetNotNull("UOM");
 				}
 				childResult = GetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfMeasure", ref childComponent, true);
-				if (childResult[0].Code == 30) {
+				if (childResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED) {
 					((IComponentCode)(IUnitOfMeasure)childComponent).Code = _stockLocationBaseData.UOM;
 				} else if (childComponent != null) {
 					_stockLocationBaseData.UOM = ((IComponentCode)(IUnitOfMeasure)childComponent).Code;

@@ -128,7 +128,7 @@ namespace Welririx.Inventory
 	if(_stockLotInfoBaseData.STKKEY == NullDefault.IntDefault) {_stockLotInfoBaseData.STKKEY = 1; _stockLotInfoBaseData.SetNotNull("STKKEY");}
                 oResult = GetChild("Welririx.Inventory.StockInformation", "StockInformation", ref oReferencedobj, true);
 
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 ((IStockInformation)oReferencedobj).StockInformationKey = _stockLotInfoBaseData.STKKEY;
 			else
                 if (oReferencedobj != null)
@@ -178,7 +178,7 @@ namespace Welririx.Inventory
 	if(_stockLotInfoBaseData.STKLOTKEY == NullDefault.IntDefault) {_stockLotInfoBaseData.STKLOTKEY = 1; _stockLotInfoBaseData.SetNotNull("STKLOTKEY");}
                 oResult = GetChild("Welririx.Inventory.PartLotInfo", "StockLot", ref oReferencedobj, true);
 
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                 ((IPartLotInfo)oReferencedobj).StockLotKey = _stockLotInfoBaseData.STKLOTKEY;
 			else
                 if (oReferencedobj != null)

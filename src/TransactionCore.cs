@@ -85,7 +85,7 @@ namespace Welririx.Inventory
                     // When the result code is 30, the child has just been created, so it takes its
                     // key from this record. Otherwise this record takes its key from the existing
                     // child.
-                    if (res[0].Code == 30)
+                    if (res[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                     {
                         ((IPartCatalogBase)child).PartKey = (int)this.GetDataValue("PRTKEY");
                     }
@@ -140,7 +140,7 @@ namespace Welririx.Inventory
 					ref child,
 					true);
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IStockAreaBase)child).StockAreaKey = (int)GetDataValue("STKAREAKEY");
 				}
@@ -182,7 +182,7 @@ namespace Welririx.Inventory
 					ref child,
 					true);
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((IStockInformationBase)child).StockInformationKey = (int)GetDataValue("STKKEY");
 				}
@@ -231,7 +231,7 @@ namespace Welririx.Inventory
 					ref child,
 					true);
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 				{
 					((Welririx.Resources.IEmployeeBase)child).EmployeeID = (string)GetDataValue("TRNEMP");
 				}
@@ -278,7 +278,7 @@ namespace Welririx.Inventory
                         ref child,
                         true);
 
-                    if (res[0].Code == 30)
+                    if (res[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
                     {
                         ((IPartTransLocation)child).Code = (string)this.GetDataValue("TRNLOC");
                     }

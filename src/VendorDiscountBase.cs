@@ -175,7 +175,7 @@ namespace Welririx.Inventory
 				}
 
 				result = GetChild("Welririx.Inventory.VendorCatalog", "VendorCatalog", ref vendorCatalog, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCodes.DBT_COMPONENT_NOT_LOADED)
 					((IVendorCatalogBase) vendorCatalog).VendorCatalogKey = _vendorDiscountBaseData.VENDCATKEY;
 				else if ( vendorCatalog != null)
 				{
