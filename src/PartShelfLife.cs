@@ -26,108 +26,108 @@ namespace Welririx.Inventory
         {
             // Begin, commit and rollback all pass the same transaction name, so a change to one
             // must be made to all three or the commit will not match the begin.
-            Result adoptedResult = Result.Success;
-            adoptedResult = BeginTransaction("A_1070_1164");
+            Result result = Result.Success;
+            result = BeginTransaction("A_1070_1164");
             // When the transaction cannot begin, nothing is written and the begin failure is
             // returned as is.
-            if (adoptedResult.IsSuccess)
+            if (result.IsSuccess)
             {
                 try
                 {
                     // A failed result from AddInternal is not thrown, so it is rolled back in the
                     // else branch rather than in the catch.
-                    adoptedResult = AddInternal();
-                    if (adoptedResult.IsSuccess)
+                    result = AddInternal();
+                    if (result.IsSuccess)
                     {
-                        adoptedResult = CommitTransaction("A_1070_1164");
+                        result = CommitTransaction("A_1070_1164");
                     }
                     else
                     {
                         // Save the results to join with the rollback.
-                        adoptedResult += RollBackTransaction("A_1070_1164");
+                        result += RollBackTransaction("A_1070_1164");
                     }
                 }
                 catch (Exception e)
                 {
                     // Save the results to join with the rollback.
-                    adoptedResult += RollBackTransaction("A_1070_1164");
+                    result += RollBackTransaction("A_1070_1164");
                     // The rollback result is joined first and the exception result after, so the
                     // caller sees both in that order.
-                    adoptedResult += new Result(2031L, ResultSeverity.Error, e);
+                    result += new Result(2031L, ResultSeverity.Error, e);
                 }
             }
             // This returns a failed result instead of throwing; callers must check IsSuccess.
-            return adoptedResult;
+            return result;
 
         }
 
         // Update method with transaction support.
         public override Result Update()
         {
-            Result adoptedResult = Result.Success;
+            Result result = Result.Success;
             // Update uses its own transaction name, kept distinct from the ones used by Add and
             // Delete.
-            adoptedResult = BeginTransaction("U_1070_1164");
-            if (adoptedResult.IsSuccess)
+            result = BeginTransaction("U_1070_1164");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    adoptedResult = UpdateInternal();
+                    result = UpdateInternal();
 
-                    if (adoptedResult.IsSuccess)
+                    if (result.IsSuccess)
                     {
-                        adoptedResult = CommitTransaction("U_1070_1164");
+                        result = CommitTransaction("U_1070_1164");
                     }
 
                     else
                     {
                         // Save the results to join with the rollback.
-                        adoptedResult += RollBackTransaction("U_1070_1164");
+                        result += RollBackTransaction("U_1070_1164");
                     }
                 }
                 catch (Exception e)
                 {
                     // Save the results to join with the rollback.
-                    adoptedResult += RollBackTransaction("U_1070_1164");
+                    result += RollBackTransaction("U_1070_1164");
                     // 2032 marks an exception during update, just as 2031 does for add and 2033
                     // for delete.
-                    adoptedResult += new Result(2032L, ResultSeverity.Error, e);
+                    result += new Result(2032L, ResultSeverity.Error, e);
                 }
 
             }
-            return adoptedResult;
+            return result;
 
         }
 
         // Delete method with transaction support.
         public override Result Delete()
         {
-            Result adoptedResult = Result.Success;
+            Result result = Result.Success;
             // Delete follows the same begin, commit or rollback order as Add and Update.
-            adoptedResult = BeginTransaction("D_1070_1164");
-            if (adoptedResult.IsSuccess)
+            result = BeginTransaction("D_1070_1164");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    adoptedResult = DeleteInternal();
-                    if (adoptedResult.IsSuccess)
+                    result = DeleteInternal();
+                    if (result.IsSuccess)
                     {
-                        adoptedResult = CommitTransaction("D_1070_1164");
+                        result = CommitTransaction("D_1070_1164");
                     }
                     else
                     {
                         // Save the results to join with the rollback.
-                        adoptedResult += RollBackTransaction("D_1070_1164");
+                        result += RollBackTransaction("D_1070_1164");
                     }
                 }
                 catch (Exception e)
                 {
                     // Save the results to join with the rollback.
-                    adoptedResult += RollBackTransaction("D_1070_1164");
-                    adoptedResult += new Result(2033L, ResultSeverity.Error, e);
+                    result += RollBackTransaction("D_1070_1164");
+                    result += new Result(2033L, ResultSeverity.Error, e);
                 }
             }
-            return adoptedResult;
+            return result;
 
         }
         #endregion
