@@ -34,11 +34,11 @@ namespace Welririx.Inventory
 
 			int transactionNumber = 0;
 
-			string lotNo = "DIR";
-			double loteQuantity = 0;
-			int lotQty = 1;
-			int stockKey = 1;
-			int issueQty = 1;
+			string tranType = "DIR";
+			double tranQty = 0;
+			int stkInfoKey = 1;
+			int destStkInfoKey = 1;
+			int destStkAreaKey = 1;
 			bool isSerialized = this.Part.IsSerialized;
 			bool isLotTracked = this.Part.IsTrackedByLotNumber;
 
@@ -51,7 +51,7 @@ namespace Welririx.Inventory
 					unitCost = this.UnitCost / (decimal)QtyPerUOP;
 				}
 
-				result = this.GetTransactionKeys(lotQty, stockKey, issueQty, unitCost, tQuantity, true, false, out transactionNumber, out lotNo, out loteQuantity);
+				result = this.GetTransactionKeys(stkInfoKey, destStkInfoKey, destStkAreaKey, unitCost, tQuantity, true, false, out transactionNumber, out tranType, out tranQty);
 			}
 			else
 			{
@@ -71,7 +71,7 @@ namespace Welririx.Inventory
 
 					if (result.IsSuccess)
 					{
-						result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, lotNo, tQuantity, partLotInfo.StockLotKey, lotQty);
+						result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, tranType, tQuantity, partLotInfo.StockLotKey, stkInfoKey);
 					}
 				}
 				else if (isSerialized == true && isLotTracked == false)
@@ -120,7 +120,7 @@ namespace Welririx.Inventory
 
 									if (result.IsSuccess)
 									{
-										result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, lotNo, quantity, partLotInfo.StockLotKey, lotQty);
+										result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, tranType, quantity, partLotInfo.StockLotKey, stkInfoKey);
 									}
 								}
 							}
@@ -175,7 +175,7 @@ namespace Welririx.Inventory
 
 									if (result.IsSuccess)
 									{
-										result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, lotNo, quantity, partLotInfo.StockLotKey, lotQty);
+										result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, tranType, quantity, partLotInfo.StockLotKey, stkInfoKey);
 									}
 								}
 							}
@@ -236,7 +236,7 @@ namespace Welririx.Inventory
 
 										if (result.IsSuccess)
 										{
-											result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, lotNo, quantity, partLotInfo.StockLotKey, lotQty);
+											result = this.MakeLotTransactionEntry(ReceiptTransactionNumber, tranType, quantity, partLotInfo.StockLotKey, stkInfoKey);
 										}
 									}
 								}
@@ -385,12 +385,12 @@ namespace Welririx.Inventory
 		public Result UpdateReturnFromReserveTransaction(out int TransNo, out int StkKey, out double OriginalQty)
 		{
 			Result result = Result.Success;
-			int valueChanged = 0;
-			string lotNo = null;
-			double lotQty = 0;
-			int prtAreaKey = 1;
-			int lotKey = 1;
-			int lotQuantity = 1;
+			int transNo = 0;
+			string tranType = null;
+			double tranQty = 0;
+			int stkInfoKey = 1;
+			int destStkInfoKey = 1;
+			int destStkAreaKey = 1;
 			double reserveQty = 0;
 
 			double reqQty = 0;
@@ -405,23 +405,23 @@ namespace Welririx.Inventory
 			this.Part.IsDeleted = 0;
 			result = this.Part.LoadByID();
 
-			result = this.GetStockInformationKey(this.StockArea.StockAreaKey, this.StockInformation.StockLocation.StockLocationKey, this.Part.PartKey, out prtAreaKey);
+			result = this.GetStockInformationKey(this.StockArea.StockAreaKey, this.StockInformation.StockLocation.StockLocationKey, this.Part.PartKey, out stkInfoKey);
 
 			if (result.IsSuccess)
 			{
-				this.StockInformation.StockInformationKey = prtAreaKey;
+				this.StockInformation.StockInformationKey = stkInfoKey;
 			}
 
 			reserveQty = Quantity;
 
 			if (result.IsSuccess)
 			{
-				result = GetTransactionKeys(prtAreaKey, lotKey, lotQuantity, unitCost, reserveQty, false, false, out valueChanged, out lotNo, out lotQty);
+				result = GetTransactionKeys(stkInfoKey, destStkInfoKey, destStkAreaKey, unitCost, reserveQty, false, false, out transNo, out tranType, out tranQty);
 
 				if (result.IsSuccess)
 				{
 					IStockInformation stkInformation;
-					result = LoadStockInformation(prtAreaKey, out stkInformation);
+					result = LoadStockInformation(stkInfoKey, out stkInformation);
 					if (result.IsSuccess)
 					{
 						double tmpReserved = stkInformation.QuantityReserved;
@@ -467,8 +467,8 @@ namespace Welririx.Inventory
 			}
 
 			OriginalQty = remainingQty;
-			TransNo = valueChanged;
-			StkKey = prtAreaKey;
+			TransNo = transNo;
+			StkKey = stkInfoKey;
 
 			return result;
 		}

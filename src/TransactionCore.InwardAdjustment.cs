@@ -21,10 +21,10 @@ namespace Welririx.Inventory
         {
             Result result = Result.Success;
             int transNo = 0;
-            string refno = null;
-            double avgcost = 0;
-            int tral = 1;
-            int trdt = 1;
+            string tranType = null;
+            double tranQty = 0;
+            int destStkInfoKey = 1;
+            int destStkAreaKey = 1;
             decimal uc = 0;
             bool createLot = false;
 
@@ -40,11 +40,10 @@ namespace Welririx.Inventory
             double areaQty = GetExistingAreaQty(StockArea.StockAreaKey, StockInformation.Part.PartKey);
             if (result.IsSuccess)
             {
-                // Transaction type and direction both take 1 here; the avgcost it returns is used
-                // only as a zero check that decides whether the overall average cost is
-                // recalculated.
-                result = GetTransactionKeys(StkInfoKey, tral, trdt, uc, Q, false, false,
-                                            out transNo, out refno, out avgcost);
+                // Both destination keys take 1 here; the quantity it returns is used only as a
+                // zero check that decides whether the overall average cost is recalculated.
+                result = GetTransactionKeys(StkInfoKey, destStkInfoKey, destStkAreaKey, uc, Q, false, false,
+                                            out transNo, out tranType, out tranQty);
 
                 if (result.IsSuccess)
                 {
@@ -92,7 +91,7 @@ namespace Welririx.Inventory
                         }
                         if (result.IsSuccess)
                         {
-                            result = this.MakeLotTransactionEntry(transNo, refno, Q, lot.StockLotKey, StkInfoKey);
+                            result = this.MakeLotTransactionEntry(transNo, tranType, Q, lot.StockLotKey, StkInfoKey);
                         }
 
                         #endregion
@@ -182,7 +181,7 @@ namespace Welririx.Inventory
                                                 }
                                                 if (result.IsSuccess)
                                                 {
-                                                    result += this.MakeLotTransactionEntry(transNo, refno, qty, lot.StockLotKey, StkInfoKey);
+                                                    result += this.MakeLotTransactionEntry(transNo, tranType, qty, lot.StockLotKey, StkInfoKey);
                                                 }
                                             }
                                         }
@@ -256,7 +255,7 @@ namespace Welririx.Inventory
                                                 }
                                                 if (result.IsSuccess)
                                                 {
-                                                    result += this.MakeLotTransactionEntry(transNo, refno, lotqty, lot.StockLotKey, StkInfoKey);
+                                                    result += this.MakeLotTransactionEntry(transNo, tranType, lotqty, lot.StockLotKey, StkInfoKey);
                                                 }
                                             }
                                         }
@@ -332,7 +331,7 @@ namespace Welririx.Inventory
                                                     }
                                                     if (result.IsSuccess)
                                                     {
-                                                        result += this.MakeLotTransactionEntry(transNo, refno, qty, lot.StockLotKey, StkInfoKey);
+                                                        result += this.MakeLotTransactionEntry(transNo, tranType, qty, lot.StockLotKey, StkInfoKey);
                                                     }
                                                 }
                                             }
@@ -375,9 +374,9 @@ namespace Welririx.Inventory
                             decimal totalAvCost = (uc * (decimal)Q) + oAvCost;
 
                             double totalQuantity = Q + OldQty;
-                            // When the transaction keys return an average cost of zero, the stored
+                            // When the transaction keys return a quantity of zero, the stored
                             // average is kept unchanged, although si.Update still runs.
-                            if (avgcost.CompareAbsTolerance(0) != 0)
+                            if (tranQty.CompareAbsTolerance(0) != 0)
                             {
                                 // totalQuantity can only be zero when Q and OldQty cancel out;
                                 // with Q above zero and OldQty not negative the divisor stays

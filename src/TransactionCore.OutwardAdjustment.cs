@@ -30,14 +30,14 @@ namespace Welririx.Inventory
         {
             Core.Result res = Core.Result.Success;
             int TransactionNum = 0;
-            string batchRef = null;
-            double TotalCost = 0;
-            int CostInformationMethod = 1; //to indicate a record should be inserted into the prtitsk
-            int TransactionType = 1; //to indicate the transaction is Issue
+            string tranType = null;
+            double tranQty = 0;
+            int destStkInfoKey = 1;
+            int destStkAreaKey = 1;
             string strSortOrder = null;
             decimal adjustedUnitCost = 0;
             double updatedQty = AdjustedQty;
-            bool IsAdjust = true;
+            bool unitOfStock = true;
             bool blnRequisitionProcessed = false;
 
             // Any costing method other than "LIFO" issues oldest first. Only the final sort key
@@ -77,12 +77,12 @@ namespace Welririx.Inventory
 
                     // Unit cost is computed from the lot rows before any lot is changed, so it
                     // reflects the balances that existed before this adjustment.
-                    res = GetUnitCost(dsPartLotTsk, StkInfoKey, out adjustedUnitCost, IsAdjust);
+                    res = GetUnitCost(dsPartLotTsk, StkInfoKey, out adjustedUnitCost, unitOfStock);
 
                     // The quantity is passed negated because this is an issue; the returned
                     // transaction number and batch reference are shared by every lot transaction
                     // entry written below.
-                    res = GetTransactionKeys(StkInfoKey, CostInformationMethod, TransactionType, adjustedUnitCost, -updatedQty, false, false, out TransactionNum, out batchRef, out TotalCost);
+                    res = GetTransactionKeys(StkInfoKey, destStkInfoKey, destStkAreaKey, adjustedUnitCost, -updatedQty, false, false, out TransactionNum, out tranType, out tranQty);
 
                     if (res.IsSuccess)
                     {
@@ -153,7 +153,7 @@ namespace Welririx.Inventory
                                         // Updating the PartLot Transaction Table PRTLOTTSK.
                                         if (res.IsSuccess)
                                         {
-                                            res = MakeLotTransactionEntry(TransactionNum, batchRef, (-runningQty), lotKey, StkInfoKey);
+                                            res = MakeLotTransactionEntry(TransactionNum, tranType, (-runningQty), lotKey, StkInfoKey);
                                         }
                                     }
 
@@ -211,7 +211,7 @@ namespace Welririx.Inventory
                                         // Updating the PartLot Transaction Table PRTLOTTSK.
                                         if (res.IsSuccess)
                                         {
-                                            res = MakeLotTransactionEntry(TransactionNum, batchRef, (-lotTskQty), lotKey, StkInfoKey);
+                                            res = MakeLotTransactionEntry(TransactionNum, tranType, (-lotTskQty), lotKey, StkInfoKey);
                                         }
                                     }
                                     if (!res.IsSuccess) break;
@@ -287,7 +287,7 @@ namespace Welririx.Inventory
                                                         // Updating the PartLot Transaction Table PRTLOTTSK.
                                                         if (res.IsSuccess)
                                                         {
-                                                            res += MakeLotTransactionEntry(TransactionNum, batchRef, (-LotTskSerialNumberQty), strkyWithTrackingNum, StkInfoKey);
+                                                            res += MakeLotTransactionEntry(TransactionNum, tranType, (-LotTskSerialNumberQty), strkyWithTrackingNum, StkInfoKey);
                                                         }
                                                     }
                                                     else
@@ -386,7 +386,7 @@ namespace Welririx.Inventory
                                                                 }
 
                                                                 // Updating the PartLot Transaction Table PRTLOTTSK.
-                                                                res = MakeLotTransactionEntry(TransactionNum, batchRef, (-prtQty), lotKey, StkInfoKey);
+                                                                res = MakeLotTransactionEntry(TransactionNum, tranType, (-prtQty), lotKey, StkInfoKey);
 
                                                                 // This lot number's selected quantity is now fully
                                                                 // satisfied, so remaining rows for the same lot
@@ -420,7 +420,7 @@ namespace Welririx.Inventory
                                                                     // Updating the PartLot Transaction Table PRTLOTTSK.
                                                                     if (res.IsSuccess)
                                                                     {
-                                                                        res = MakeLotTransactionEntry(TransactionNum, batchRef, (-dblLotQty), lotKey, StkInfoKey);
+                                                                        res = MakeLotTransactionEntry(TransactionNum, tranType, (-dblLotQty), lotKey, StkInfoKey);
                                                                     }
                                                                 }
                                                             }

@@ -375,7 +375,7 @@ namespace Welririx.Inventory
 		{
 			Result res = Result.Success;
 			int transNo = 0;
-			string bgtNo = null;
+			string tranType = null;
 			// Key 1 is the fallback when the stock row cannot be loaded. GetTransactionKeys treats
 			// 1 as "no stock information" and takes the part from Part instead.
 			int stkinfokey = 1;
@@ -389,7 +389,7 @@ namespace Welririx.Inventory
                 stkinfokey = this.StockInformation.StockInformationKey;
             }
 
-			double stockInfoTotalQty = 0.0;
+			double tranQty = 0.0;
 			double totalQty = 0.0;
 
 			double stockInfototalQty = this.GetExistingTotalQty(stkinfokey);
@@ -422,7 +422,7 @@ namespace Welririx.Inventory
 				totalAdjustment = costAdjustment * (decimal)totalQty;
 				// The transaction stores the per-unit difference as its unit cost and the affected
 				// quantity as its quantity.
-				res = this.GetTransactionKeys(stkinfokey, 1, 1, costAdjustment, totalQty, false, false, out transNo, out bgtNo, out stockInfoTotalQty);
+				res = this.GetTransactionKeys(stkinfokey, 1, 1, costAdjustment, totalQty, false, false, out transNo, out tranType, out tranQty);
 			}
 			#endregion
 

@@ -35,17 +35,17 @@ namespace Welririx.Inventory
             Result oResult = Result.Success;
 
             int nTransKey = 0;
-            string sTransReference = null;
-            double dTransNumber;
+            string sTranType = null;
+            double dTranQty;
             int nStkKey = 1;
-            int nTransType = 1;
-            int nCurID = 1;
-            string sCstMethod;
+            int nDestStkInfoKey = 1;
+            int nDestStkAreaKey = 1;
+            string sSortOrder;
             decimal dcUnitCst = 0m;
             double lQty = 0.0;
             double dQtyAvailable = 0.0;
             double dQtyReserved = 0.0;
-            bool bOpenQty = true;
+            bool bUnitOfStock = true;
             DataSet stkDS;
             bool bIsModified = false;
 
@@ -55,11 +55,11 @@ namespace Welririx.Inventory
             // row order.
             if (CstMethod == "LIFO")
             {
-                sCstMethod = "DESC";
+                sSortOrder = "DESC";
             }
             else
             {
-                sCstMethod = "ASC";
+                sSortOrder = "ASC";
             }
 
             Part.IsDeleted = 0;
@@ -93,7 +93,7 @@ namespace Welririx.Inventory
                                 " from inventory.prtlot a, inventory.prtltsk b " +
                                 " where b.stkkey = " + nStkKey +
                                 " and a.stklotkey = b.stklotkey" +
-                                " order by a.expdate, a.recddttm " + sCstMethod;
+                                " order by a.expdate, a.recddttm " + sSortOrder;
 
                 //Dataset contains the table of PrtLot and PrtLTsk
                 oResult = DataServices.ExecSQL(UserInfo.GetProvider(), sqlCmd, null, out stkDS);
@@ -109,7 +109,7 @@ namespace Welririx.Inventory
                     double dTotalQty = GetTotalQtyAtLocation(stkDS);
                     double dAvailQty = dTotalQty - dQtyReserved;
 
-                    oResult = GetUnitCost(stkDS, nStkKey, out dcUnitCst, bOpenQty);
+                    oResult = GetUnitCost(stkDS, nStkKey, out dcUnitCst, bUnitOfStock);
 
                     int nStkLotKey = 0;
                     // The transaction header is created before the quantity checks, so its key
@@ -117,7 +117,7 @@ namespace Welririx.Inventory
                     // want of stock is reported below as 68004 with the total on hand.
                     if (oResult.IsSuccess || NumberExtensions.CompareAbsTolerance(dTotalQty, dTempNum) == -1)
                     {
-                        oResult = GetTransactionKeys(nStkKey, nTransType, nCurID, dcUnitCst, lQty, false, false, out nTransKey, out sTransReference, out dTransNumber);
+                        oResult = GetTransactionKeys(nStkKey, nDestStkInfoKey, nDestStkAreaKey, dcUnitCst, lQty, false, false, out nTransKey, out sTranType, out dTranQty);
                     }
 
                     if (oResult.IsSuccess)
@@ -194,7 +194,7 @@ namespace Welririx.Inventory
                                                 // A negative quantity marks stock leaving the lot.
                                                 // The break ends the walk because this lot covered
                                                 // everything that was left.
-                                                oResult = MakeLotTransactionEntry(nTransKey, sTransReference, -dTempQty, nStkLotKey, nStkKey);
+                                                oResult = MakeLotTransactionEntry(nTransKey, sTranType, -dTempQty, nStkLotKey, nStkKey);
                                                 break;
                                             }
                                         }
@@ -223,7 +223,7 @@ namespace Welririx.Inventory
 
                                                 if (oResult.IsSuccess)
                                                 {
-                                                    oResult = MakeLotTransactionEntry(nTransKey, sTransReference, -dPrtlTskQty, nStkLotKey, nStkKey);
+                                                    oResult = MakeLotTransactionEntry(nTransKey, sTranType, -dPrtlTskQty, nStkLotKey, nStkKey);
                                                 }
                                             }
 
@@ -284,7 +284,7 @@ namespace Welririx.Inventory
 
                                                     if (oResult.IsSuccess && !oResult.IsNoDataFound)
                                                     {
-                                                        oResult = oResult + MakeLotTransactionEntry(nTransKey, sTransReference, -dPuse, nStkLtKey, nStkKey);
+                                                        oResult = oResult + MakeLotTransactionEntry(nTransKey, sTranType, -dPuse, nStkLtKey, nStkKey);
                                                     }
 
                                                     if (!oResult.IsSuccess)
@@ -376,7 +376,7 @@ namespace Welririx.Inventory
                                                             }
                                                             else
                                                             {
-                                                                oResult = MakeLotTransactionEntry(nTransKey, sTransReference, -dLnQty, nStkLotKey, nStkKey);
+                                                                oResult = MakeLotTransactionEntry(nTransKey, sTranType, -dLnQty, nStkLotKey, nStkKey);
                                                                 break;
                                                             }
                                                         }
@@ -406,7 +406,7 @@ namespace Welririx.Inventory
 
                                                                 if (oResult.IsSuccess)
                                                                 {
-                                                                    oResult = MakeLotTransactionEntry(nTransKey, sTransReference, -dPrtlTskQty, nStkLotKey, nStkKey);
+                                                                    oResult = MakeLotTransactionEntry(nTransKey, sTranType, -dPrtlTskQty, nStkLotKey, nStkKey);
                                                                 }
                                                             }
                                                         }
@@ -512,11 +512,11 @@ namespace Welririx.Inventory
             Result oResult = Result.Success;
 
             int nTransKey = 0;
-            string sTransReference = null;
-            double dTransNumber;
+            string sTranType = null;
+            double dTranQty;
             int nStkKey = 1;
-            int nTransType = 1;
-            int nCurID = 1;
+            int nDestStkInfoKey = 1;
+            int nDestStkAreaKey = 1;
             decimal dcUnitCst = 0m;
             double dQtyAvailable = 0.0;
             int nIssTrans = 0;
@@ -564,7 +564,7 @@ namespace Welririx.Inventory
             {
                 // The true flag here differs from the other callers, which pass false in the same
                 // position.
-                oResult = GetTransactionKeys(nStkKey, nTransType, nCurID, dcUnitCst, lQty, false, true, out nTransKey, out sTransReference, out dTransNumber);
+                oResult = GetTransactionKeys(nStkKey, nDestStkInfoKey, nDestStkAreaKey, dcUnitCst, lQty, false, true, out nTransKey, out sTranType, out dTranQty);
             }
 
             if (oResult.IsSuccess)
@@ -578,7 +578,7 @@ namespace Welririx.Inventory
                     oResult = LoadLotTransaction(nIssTrans, out nStkLotKey);
                     if (oResult.IsSuccess)
                     {
-                        oResult = MakeLotTransactionEntry(nTransKey, sTransReference, lQty, nStkLotKey, nStkKey);
+                        oResult = MakeLotTransactionEntry(nTransKey, sTranType, lQty, nStkLotKey, nStkKey);
                     }
 
 
@@ -658,7 +658,7 @@ namespace Welririx.Inventory
                                                         // next row.
                                                         if (NumberExtensions.CompareAbsTolerance(dQtyReturn, dQty) != -1)
                                                         {
-                                                            oResult += MakeLotTransactionEntry(nTransKey, sTransReference, dQty, nStkLotKey, nStkKey);
+                                                            oResult += MakeLotTransactionEntry(nTransKey, sTranType, dQty, nStkLotKey, nStkKey);
                                                             if (oResult.IsSuccess)
                                                             {
                                                                 oResult += this.UpdateLotTranForTrackedPartReturn(nIssTrans, nStkKey, nStkLotKey, dQty);
@@ -668,7 +668,7 @@ namespace Welririx.Inventory
                                                         else
                                                         {
                                                             dQty -= dQtyReturn;
-                                                            oResult += MakeLotTransactionEntry(nTransKey, sTransReference, dQtyReturn, nStkLotKey, nStkKey);
+                                                            oResult += MakeLotTransactionEntry(nTransKey, sTranType, dQtyReturn, nStkLotKey, nStkKey);
                                                             if (oResult.IsSuccess)
                                                             {
                                                                 oResult += this.UpdateLotTranForTrackedPartReturn(nIssTrans, nStkKey, nStkLotKey, dQtyReturn);
@@ -714,7 +714,7 @@ namespace Welririx.Inventory
                                         // serial.
                                         if (sSerialNo == oPartLtInfo.SerialNumber)
                                         {
-                                            oResult += MakeLotTransactionEntry(nTransKey, sTransReference, dSerializedQty, nStkLotKey, nStkKey);
+                                            oResult += MakeLotTransactionEntry(nTransKey, sTranType, dSerializedQty, nStkLotKey, nStkKey);
                                             if (oResult.IsSuccess)
                                             {
                                                 oResult += this.UpdateLotTranForTrackedPartReturn(nIssTrans, nStkKey, nStkLotKey, dSerializedQty);
@@ -785,9 +785,9 @@ namespace Welririx.Inventory
             int nStkKey = 0;
             int nPartKey = 0;
             int nStkAreaKey = 0;
-            double dTransNumber = this.Quantity;
-            string sTransReference = null;
-            double insdiff = 0.0;
+            double dTransQty = this.Quantity;
+            string sTranType = null;
+            double dTranQty = 0.0;
             decimal dTotalUnitCost = 0m;
 
             ((IStockAreaBase)this.StockArea).IsDeleted = 0;
@@ -810,21 +810,21 @@ namespace Welririx.Inventory
 
             #region Step 2: Obtain UnitCost
 
-            string sCstMethod;
+            string sSortOrder;
             if (CstMethod == "LIFO")
             {
-                sCstMethod = "DESC";
+                sSortOrder = "DESC";
             }
             else
             {
-                sCstMethod = "ASC";
+                sSortOrder = "ASC";
             }
 
             Hashtable oLotPartKeysHashTable;
             Hashtable oLotQtyHashTable;
             // Component costing runs even after a failure. The two hashtables it fills tell step 3
             // which lots to draw from and how much.
-            dTotalUnitCost = this.GetTotalUnitCost(oKitStockInfo, sCstMethod, out oLotPartKeysHashTable, out oLotQtyHashTable);
+            dTotalUnitCost = this.GetTotalUnitCost(oKitStockInfo, sSortOrder, out oLotPartKeysHashTable, out oLotQtyHashTable);
 
             if (oResult.IsSuccess)
             {
@@ -851,7 +851,7 @@ namespace Welririx.Inventory
                 nPartKey = this.StockInformation.Part.PartKey;
                 nStkAreaKey = this.StockArea.StockAreaKey;
 
-                oResult = GetTransactionKeys(nStkKey, 1, 1, dUnitCost, dTransNumber, false, false, out nTransKey, out sTransReference, out insdiff);
+                oResult = GetTransactionKeys(nStkKey, 1, 1, dUnitCost, dTransQty, false, false, out nTransKey, out sTranType, out dTranQty);
             }
 
 			#region Step 3: Make LotEntriesForIssue
@@ -860,7 +860,7 @@ namespace Welririx.Inventory
             {
                 // Components are issued before the kit is received, so a failed issue leaves no
                 // kit stock behind.
-                oResult = MakeLotEntriesForIssue(oLotPartKeysHashTable, oLotQtyHashTable, nTransKey, sTransReference);
+                oResult = MakeLotEntriesForIssue(oLotPartKeysHashTable, oLotQtyHashTable, nTransKey, sTranType);
             }
 
             #endregion
@@ -870,7 +870,7 @@ namespace Welririx.Inventory
             {
                 // The whole kit quantity is received into the kit's own stock record at the
                 // averaged unit cost.
-                oResult = MakeLotEntriesForReceipt(dUnitCost, dTransNumber, nTransKey, sTransReference, nStkKey, nPartKey, nStkAreaKey);
+                oResult = MakeLotEntriesForReceipt(dUnitCost, dTransQty, nTransKey, sTranType, nStkKey, nPartKey, nStkAreaKey);
                 //Generate requisition
                 if (oResult.IsSuccess && UserInfo.HasPurchasedServerLicense("Materials Management"))
                 {                    
@@ -896,9 +896,9 @@ namespace Welririx.Inventory
             int nTransKey = 0;
             decimal dUnitCost = 0.0m;
             int nStkKey = 0;
-            double dTransNumber = this.Quantity;
-            string sTransReference = null;
-            double insdiff = 0.0;
+            double dTransQty = this.Quantity;
+            string sTranType = null;
+            double dTranQty = 0.0;
 
             ((IStockAreaBase)this.StockArea).IsDeleted = 0;
             oResult = ((Welririx.Core.Business.IComponent)this.StockArea).LoadByID();
@@ -918,15 +918,15 @@ namespace Welririx.Inventory
             }
 
             #region 0. Compute the unit cost
-            string sCstMethod;
+            string sSortOrder;
 
             if (CstMethod == "LIFO")
             {
-                sCstMethod = "DESC";
+                sSortOrder = "DESC";
             }
             else
             {
-                sCstMethod = "ASC";
+                sSortOrder = "ASC";
             }
 
             // The dataset is created up front so that the disassemble step always gets a non-null
@@ -941,19 +941,19 @@ namespace Welririx.Inventory
                                " from inventory.prtlot a, inventory.prtltsk b " +
                                " where b.stkkey = " + nStkKey +
                                " and a.stklotkey = b.stklotkey" +
-                               " order by a.expdate, a.recddttm " + sCstMethod;
+                               " order by a.expdate, a.recddttm " + sSortOrder;
 
                 oResult = DataServices.ExecSQL(UserInfo.GetProvider(), sqlCmd, null, out stkDS);
 
                 if (oResult.IsSuccess)
                 {
-                    bool bOpenQty = true;
+                    bool bUnitOfStock = true;
                     // The kit's unit cost is taken from its open lots in the same costing order
                     // used to consume them.
-                    oResult = GetUnitCost(stkDS, nStkKey, out dUnitCost, bOpenQty);
+                    oResult = GetUnitCost(stkDS, nStkKey, out dUnitCost, bUnitOfStock);
                 }
 
-                oResult = GetTransactionKeys(nStkKey, 1, 1, dUnitCost, dTransNumber, false, false, out nTransKey, out sTransReference, out insdiff);
+                oResult = GetTransactionKeys(nStkKey, 1, 1, dUnitCost, dTransQty, false, false, out nTransKey, out sTranType, out dTranQty);
             }
             #endregion 0. Compute the unit cost
 
@@ -961,7 +961,7 @@ namespace Welririx.Inventory
             if (oResult.IsSuccess)
             {
                 // Kit lots are consumed in the LIFO or FIFO order of the query above.
-                oResult = MakeLotEntriesForDisassemble(stkDS, dTransNumber, nTransKey, sTransReference, nStkKey);
+                oResult = MakeLotEntriesForDisassemble(stkDS, dTransQty, nTransKey, sTranType, nStkKey);
             }
             #endregion 
 
@@ -992,7 +992,7 @@ namespace Welririx.Inventory
                         nPartKey = GetPartKey(sStockKey);
                         // Results are added up here, so one failed receipt shows in the result
                         // while the remaining rows are still received.
-                        oResult += MakeLotEntriesForReceipt(dCurUCost, dCurQty, nTransKey, sTransReference, nCurStkKey, nPartKey, nSAKey);
+                        oResult += MakeLotEntriesForReceipt(dCurUCost, dCurQty, nTransKey, sTranType, nCurStkKey, nPartKey, nSAKey);
                     }
                     if (oResult.IsSuccess && UserInfo.HasPurchasedServerLicense("Materials Management"))
                     {

@@ -357,18 +357,18 @@ namespace Welririx.Inventory
             Result res = Result.Success;
 
             int transNumber = 0;
-            string LotNumber = null;
-            double LotCost = 0;
+            string tranType = null;
+            double tranQty = 0;
             int StkInvKey = 1;
-            int PartReserveTransKey = 1;
-            int PSTKey = 1;
+            int destStkInfoKey = 1;
+            int destStkAreaKey = 1;
             int reservedTransNumber = 1;
             string lotOrder;
             decimal dUnitCost = 0m;
             double dTotalPartQtyAtLocationReserved = 0;
             double qtyAvailable = 0;
-            bool isLength = false;
-            DataSet trnLoc;
+            bool unitOfStock = false;
+            DataSet dsStockLots;
             bool isUpdated = false;
 
 
@@ -422,7 +422,7 @@ namespace Welririx.Inventory
                 string stringSQL = "select a.recddttm, a.expdate, a.unitcst, b.qty, b.stklotkey from inventory.prtlot a, inventory.prtltsk b " +
                     "where b.stkkey = " + StkInvKey + " and a.stklotkey = b.stklotkey order by a.expdate, a.recddttm " + lotOrder;
                 
-                res = DataServices.ExecSQL(UserInfo.GetProvider(), stringSQL, null, out trnLoc);
+                res = DataServices.ExecSQL(UserInfo.GetProvider(), stringSQL, null, out dsStockLots);
                 
                 if (res.IsSuccess)
                 {
@@ -433,13 +433,13 @@ namespace Welririx.Inventory
                     double lotQtyRemaining = qtyRequired;
                     double qtyInLot = 0;
                     double tmpLotQty = lotQtyRemaining;
-                    double totalPartQtyAtLocation = GetTotalQtyAtLocation(trnLoc);
+                    double totalPartQtyAtLocation = GetTotalQtyAtLocation(dsStockLots);
                     // The free quantity is the total across all lots minus what is reserved at the
                     // location. For example, 50 on hand with 20 reserved leaves 30 that can be
                     // issued without touching any reservation.
                     double partQtyAtLocation = totalPartQtyAtLocation - dTotalPartQtyAtLocationReserved;
 
-                    res += GetUnitCost(trnLoc, StkInvKey, out dUnitCost, isLength);
+                    res += GetUnitCost(dsStockLots, StkInvKey, out dUnitCost, unitOfStock);
 
                     if (this.TransType == "ISS")
                     {                        
@@ -456,11 +456,11 @@ namespace Welririx.Inventory
                         }
 
                         if (reservedTransNumber <= 1 || res.IsSuccess)
-                            res = GetTransactionKeys(StkInvKey, PartReserveTransKey, PSTKey, dUnitCost, qtyRequired, false, false, out transNumber, out LotNumber, out LotCost);
+                            res = GetTransactionKeys(StkInvKey, destStkInfoKey, destStkAreaKey, dUnitCost, qtyRequired, false, false, out transNumber, out tranType, out tranQty);
 
                         if (res.IsSuccess)
                         {
-                            if (trnLoc.Tables[0].Rows.Count > 0)
+                            if (dsStockLots.Tables[0].Rows.Count > 0)
                             {
                                 // This first check uses the total on hand, ignoring reservations.
                                 // A shortfall here is reported as 67891, with the full on-hand
@@ -498,7 +498,7 @@ namespace Welririx.Inventory
                                         if (!isSerialized && !isLotTracked)
                                         {
 
-                                            foreach (DataRow row in trnLoc.Tables[0].Rows)
+                                            foreach (DataRow row in dsStockLots.Tables[0].Rows)
                                             {
                                                 LocInvKey = ServerApplication.GetInt(row["STKLOTKEY"]);
                                                 qtyInLot = Converter.CastToDouble(row["QTY"]);
@@ -563,7 +563,7 @@ namespace Welririx.Inventory
                                                     {
                                                         // A negative quantity marks this lot transaction
                                                         // entry as an issue out of the lot.
-                                                        res = MakeLotTransactionEntry(transNumber, LotNumber, -lotQtyRemaining, LocInvKey, StkInvKey);
+                                                        res = MakeLotTransactionEntry(transNumber, tranType, -lotQtyRemaining, LocInvKey, StkInvKey);
                                                     }
 
                                                     if (!res.IsSuccess) break;
@@ -654,7 +654,7 @@ namespace Welririx.Inventory
                                                     // Unlike the closing lot, an exhausted lot does not
                                                     // update the stock record. That update happens only
                                                     // once, when the last lot covers what remains.
-                                                    res = MakeLotTransactionEntry(transNumber, LotNumber, -qtyInLot, LocInvKey, StkInvKey);
+                                                    res = MakeLotTransactionEntry(transNumber, tranType, -qtyInLot, LocInvKey, StkInvKey);
                                                 }
                                                 if (!res.IsSuccess) break;
 
@@ -714,7 +714,7 @@ namespace Welririx.Inventory
 
                                                                     if (res.IsSuccess)
                                                                     {
-                                                                        res += MakeLotTransactionEntry(transNumber, LotNumber, -serialQty, serialLocInvKey, StkInvKey);
+                                                                        res += MakeLotTransactionEntry(transNumber, tranType, -serialQty, serialLocInvKey, StkInvKey);
                                                                     }
 
                                                                     if (!res.IsSuccess) break;
@@ -783,7 +783,7 @@ namespace Welririx.Inventory
                                                                                 }
                                                                                 if (res.IsSuccess)
                                                                                 {
-                                                                                    res = MakeLotTransactionEntry(transNumber, LotNumber, -lotQty, serLocInvKey, StkInvKey);
+                                                                                    res = MakeLotTransactionEntry(transNumber, tranType, -lotQty, serLocInvKey, StkInvKey);
                                                                                 }
                                                                                 if (!res.IsSuccess) break;
                                                                             }
@@ -826,7 +826,7 @@ namespace Welririx.Inventory
                                                                                     }
                                                                                 }
                                                                                 if (!res.IsSuccess) break;
-                                                                                res = MakeLotTransactionEntry(transNumber, LotNumber, -tempLotQty, serLocInvKey, StkInvKey);
+                                                                                res = MakeLotTransactionEntry(transNumber, tranType, -tempLotQty, serLocInvKey, StkInvKey);
                                                                                 break;
                                                                             }
                                                                         }

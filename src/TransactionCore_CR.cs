@@ -35,8 +35,8 @@ namespace Welririx.Inventory
             string sortOrder;
             decimal unitCost = 0;
             double qtyAvailable = 0;
-            double exitCriteria = 0;
-            bool deleteLot = false;
+            double qtyOnHand = 0;
+            bool lotChanged = false;
             DataSet dset;
             int destkey = 0;
 
@@ -172,7 +172,7 @@ namespace Welririx.Inventory
                                                 #region Inventory Delete Record
                                                 x = storedPartLot.Delete();
                                                 #endregion
-                                                deleteLot = true;
+                                                lotChanged = true;
                                             }
                                             #endregion
                                         }
@@ -185,7 +185,7 @@ namespace Welririx.Inventory
                                             {
                                                 storedPartLot.Quantity = lLastQty;
                                                 x = storedPartLot.Update();
-                                                deleteLot = true;
+                                                lotChanged = true;
                                             }
                                             #endregion
                                         }
@@ -213,14 +213,14 @@ namespace Welririx.Inventory
                                                         oStockLotInfo.StockInformation.StockInformationKey = deststkkey;
                                                         oStockLotInfo.Quantity = lQty;
                                                         x = oStockLotInfo.Add();
-                                                        deleteLot = true;
+                                                        lotChanged = true;
                                                     }
                                                 }
                                                 else
                                                 {
                                                     destPartLot.Quantity = destPartLot.Quantity + lQty;
                                                     x = destPartLot.Update();
-                                                    deleteLot = true;
+                                                    lotChanged = true;
                                                 }
                                             }
                                             #endregion
@@ -297,7 +297,7 @@ namespace Welririx.Inventory
                                         #region Inventory Update Stock Lot
                                         // If the location total is below the requested quantity,
                                         // no partial lot is moved and the transfer fails with
-                                        // 67891. exitCriteria returns the quantity actually on
+                                        // 67891. qtyOnHand returns the quantity actually on
                                         // hand.
                                         if (totalQty.CompareAbsTolerance(qtyAvailable) != -1)
                                         {
@@ -308,7 +308,7 @@ namespace Welririx.Inventory
                                                 #region Inventory Remove records
                                                 x = storedPartLot.Delete();
                                                 #endregion
-                                                deleteLot = true;
+                                                lotChanged = true;
                                             }
 
                                             if (x.IsSuccess == true)
@@ -329,14 +329,14 @@ namespace Welririx.Inventory
                                                             oStockLotInfo.StockInformation.StockInformationKey = deststkkey;
                                                             oStockLotInfo.Quantity = currLocQty;
                                                             x = oStockLotInfo.Add();
-                                                            deleteLot = true;
+                                                            lotChanged = true;
                                                         }
                                                     }
                                                     else
                                                     {
                                                         oDestPartLot.Quantity = oDestPartLot.Quantity + currLocQty;
                                                         x = oDestPartLot.Update();
-                                                        deleteLot = true;
+                                                        lotChanged = true;
                                                     }
                                                 }
                                             }
@@ -361,7 +361,7 @@ namespace Welririx.Inventory
                                             x = new Result
                                                     (67891, ResultSeverity.Error,
                                                     "Not enough quantity in this location");
-                                            exitCriteria = totalQty;
+                                            qtyOnHand = totalQty;
                                             break;
                                         }
                                     }
@@ -416,7 +416,7 @@ namespace Welririx.Inventory
                                                     if (x.IsSuccess == true)
                                                     {
                                                         x += oStockLotInfo.Delete();
-                                                        deleteLot = true;
+                                                        lotChanged = true;
                                                     }
 
                                                     if (x.IsSuccess == true)
@@ -431,7 +431,7 @@ namespace Welririx.Inventory
                                                             oPartLot.StockInformation.StockInformationKey = deststkkey;
                                                             oPartLot.Quantity = lotQty;
                                                             x = oPartLot.Add();
-                                                            deleteLot = true;
+                                                            lotChanged = true;
                                                         }
                                                     }
 
@@ -494,7 +494,7 @@ namespace Welririx.Inventory
                                                                         if (x.IsSuccess == true)
                                                                         {
                                                                             x = storedPartLot.Delete();
-                                                                            deleteLot = true;
+                                                                            lotChanged = true;
                                                                         }
                                                                     }
                                                                     else
@@ -505,7 +505,7 @@ namespace Welririx.Inventory
                                                                         {
                                                                             storedPartLot.Quantity = lastQty;
                                                                             x = storedPartLot.Update();
-                                                                            deleteLot = true;
+                                                                            lotChanged = true;
                                                                         }
                                                                     }
 
@@ -527,7 +527,7 @@ namespace Welririx.Inventory
                                                                                     oStockLotInfo.StockInformation.StockInformationKey = deststkkey;
                                                                                     oStockLotInfo.Quantity = lQuantity;
                                                                                     x = oStockLotInfo.Add();
-                                                                                    deleteLot = true;
+                                                                                    lotChanged = true;
                                                                                 }
                                                                             }
                                                                             else
@@ -535,7 +535,7 @@ namespace Welririx.Inventory
                                                                                 destPartLot.Quantity = destPartLot.Quantity +
                                                                                   lQuantity;
                                                                                 x = destPartLot.Update();
-                                                                                deleteLot = true;
+                                                                                lotChanged = true;
                                                                             }
                                                                         }
                                                                     }
@@ -567,7 +567,7 @@ namespace Welririx.Inventory
                                                                     if (x.IsSuccess == true)
                                                                     {
                                                                         x = storedPartLot.Delete();
-                                                                        deleteLot = true;
+                                                                        lotChanged = true;
                                                                     }
 
                                                                     if (x.IsSuccess == true)
@@ -588,7 +588,7 @@ namespace Welririx.Inventory
                                                                             deststkkey;
                                                                             destPartLot.Quantity = lotQty;
                                                                             x = destPartLot.Add();
-                                                                            deleteLot = true;
+                                                                            lotChanged = true;
                                                                         }
                                                                     }
 
@@ -698,7 +698,7 @@ namespace Welririx.Inventory
                 // An auto-requisition check runs for both the source area and the destination
                 // area, but only if at least one lot row was changed and the Materials Management
                 // server license is present.
-                if (deleteLot == true && UserInfo.HasPurchasedServerLicense("Materials Management"))
+                if (lotChanged == true && UserInfo.HasPurchasedServerLicense("Materials Management"))
                 {
                     IStockLotInfo obj;
                     obj = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", UserInfo);
@@ -714,7 +714,7 @@ namespace Welririx.Inventory
                 }
             }
             
-            QtyAvailable = exitCriteria;
+            QtyAvailable = qtyOnHand;
             // convRate is fixed at 1.0, so the unit cost is returned as it is.
             UnitCost = unitCost * Convert.ToDecimal(convRate);
             StkKey = stkkey;
@@ -740,8 +740,8 @@ namespace Welririx.Inventory
             int lTransNo = 0;
             string lEntryType;
             int stkkey = 1;
-            int PrtLotKey = 1;
-            int entSequence = 1;
+            int destStkInfoKey = 1;
+            int destStkAreaKey = 1;
             double lTranQty;
             double qtyAvailable = 0;
             decimal stdcost = 0;
@@ -775,7 +775,7 @@ namespace Welririx.Inventory
             if (x.IsSuccess == true)
             {
                 // Get Stock Lot Information if it exists
-                x = GetTransactionKeys(stkkey, PrtLotKey, entSequence, stdcost,
+                x = GetTransactionKeys(stkkey, destStkInfoKey, destStkAreaKey, stdcost,
                     qtyAvailable, false, false, out lTransNo, out lEntryType, out lTranQty);
 
                 if (x.IsSuccess == true)
