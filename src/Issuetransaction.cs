@@ -605,7 +605,7 @@ namespace Welririx.Inventory
 
 			decimal UnitCost = new decimal(0);
 
-			int ReserveTrankey = 0;
+			int StockKey = 0;
 
 			double NumberIssued = 0;
 			
@@ -639,7 +639,7 @@ namespace Welririx.Inventory
 				}
 
 				//Return transaction number from Proc
-				r = UpdateOutwardTransaction(IssueQtySpecified, out TransNumber, out UnitCost,out ReserveTrankey, out NumberIssued);
+				r = UpdateOutwardTransaction(IssueQtySpecified, out TransNumber, out UnitCost,out StockKey, out NumberIssued);
 
 				//Set properties
 				if(r.IsSuccess)

@@ -128,7 +128,7 @@ namespace Welririx.Inventory
 			result = this.BeginTransaction(sTransactionName);
 
 			int transactionNumber = 0;
-			int origTrans = 0;
+			int stockKey = 0;
 			string transType = this.TransType;
             decimal unitCost = this.UnitCost;
             string packSlipNumber = this.PackSlipNumber;
@@ -184,7 +184,7 @@ namespace Welririx.Inventory
 			{
 				// The inward transaction number must exist before AddMain, which stores it on the
 				// receipt.
-				result = this.UpdateInwardTransaction(transType, out transactionNumber, out origTrans);
+				result = this.UpdateInwardTransaction(transType, out transactionNumber, out stockKey);
 			}
 
 			if(result.IsSuccess)

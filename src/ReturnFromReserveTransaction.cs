@@ -32,12 +32,12 @@ namespace Welririx.Inventory
 			res = BeginTransaction(logName);
 
 			int nTrnno = 0;
-			int iDellAvail = 0;
+			int nStkKey = 0;
 			double originalQty = 0.0;
 
 			if (res.IsSuccess)
 			{
-				res = UpdateReturnFromReserveTransaction(out nTrnno, out iDellAvail, out originalQty);
+				res = UpdateReturnFromReserveTransaction(out nTrnno, out nStkKey, out originalQty);
 			}
 
 			if (res.IsSuccess)

@@ -91,14 +91,14 @@ namespace Welririx.Inventory
             results = this.BeginTransaction(tranName);
 
             int tranKey = 0;
-            int earliestTransNumber = 0;
+            int stockKey = 0;
             double qtyAvailable = 0;
             decimal unitCost = 0;
             if (results.IsSuccess)
             {
                 // This call yields the transaction key, unit cost and available quantity that
                 // AddMain stores on the record.
-                results = this.UpdateReturnToVendorTransaction(IssueQtySpecified, out tranKey, out unitCost, out earliestTransNumber, out qtyAvailable);
+                results = this.UpdateReturnToVendorTransaction(IssueQtySpecified, out tranKey, out unitCost, out stockKey, out qtyAvailable);
             }
             if (results.IsSuccess)
             {
@@ -144,7 +144,7 @@ namespace Welririx.Inventory
             results = this.BeginTransaction(tranName);
 
             int tranKey = 0;
-            int earliestTransNumber = 0;
+            int stockKey = 0;
             double qtyAvailable = 0;
             decimal unitCost = 0;
 
@@ -163,7 +163,7 @@ namespace Welririx.Inventory
 
             if (results.IsSuccess)
             {
-                results = this.UpdateReturnFromDirectShipmentTransaction(IssueQtySpecified, out tranKey, out unitCost, out earliestTransNumber, out qtyAvailable, ReOpenPO);
+                results = this.UpdateReturnFromDirectShipmentTransaction(IssueQtySpecified, out tranKey, out unitCost, out stockKey, out qtyAvailable, ReOpenPO);
             }
             if (results.IsSuccess)
             {

@@ -46,13 +46,13 @@ namespace Welririx.Inventory
 
 			int ReverseTransNo = 0; 
 			int StockKey = 0;
-			int SourceBudgetKey = 0; 
+			int stockAreaKey = 0; 
 			string SourceBudget = null;
 			string DestinationBudget = null;
 
 			// The transaction begun above stays open until the commit or rollback below, whether
 			// or not this lookup succeeds.
-			result = UpdateReverseTransaction(RevTranNo, out ReverseTransNo, out SourceBudgetKey, out StockKey, out SourceBudget, out DestinationBudget);
+			result = UpdateReverseTransaction(RevTranNo, out ReverseTransNo, out stockAreaKey, out StockKey, out SourceBudget, out DestinationBudget);
 
 			if (result.IsSuccess)
 			{
@@ -60,7 +60,7 @@ namespace Welririx.Inventory
 				// The reversed number is recorded, so a second reversal of it is refused (70530).
 				this.ReverseTransactionNumber.TransactionNumber = RevTranNo;
 				this.StockInformation.StockInformationKey = StockKey;
-				// Only the budget codes go onto the key objects; the looked-up SourceBudgetKey is
+				// Only the budget codes go onto the key objects; the looked-up stockAreaKey is
 				// not used here.
 				this.SourceBudgetKey.Code = SourceBudget;
 				this.DestinationBudgetKey.Code = DestinationBudget;

@@ -74,12 +74,12 @@ namespace Welririx.Inventory
 
             int iTransNum = 0;
             decimal dUnitCost = 0;
-            int iBudgetNum = 0;
+            int iStkKey = 0;
             Double dQty = 0;
             // Supplies the transaction number, unit cost and the quantity handed back to the
-            // caller; the budget number it returns is not used here.
+            // caller; the stock key it returns is not used here.
             if (result.IsSuccess)
-                result = UpdateTransfersWithinTransaction(out iTransNum, out dUnitCost, out iBudgetNum, out dQty);
+                result = UpdateTransfersWithinTransaction(out iTransNum, out dUnitCost, out iStkKey, out dQty);
             if (result.IsSuccess)
             {
                 TransactionNumber = iTransNum;
