@@ -18,14 +18,14 @@ namespace Welririx.Inventory
         public double GetExistingTotalQty(int StkInfoKey)
         {
             var result = Result.Success;
-            var resultValue1 = (double) 0;
+            double totalQty = 0;
             DataSet dataSet;
 
-            var rqty = "select SUM(qty) QTY from inventory.prtltsk where stkkey = " +
+            var sql = "select SUM(qty) QTY from inventory.prtltsk where stkkey = " +
                        StkInfoKey;
 
-            result = DataServices.ExecSQL(UserInfo.GetProvider(), rqty,
-                (DBParameterCollection) null, out dataSet);
+            result = DataServices.ExecSQL(UserInfo.GetProvider(), sql,
+                null, out dataSet);
 
             if (result.IsSuccess)
             {
@@ -34,12 +34,12 @@ namespace Welririx.Inventory
                     if (dataRow["QTY"].ToString() != null &&
                         dataRow["QTY"].ToString().Length > 0)
                     {
-                        resultValue1 += Converter.CastToDouble(dataRow["QTY"]);
+                        totalQty += Converter.CastToDouble(dataRow["QTY"]);
                     }
                 }
             }
 
-            return resultValue1;
+            return totalQty;
         }
 		
 		/// <summary>
@@ -80,17 +80,17 @@ namespace Welririx.Inventory
         public double GetTotalQtyWithUnitCost(int StkInfoKey)
         {
             var result = Result.Success;
-            var resultValue1 = (double) 0;
+            double totalQty = 0;
             DataSet dataSet;
 
-            var rqty = "SELECT SUM(PRTLTSK.QTY) QTY";
-            rqty += @" FROM INVENTORY.PRTLTSK PRTLTSK, INVENTORY.PRTLOT PRTLOT";
-            rqty += @" WHERE PRTLTSK.STKLOTKEY = PRTLOT.STKLOTKEY";
-            rqty += " AND PRTLTSK.STKKEY = " + StkInfoKey;
-            rqty += " AND PRTLOT.UNITCST > 0";
+            var sql = "SELECT SUM(PRTLTSK.QTY) QTY";
+            sql += @" FROM INVENTORY.PRTLTSK PRTLTSK, INVENTORY.PRTLOT PRTLOT";
+            sql += @" WHERE PRTLTSK.STKLOTKEY = PRTLOT.STKLOTKEY";
+            sql += " AND PRTLTSK.STKKEY = " + StkInfoKey;
+            sql += " AND PRTLOT.UNITCST > 0";
 
-            result = DataServices.ExecSQL(UserInfo.GetProvider(), rqty,
-                (DBParameterCollection) null, out dataSet);
+            result = DataServices.ExecSQL(UserInfo.GetProvider(), sql,
+                null, out dataSet);
 
             if (result.IsSuccess)
             {
@@ -99,12 +99,12 @@ namespace Welririx.Inventory
                     if (dataRow["QTY"].ToString() != null &&
                         dataRow["QTY"].ToString().Length > 0)
                     {
-                        resultValue1 += Converter.CastToDouble(dataRow["QTY"]);
+                        totalQty += Converter.CastToDouble(dataRow["QTY"]);
                     }
                 }
             }
 
-            return resultValue1;
+            return totalQty;
         }
 
         /// <summary>
@@ -114,18 +114,18 @@ namespace Welririx.Inventory
         private double GetAreaQtyWithUnitCost(int StkArea, int StkPart)
         {
             var result = Result.Success;
-            var resultValue1 = (double) 0;
+            double totalQty = 0;
             DataSet dataSet;
 
-            var rqty = "SELECT SUM(PRTLTSK.QTY) QTY";
-            rqty += @" FROM INVENTORY.PRTLTSK PRTLTSK, INVENTORY.PRTLOT PRTLOT";
-            rqty += @" WHERE PRTLTSK.STKLOTKEY = PRTLOT.STKLOTKEY";
-            rqty += " AND PRTLTSK.STKKEY IN (select stkkey from inventory.prtstk where stkareakey = " +
+            var sql = "SELECT SUM(PRTLTSK.QTY) QTY";
+            sql += @" FROM INVENTORY.PRTLTSK PRTLTSK, INVENTORY.PRTLOT PRTLOT";
+            sql += @" WHERE PRTLTSK.STKLOTKEY = PRTLOT.STKLOTKEY";
+            sql += " AND PRTLTSK.STKKEY IN (select stkkey from inventory.prtstk where stkareakey = " +
                     StkArea + " and prtkey = " + StkPart + " and deleted = 0)";
-            rqty += " AND PRTLOT.UNITCST > 0";
+            sql += " AND PRTLOT.UNITCST > 0";
 
-            result = DataServices.ExecSQL(UserInfo.GetProvider(), rqty,
-                (DBParameterCollection) null, out dataSet);
+            result = DataServices.ExecSQL(UserInfo.GetProvider(), sql,
+                null, out dataSet);
 
             if (result.IsSuccess)
             {
@@ -134,12 +134,12 @@ namespace Welririx.Inventory
                     if (dataRow["QTY"].ToString() != null &&
                         dataRow["QTY"].ToString().Length > 0)
                     {
-                        resultValue1 += Converter.CastToDouble(dataRow["QTY"]);
+                        totalQty += Converter.CastToDouble(dataRow["QTY"]);
                     }
                 }
             }
 
-            return resultValue1;
+            return totalQty;
         }
 
         /// <summary>
@@ -149,15 +149,15 @@ namespace Welririx.Inventory
         private double GetExistingAreaQty(int StkArea, int StkPart)
         {
             var result = Result.Success;
-            var resultValue1 = (double) 0;
+            double totalQty = 0;
             DataSet dataSet;
 
-            var rqty =
+            var sql =
                 "select SUM(qty) QTY from inventory.prtltsk where stkkey in (select stkkey from inventory.prtstk where stkareakey = " +
                 StkArea + " and prtkey = " + StkPart + " and deleted = 0)";
 
-            result = DataServices.ExecSQL(UserInfo.GetProvider(), rqty,
-                (DBParameterCollection) null, out dataSet);
+            result = DataServices.ExecSQL(UserInfo.GetProvider(), sql,
+                null, out dataSet);
 
             if (result.IsSuccess)
             {
@@ -166,11 +166,11 @@ namespace Welririx.Inventory
                     if (dataRow["QTY"].ToString() != null &&
                         dataRow["QTY"].ToString().Length > 0)
                     {
-                        resultValue1 += Converter.CastToDouble(dataRow["QTY"]);
+                        totalQty += Converter.CastToDouble(dataRow["QTY"]);
                     }
                 }
             }
-            return resultValue1;
+            return totalQty;
         }
 
         /// <summary>
@@ -185,11 +185,11 @@ namespace Welririx.Inventory
 
             var oldVal = (decimal) ExistingAreaQty * AreaAvgCost;
             var newVal = (UnitCost * (decimal) QtyRecd) + oldVal;
-            var newAreaVal = QtyRecd + ExistingAreaQty;
+            var newAreaQty = QtyRecd + ExistingAreaQty;
 
             // If on-hand plus received quantity is zero within tolerance, nothing is updated. This
             // avoids a division by zero.
-            if (NumberExtensions.CompareAbsTolerance(newAreaVal, (double) 0) != 0)
+            if (NumberExtensions.CompareAbsTolerance(newAreaQty, 0) != 0)
             {
                 var allparts = (IStockInformationCollection)
                     ServerApplication.NewComponent(
@@ -203,7 +203,7 @@ namespace Welririx.Inventory
 
                     if (result.IsSuccess && !result.IsNoDataFound)
                     {
-                        decimal avgcost = newVal/(decimal) newAreaVal;
+                        decimal avgcost = newVal/(decimal) newAreaQty;
                         foreach (IStockInformation iStk in allparts)
                         {
                             if (iStk.IsDeleted == 0)
@@ -232,11 +232,11 @@ namespace Welririx.Inventory
 
             var oldVal = (decimal) ExistingAreaQty*AreaAvgCost;
             var newVal = oldVal - (UnitCost*(decimal) QtyReversed);
-            var newAreaVal = ExistingAreaQty - QtyReversed;
+            var newAreaQty = ExistingAreaQty - QtyReversed;
 
             // If reversing leaves a zero area quantity within tolerance, the stored average cost
             // stays as it is.
-            if (NumberExtensions.CompareAbsTolerance(newAreaVal, (double) 0) != 0)
+            if (NumberExtensions.CompareAbsTolerance(newAreaQty, 0) != 0)
             {
                 var allparts = (IStockInformationCollection)
                     ServerApplication.NewComponent(
@@ -250,7 +250,7 @@ namespace Welririx.Inventory
 
                     if (result.IsSuccess && !result.IsNoDataFound)
                     {
-                        decimal avgcost = newVal/(decimal) newAreaVal;
+                        decimal avgcost = newVal/(decimal) newAreaQty;
                         foreach (IStockInformation iStk in allparts)
                         {
                             if (iStk.IsDeleted == 0)
