@@ -285,16 +285,16 @@ namespace Welririx.Inventory
 		{
 			Result r = Result.Success;
 			
-			// NetIssue is the stored copy of this transaction before the update; it supplies the
+			// storedIssue is the stored copy of this transaction before the update; it supplies the
 			// old line item, budgets and cost used to reverse the earlier effects.
-			IIssueTransaction NetIssue = (IIssueTransaction)ServerApplication.NewComponent("Welririx.Inventory.IssueTransaction",null,UserInfo);
-			NetIssue.PrimaryKey = this.TransactionNumber;
-			NetIssue.LoadByKey();
+			IIssueTransaction storedIssue = (IIssueTransaction)ServerApplication.NewComponent("Welririx.Inventory.IssueTransaction",null,UserInfo);
+			storedIssue.PrimaryKey = this.TransactionNumber;
+			storedIssue.LoadByKey();
 
 		    // Old and new total cost are compared below; any change, even with the same budgets,
 		    // posts a reversing and a new journal entry.
-		    decimal NetCost = NetIssue.UnitCost * new decimal((double)NetIssue.Quantity);
-			decimal TotalCost = this.UnitCost * new decimal((double)this.Quantity);
+		    decimal oldTotalCost = storedIssue.UnitCost * new decimal(storedIssue.Quantity);
+			decimal newTotalCost = this.UnitCost * new decimal(this.Quantity);
 			
 			// Budget numbers are reloaded by code so the journal entries use full budget records
 			// rather than only the code held on this object.
@@ -323,9 +323,9 @@ namespace Welririx.Inventory
 			{
 				// Line item state is checked only when the update moves the issue to a different
 				// requisition line.
-				if(NetIssue.RequisitionLineItem.LineItemSingleKey != this.RequisitionLineItem.LineItemSingleKey)
+				if(storedIssue.RequisitionLineItem.LineItemSingleKey != this.RequisitionLineItem.LineItemSingleKey)
 				{
-					if(NetIssue.RequisitionLineItem.Status == RequisitionStatus.Canceled)
+					if(storedIssue.RequisitionLineItem.Status == RequisitionStatus.Canceled)
 					{
 						//a canceled line item is not valid for update transactions
 						r = new Result(1256999L, ResultSeverity.Error, "The current requisition line item is canceled. The update process cannot be completed.");
@@ -409,7 +409,7 @@ namespace Welririx.Inventory
 					{
 						double numberIssued = this.NumberIssued;
 
-						int NetReqLineItemKey = NetIssue.RequisitionLineItem.LineItemSingleKey;
+						int NetReqLineItemKey = storedIssue.RequisitionLineItem.LineItemSingleKey;
 						int newReqLineItemKey = this.RequisitionLineItem.LineItemSingleKey;
 
 						// Moving the issue between lines gives back the issued quantity to the old
@@ -487,15 +487,15 @@ namespace Welririx.Inventory
 						//to commit the transaction 
 						r +=CommitTransaction(TransactionName);
 
-						if(r.IsSuccess && ( NetIssue.DestinationBudgetKey.Code != this.DestinationBudgetKey.Code || NetIssue.SourceBudgetKey.Code != this.SourceBudgetKey.Code || NetCost != TotalCost ))
+						if(r.IsSuccess && ( storedIssue.DestinationBudgetKey.Code != this.DestinationBudgetKey.Code || storedIssue.SourceBudgetKey.Code != this.SourceBudgetKey.Code || oldTotalCost != newTotalCost ))
 						{
 
 							// The old entry is reversed only if both old budget codes were set,
 							// and a new one is posted only if both new codes are set; either side
 							// may be skipped.
-							if(NetIssue.DestinationBudgetKey.Code.Trim() != "" && NetIssue.SourceBudgetKey.Code.Trim() != "" )
+							if(storedIssue.DestinationBudgetKey.Code.Trim() != "" && storedIssue.SourceBudgetKey.Code.Trim() != "" )
 							{
-								r+= SetReverseJournal(NetIssue, this);
+								r+= SetReverseJournal(storedIssue, this);
 							}
 
 							if(r.IsSuccess && this.DestinationBudgetKey.Code.Trim() != "" && this.SourceBudgetKey.Code.Trim() != "")
@@ -523,12 +523,12 @@ namespace Welririx.Inventory
 		{	
 			Result r = Result.Success;
 
-			IIssueTransaction NetIssue = (IIssueTransaction)ServerApplication.NewComponent("Welririx.Inventory.IssueTransaction",null,UserInfo);
-			NetIssue.PrimaryKey = this.TransactionNumber;
+			IIssueTransaction storedIssue = (IIssueTransaction)ServerApplication.NewComponent("Welririx.Inventory.IssueTransaction",null,UserInfo);
+			storedIssue.PrimaryKey = this.TransactionNumber;
 
 			// The stored copy supplies the budget codes that decide whether a deleting journal
 			// entry is needed once the row is removed.
-			NetIssue.LoadByKey();
+			storedIssue.LoadByKey();
 
 			string TransactionName = "DeleteIssueTrans";
 
@@ -544,7 +544,7 @@ namespace Welririx.Inventory
 
 					// As with update, the journal entry follows the commit and is skipped when
 					// either stored budget code is blank.
-					if(r.IsSuccess && NetIssue.DestinationBudgetKey.Code.Trim() != "" && NetIssue.SourceBudgetKey.Code.Trim() != "")
+					if(r.IsSuccess && storedIssue.DestinationBudgetKey.Code.Trim() != "" && storedIssue.SourceBudgetKey.Code.Trim() != "")
 					{
 						r+= SetDeleteJournal(this);
 					}

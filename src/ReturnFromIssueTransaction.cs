@@ -146,10 +146,10 @@ namespace Welririx.Inventory
 
 			// The budget is reloaded by code so the full record, including its key, replaces
 			// whatever the caller set.
-			IBudgetNumber orig = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", null, UserInfo);
-			orig.Code = this.DestinationBudgetKey.Code;
-			orig.LoadByID();
-			this.DestinationBudgetKey = orig;
+			IBudgetNumber dest = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", null, UserInfo);
+			dest.Code = this.DestinationBudgetKey.Code;
+			dest.LoadByID();
+			this.DestinationBudgetKey = dest;
 
 			IBudgetNumber src = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", null, UserInfo);
 			src.Code = this.SourceBudgetKey.Code;

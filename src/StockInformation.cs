@@ -670,19 +670,19 @@ namespace Welririx.Inventory {
     /// </summary>
     public decimal GetUnitCostForCostingAbbreviation(string costingType) {
       Result aRes = Result.Success;
-      decimal ExW = 0m;
+      decimal unitCost = 0m;
       decimal AVG = 0m, AAVG = 0m, LRCVD = 0m;
       AVG = this.AverageCost;
       AAVG = this.AreaAverageCost;
       LRCVD = this.LastReceivedCost;
       if(costingType == "AVG") {
-        ExW = AVG;
+        unitCost = AVG;
       }
       else if(costingType == "AAVG") {
-        ExW = AAVG;
+        unitCost = AAVG;
       }
       else if(costingType == "LRCVD") {
-        ExW = LRCVD;
+        unitCost = LRCVD;
       }
       else if(costingType == "ALRCVD") {
         DataSet ds;
@@ -699,12 +699,12 @@ namespace Welririx.Inventory {
           foreach(DataRow dr in ds.Tables[0].Rows) {
             if(dr["LSTRECDCST"].ToString().Equals(""))
               break;
-            ExW = (decimal)dr["LSTRECDCST"];
+            unitCost = (decimal)dr["LSTRECDCST"];
             break; // always need the topmost row
           }
         }
       }
-      return ExW;
+      return unitCost;
     }
 
     /// <summary>

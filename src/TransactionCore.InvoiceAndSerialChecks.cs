@@ -295,10 +295,10 @@ namespace Welririx.Inventory
                         if (o1 != null && o2 != null)
                         {
                             string sLotNo = Converter.CastToString(o1);
-                            double iSrNo = Converter.CastToDouble(o2);
-                            if (sLotNo != "" && iSrNo.CompareAbsTolerance(0) == 1)
+                            double dLotQty = Converter.CastToDouble(o2);
+                            if (sLotNo != "" && dLotQty.CompareAbsTolerance(0) == 1)
                             {
-                                iQtyCount += iSrNo;
+                                iQtyCount += dLotQty;
                             }
                         }
                     }
@@ -446,9 +446,9 @@ namespace Welririx.Inventory
             for (int i = 0; i < trackedParts.GetLength(0); i++)
             {
                 string sLotNum = Converter.CastToString(trackedParts[i, 0]);
-                double iSrNo = Converter.CastToDouble(trackedParts[i, 1]);
-                if ((sLotNum != "" && iSrNo.CompareAbsTolerance(0) != 1) ||
-                    (sLotNum == "" && iSrNo.CompareAbsTolerance(0) == 1))
+                double dLotQty = Converter.CastToDouble(trackedParts[i, 1]);
+                if ((sLotNum != "" && dLotQty.CompareAbsTolerance(0) != 1) ||
+                    (sLotNum == "" && dLotQty.CompareAbsTolerance(0) == 1))
                 {
                     res = new Result(
                         1254899,

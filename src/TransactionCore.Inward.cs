@@ -78,29 +78,29 @@ namespace Welririx.Inventory
                     // and lot-tracked parts instead get one lot per row of TrackedParts.
                     if (!isSerialized && !isTrackedByLotNumber)
                     {
-                        IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                        if (mdl != null)
+                        IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                        if (partLot != null)
                         {
-                            mdl.Part.PartKey = this.Part.PartKey;
-                            mdl.QuantityReceived = ReceivedQty;
-                            mdl.UnitCost = decPartLotAvgCost;
-                            mdl.QuantityUsed = 0;
-                            mdl.ReceivedDateTime = DateTime.Now;
-                            result = mdl.Add();
+                            partLot.Part.PartKey = this.Part.PartKey;
+                            partLot.QuantityReceived = ReceivedQty;
+                            partLot.UnitCost = decPartLotAvgCost;
+                            partLot.QuantityUsed = 0;
+                            partLot.ReceivedDateTime = DateTime.Now;
+                            result = partLot.Add();
                         }
 
                         if (result.IsSuccess)
                         {
                             // The stock lot ties the new part lot to this stock information
                             // record, using the same quantity as the lot.
-                            IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                            if (slmdl != null)
+                            IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                            if (stockLot != null)
                             {
-                                slmdl.StockLot = mdl;
-                                slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                slmdl.Quantity = ReceivedQty;
+                                stockLot.StockLot = partLot;
+                                stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                stockLot.Quantity = ReceivedQty;
 
-                                result = slmdl.Add();
+                                result = stockLot.Add();
                                 // This flag is what allows the automatic requisition after
                                 // posting. It is only set where a stock lot Add was attempted.
                                 SomethingGotCreated = true;
@@ -109,9 +109,9 @@ namespace Welririx.Inventory
 
                         if (result.IsSuccess)
                         {
-                            // The lot transaction entry uses mdl.StockLotKey, which mdl.Add fills
+                            // The lot transaction entry uses partLot.StockLotKey, which partLot.Add fills
                             // in, so it has to come after both Adds.
-                            result = MakeLotTransactionEntry(intTransactionNumber, strTransactionType, ReceivedQty, mdl.StockLotKey, intStockInformationKey);
+                            result = MakeLotTransactionEntry(intTransactionNumber, strTransactionType, ReceivedQty, partLot.StockLotKey, intStockInformationKey);
                         }
 
                         // For a return from issue, the returned quantity is booked against the
@@ -199,41 +199,41 @@ namespace Welririx.Inventory
                                                         double NonReturnedQty = Math.Abs(lt.Quantity - lt.QuantityReturned);
                                                         if (NonReturnedQty.CompareAbsTolerance(0) == 1 && SerialNumber == lt.StockLotKey.SerialNumber)
                                                         {
-                                                            IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                            if (mdl != null)
+                                                            IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                            if (partLot != null)
                                                             {
-                                                                mdl.Part.PartKey = this.Part.PartKey;
-                                                                mdl.QuantityReceived = SerialReceivedQty;
-                                                                mdl.UnitCost = decPartLotAvgCost;
-                                                                mdl.QuantityUsed = 0;
-                                                                mdl.ReceivedDateTime = DateTime.Now;
+                                                                partLot.Part.PartKey = this.Part.PartKey;
+                                                                partLot.QuantityReceived = SerialReceivedQty;
+                                                                partLot.UnitCost = decPartLotAvgCost;
+                                                                partLot.QuantityUsed = 0;
+                                                                partLot.ReceivedDateTime = DateTime.Now;
                                                                 // A returned serial keeps the expiration date of the
                                                                 // issued lot, not the date entered in the row.
                                                                 if (lt.StockLotKey.ExpireDate != NullDefault.DateTimeDefault)
                                                                 {
-                                                                    mdl.ExpireDate = lt.StockLotKey.ExpireDate;
+                                                                    partLot.ExpireDate = lt.StockLotKey.ExpireDate;
                                                                 }
-                                                                mdl.SerialNumber = SerialNumber;
-                                                                result = mdl.Add();
+                                                                partLot.SerialNumber = SerialNumber;
+                                                                result = partLot.Add();
                                                             }
 
                                                             if (result.IsSuccess)
                                                             {
-                                                                IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                                if (slmdl != null)
+                                                                IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                                if (stockLot != null)
                                                                 {
-                                                                    slmdl.StockLot = mdl;
-                                                                    slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                                    slmdl.Quantity = SerialReceivedQty;
+                                                                    stockLot.StockLot = partLot;
+                                                                    stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                                    stockLot.Quantity = SerialReceivedQty;
 
-                                                                    result += slmdl.Add();
+                                                                    result += stockLot.Add();
                                                                     SomethingGotCreated = true;
                                                                 }
                                                             }
 
                                                             if (result.IsSuccess)
                                                             {
-                                                                result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, mdl.StockLotKey, intStockInformationKey);
+                                                                result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, partLot.StockLotKey, intStockInformationKey);
                                                             }
 
                                                             // Stops before the return is booked against the
@@ -252,42 +252,42 @@ namespace Welririx.Inventory
                                             }
                                             else
                                             {
-                                                IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                if (mdl != null)
+                                                IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                if (partLot != null)
                                                 {
-                                                    mdl.Part.PartKey = this.Part.PartKey;
-                                                    mdl.QuantityReceived = SerialReceivedQty;
-                                                    mdl.UnitCost = decPartLotAvgCost;
-                                                    mdl.QuantityUsed = 0;
-                                                    mdl.ReceivedDateTime = DateTime.Now;
+                                                    partLot.Part.PartKey = this.Part.PartKey;
+                                                    partLot.QuantityReceived = SerialReceivedQty;
+                                                    partLot.UnitCost = decPartLotAvgCost;
+                                                    partLot.QuantityUsed = 0;
+                                                    partLot.ReceivedDateTime = DateTime.Now;
                                                     if (ExpirationDate != NullDefault.DateTimeDefault)
                                                     {
                                                         // Round-tripping through the short date string drops
                                                         // the time of day. Both the formatting and the
                                                         // parsing use the current culture.
-                                                        mdl.ExpireDate = Convert.ToDateTime(ExpirationDate.ToShortDateString());
+                                                        partLot.ExpireDate = Convert.ToDateTime(ExpirationDate.ToShortDateString());
                                                     }
-                                                    mdl.SerialNumber = SerialNumber;
-                                                    result = mdl.Add();
+                                                    partLot.SerialNumber = SerialNumber;
+                                                    result = partLot.Add();
                                                 }
 
                                                 if (result.IsSuccess)
                                                 {
-                                                    IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                    if (slmdl != null)
+                                                    IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                    if (stockLot != null)
                                                     {
-                                                        slmdl.StockLot = mdl;
-                                                        slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                        slmdl.Quantity = SerialReceivedQty;
+                                                        stockLot.StockLot = partLot;
+                                                        stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                        stockLot.Quantity = SerialReceivedQty;
 
-                                                        result += slmdl.Add();
+                                                        result += stockLot.Add();
                                                         SomethingGotCreated = true;
                                                     }
                                                 }
 
                                                 if (result.IsSuccess)
                                                 {
-                                                    result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, mdl.StockLotKey, intStockInformationKey);
+                                                    result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, partLot.StockLotKey, intStockInformationKey);
                                                 }
                                             }
                                         }
@@ -363,39 +363,39 @@ namespace Welririx.Inventory
                                                                 // in one go and the scan stops.
                                                                 if (NonReturnedQty.CompareAbsTolerance(QtyReceived) != -1)
                                                                 {
-                                                                    IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                                    if (mdl != null)
+                                                                    IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                                    if (partLot != null)
                                                                     {
-                                                                        mdl.Part.PartKey = this.Part.PartKey;
-                                                                        mdl.QuantityReceived = QtyReceived;
-                                                                        mdl.UnitCost = decPartLotAvgCost;
-                                                                        mdl.QuantityUsed = 0;
-                                                                        mdl.ReceivedDateTime = DateTime.Now;
+                                                                        partLot.Part.PartKey = this.Part.PartKey;
+                                                                        partLot.QuantityReceived = QtyReceived;
+                                                                        partLot.UnitCost = decPartLotAvgCost;
+                                                                        partLot.QuantityUsed = 0;
+                                                                        partLot.ReceivedDateTime = DateTime.Now;
                                                                         if (lt.StockLotKey.ExpireDate != NullDefault.DateTimeDefault)
                                                                         {
-                                                                            mdl.ExpireDate = lt.StockLotKey.ExpireDate;
+                                                                            partLot.ExpireDate = lt.StockLotKey.ExpireDate;
                                                                         }
-                                                                        mdl.LotNumber = LotNumber;
-                                                                        result += mdl.Add();
+                                                                        partLot.LotNumber = LotNumber;
+                                                                        result += partLot.Add();
                                                                     }
 
                                                                     if (result.IsSuccess)
                                                                     {
-                                                                        IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                                        if (slmdl != null)
+                                                                        IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                                        if (stockLot != null)
                                                                         {
-                                                                            slmdl.StockLot = mdl;
-                                                                            slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                                            slmdl.Quantity = QtyReceived;
+                                                                            stockLot.StockLot = partLot;
+                                                                            stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                                            stockLot.Quantity = QtyReceived;
 
-                                                                            result += slmdl.Add();
+                                                                            result += stockLot.Add();
                                                                             SomethingGotCreated = true;
                                                                         }
                                                                     }
 
                                                                     if (result.IsSuccess)
                                                                     {
-                                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, QtyReceived, mdl.StockLotKey, intStockInformationKey);
+                                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, QtyReceived, partLot.StockLotKey, intStockInformationKey);
                                                                     }
 
                                                                     if (!result.IsSuccess) break;
@@ -414,39 +414,39 @@ namespace Welririx.Inventory
                                                                     // leaves QtyReceived at 2 for the next lot in pgr.
                                                                     QtyReceived -= NonReturnedQty;
 
-                                                                    IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                                    if (mdl != null)
+                                                                    IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                                    if (partLot != null)
                                                                     {
-                                                                        mdl.Part.PartKey = this.Part.PartKey;
-                                                                        mdl.QuantityReceived = NonReturnedQty;
-                                                                        mdl.UnitCost = decPartLotAvgCost;
-                                                                        mdl.QuantityUsed = 0;
-                                                                        mdl.ReceivedDateTime = DateTime.Now;
+                                                                        partLot.Part.PartKey = this.Part.PartKey;
+                                                                        partLot.QuantityReceived = NonReturnedQty;
+                                                                        partLot.UnitCost = decPartLotAvgCost;
+                                                                        partLot.QuantityUsed = 0;
+                                                                        partLot.ReceivedDateTime = DateTime.Now;
                                                                         if (lt.StockLotKey.ExpireDate != NullDefault.DateTimeDefault)
                                                                         {
-                                                                            mdl.ExpireDate = lt.StockLotKey.ExpireDate;
+                                                                            partLot.ExpireDate = lt.StockLotKey.ExpireDate;
                                                                         }
-                                                                        mdl.LotNumber = LotNumber;
-                                                                        result += mdl.Add();
+                                                                        partLot.LotNumber = LotNumber;
+                                                                        result += partLot.Add();
                                                                     }
 
                                                                     if (result.IsSuccess)
                                                                     {
-                                                                        IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                                        if (slmdl != null)
+                                                                        IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                                        if (stockLot != null)
                                                                         {
-                                                                            slmdl.StockLot = mdl;
-                                                                            slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                                            slmdl.Quantity = NonReturnedQty;
+                                                                            stockLot.StockLot = partLot;
+                                                                            stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                                            stockLot.Quantity = NonReturnedQty;
 
-                                                                            result += slmdl.Add();
+                                                                            result += stockLot.Add();
                                                                             SomethingGotCreated = true;
                                                                         }
                                                                     }
 
                                                                     if (result.IsSuccess)
                                                                     {
-                                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, NonReturnedQty, mdl.StockLotKey, intStockInformationKey);
+                                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, NonReturnedQty, partLot.StockLotKey, intStockInformationKey);
                                                                     }
 
                                                                     if (result.IsSuccess)
@@ -472,39 +472,39 @@ namespace Welririx.Inventory
                                             {
                                                 // Ordinary receipt of a lot: one new lot with the
                                                 // row's quantity and its entered expiration date.
-                                                IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                if (mdl != null)
+                                                IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                if (partLot != null)
                                                 {
-                                                    mdl.Part.PartKey = this.Part.PartKey;
-                                                    mdl.QuantityReceived = QtyReceived;
-                                                    mdl.UnitCost = decPartLotAvgCost;
-                                                    mdl.QuantityUsed = 0;
-                                                    mdl.ReceivedDateTime = DateTime.Now;
+                                                    partLot.Part.PartKey = this.Part.PartKey;
+                                                    partLot.QuantityReceived = QtyReceived;
+                                                    partLot.UnitCost = decPartLotAvgCost;
+                                                    partLot.QuantityUsed = 0;
+                                                    partLot.ReceivedDateTime = DateTime.Now;
                                                     if (ExpirationDate != NullDefault.DateTimeDefault)
                                                     {
-                                                        mdl.ExpireDate = Convert.ToDateTime(ExpirationDate.ToShortDateString());
+                                                        partLot.ExpireDate = Convert.ToDateTime(ExpirationDate.ToShortDateString());
                                                     }
-                                                    mdl.LotNumber = LotNumber;
-                                                    result += mdl.Add();
+                                                    partLot.LotNumber = LotNumber;
+                                                    result += partLot.Add();
                                                 }
 
                                                 if (result.IsSuccess)
                                                 {
-                                                    IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                    if (slmdl != null)
+                                                    IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                    if (stockLot != null)
                                                     {
-                                                        slmdl.StockLot = mdl;
-                                                        slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                        slmdl.Quantity = QtyReceived;
+                                                        stockLot.StockLot = partLot;
+                                                        stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                        stockLot.Quantity = QtyReceived;
 
-                                                        result += slmdl.Add();
+                                                        result += stockLot.Add();
                                                         SomethingGotCreated = true;
                                                     }
                                                 }
 
                                                 if (result.IsSuccess)
                                                 {
-                                                    result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, QtyReceived, mdl.StockLotKey, intStockInformationKey);
+                                                    result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, QtyReceived, partLot.StockLotKey, intStockInformationKey);
                                                 }
                                             }
                                         }
@@ -574,40 +574,40 @@ namespace Welririx.Inventory
                                                                 // takes its lot number from the input row.
                                                                 if (NonReturnedQty.CompareAbsTolerance(0) == 1 && SerialNumber == lt.StockLotKey.SerialNumber)
                                                                 {
-                                                                    IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                                    if (mdl != null)
+                                                                    IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                                    if (partLot != null)
                                                                     {
-                                                                        mdl.Part.PartKey = this.Part.PartKey;
-                                                                        mdl.QuantityReceived = SerialReceivedQty;
-                                                                        mdl.UnitCost = decPartLotAvgCost;
-                                                                        mdl.QuantityUsed = 0;
-                                                                        mdl.ReceivedDateTime = DateTime.Now;
+                                                                        partLot.Part.PartKey = this.Part.PartKey;
+                                                                        partLot.QuantityReceived = SerialReceivedQty;
+                                                                        partLot.UnitCost = decPartLotAvgCost;
+                                                                        partLot.QuantityUsed = 0;
+                                                                        partLot.ReceivedDateTime = DateTime.Now;
                                                                         if (lt.StockLotKey.ExpireDate != NullDefault.DateTimeDefault)
                                                                         {
-                                                                            mdl.ExpireDate = lt.StockLotKey.ExpireDate;
+                                                                            partLot.ExpireDate = lt.StockLotKey.ExpireDate;
                                                                         }
-                                                                        mdl.LotNumber = LotNumber;
-                                                                        mdl.SerialNumber = SerialNumber;
-                                                                        result = mdl.Add();
+                                                                        partLot.LotNumber = LotNumber;
+                                                                        partLot.SerialNumber = SerialNumber;
+                                                                        result = partLot.Add();
                                                                     }
 
                                                                     if (result.IsSuccess)
                                                                     {
-                                                                        IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                                        if (slmdl != null)
+                                                                        IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                                        if (stockLot != null)
                                                                         {
-                                                                            slmdl.StockLot = mdl;
-                                                                            slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                                            slmdl.Quantity = SerialReceivedQty;
+                                                                            stockLot.StockLot = partLot;
+                                                                            stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                                            stockLot.Quantity = SerialReceivedQty;
 
-                                                                            result += slmdl.Add();
+                                                                            result += stockLot.Add();
                                                                             SomethingGotCreated = true;
                                                                         }
                                                                     }
 
                                                                     if (result.IsSuccess)
                                                                     {
-                                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, mdl.StockLotKey, intStockInformationKey);
+                                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, partLot.StockLotKey, intStockInformationKey);
                                                                     }
 
                                                                     if (!result.IsSuccess) break;
@@ -624,40 +624,40 @@ namespace Welririx.Inventory
                                                 }
                                                 else
                                                 {
-                                                    IPartLotInfo mdl = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
-                                                    if (mdl != null)
+                                                    IPartLotInfo partLot = (IPartLotInfo)ServerApplication.NewComponent("Welririx.Inventory.PartLotInfo", null, this.UserInfo);
+                                                    if (partLot != null)
                                                     {
-                                                        mdl.Part.PartKey = this.Part.PartKey;
-                                                        mdl.QuantityReceived = SerialReceivedQty;
-                                                        mdl.UnitCost = decPartLotAvgCost;
-                                                        mdl.QuantityUsed = 0;
-                                                        mdl.ReceivedDateTime = DateTime.Now;
+                                                        partLot.Part.PartKey = this.Part.PartKey;
+                                                        partLot.QuantityReceived = SerialReceivedQty;
+                                                        partLot.UnitCost = decPartLotAvgCost;
+                                                        partLot.QuantityUsed = 0;
+                                                        partLot.ReceivedDateTime = DateTime.Now;
                                                         if (ExpirationDate != NullDefault.DateTimeDefault)
                                                         {
-                                                            mdl.ExpireDate = Convert.ToDateTime(ExpirationDate.ToShortDateString());
+                                                            partLot.ExpireDate = Convert.ToDateTime(ExpirationDate.ToShortDateString());
                                                         }
-                                                        mdl.LotNumber = LotNumber;
-                                                        mdl.SerialNumber = SerialNumber;
-                                                        result = mdl.Add();
+                                                        partLot.LotNumber = LotNumber;
+                                                        partLot.SerialNumber = SerialNumber;
+                                                        result = partLot.Add();
                                                     }
 
                                                     if (result.IsSuccess)
                                                     {
-                                                        IStockLotInfo slmdl = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
-                                                        if (slmdl != null)
+                                                        IStockLotInfo stockLot = (IStockLotInfo)ServerApplication.NewComponent("Welririx.Inventory.StockLotInfo", null, this.UserInfo);
+                                                        if (stockLot != null)
                                                         {
-                                                            slmdl.StockLot = mdl;
-                                                            slmdl.StockInformation.StockInformationKey = intStockInformationKey;
-                                                            slmdl.Quantity = SerialReceivedQty;
+                                                            stockLot.StockLot = partLot;
+                                                            stockLot.StockInformation.StockInformationKey = intStockInformationKey;
+                                                            stockLot.Quantity = SerialReceivedQty;
 
-                                                            result += slmdl.Add();
+                                                            result += stockLot.Add();
                                                             SomethingGotCreated = true;
                                                         }
                                                     }
 
                                                     if (result.IsSuccess)
                                                     {
-                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, mdl.StockLotKey, intStockInformationKey);
+                                                        result += MakeLotTransactionEntry(intTransactionNumber, strTransactionType, SerialReceivedQty, partLot.StockLotKey, intStockInformationKey);
                                                     }
                                                 }                                                    
                                             }

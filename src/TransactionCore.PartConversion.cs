@@ -29,7 +29,7 @@ namespace Welririx.Inventory
         var qty = 1d;
         // Row cursor into arr, shared across all hashtable entries; it advances once per record,
         // including a record whose key failed to load.
-        var strKey = 0;
+        var iRow = 0;
         var en = htStockLots.GetEnumerator();
         while (en.MoveNext())
         {
@@ -38,13 +38,13 @@ namespace Welririx.Inventory
 
           for (var j = 0; j < times; j++)
           {
-            IPartLotInfo oPartKey;
+            IPartLotInfo oSourcePartLot;
             // Accumulated with += so a failure from an earlier step is kept, but a later plain
             // assignment of result replaces it.
-            result += this.LoadStockLot(stockLotKey, out oPartKey);
+            result += this.LoadStockLot(stockLotKey, out oSourcePartLot);
             if (result.IsSuccess && !result.IsNoDataFound)
             {
-              var strSerialNumber = Converter.CastToString(arr[strKey, 0]);
+              var strSerialNumber = Converter.CastToString(arr[iRow, 0]);
 
 
               var dtExpirationDate = Welririx.Core.Business.NullDefault.DateTimeDefault;
@@ -52,7 +52,7 @@ namespace Welririx.Inventory
               {
                 // A null cell converts to DateTime.MinValue rather than throwing; only unparseable
                 // text reaches the catch.
-                dtExpirationDate = Convert.ToDateTime(arr[strKey, 1]);
+                dtExpirationDate = Convert.ToDateTime(arr[iRow, 1]);
               }
               catch
               {
@@ -69,7 +69,7 @@ namespace Welririx.Inventory
                 {
                   // The new lot inherits the source lot's fields and then overrides serial,
                   // quantities and expiry.
-                  oPartLot.CopyFrom(oPartKey, false);
+                  oPartLot.CopyFrom(oSourcePartLot, false);
                   oPartLot.SerialNumber = strSerialNumber;
                   oPartLot.QuantityUsed = 0;
                   oPartLot.QuantityReceived = qty;
@@ -101,7 +101,7 @@ namespace Welririx.Inventory
             {
               result = new Result(1254001L, ResultSeverity.Error, "Invalid StockLot Key");
             }
-            strKey += 1;
+            iRow += 1;
             if (!result.IsSuccess)
             {
               break;
@@ -151,8 +151,8 @@ namespace Welririx.Inventory
                 }
                 if (curTransValue.CompareAbsTolerance(0) == 1)
                 {
-                  IPartLotInfo oPartKey;
-                  result += LoadStockLot(stockLotKey, out oPartKey);
+                  IPartLotInfo oSourcePartLot;
+                  result += LoadStockLot(stockLotKey, out oSourcePartLot);
                   if (result.IsSuccess && !result.IsNoDataFound)
                   {
 
@@ -176,7 +176,7 @@ namespace Welririx.Inventory
                     var oPartLot = (IPartLotInfo)Welririx.Core.ServerApplication.NewComponent(@"Welririx.Inventory.PartLotInfo", UserInfo);
                     if (oPartLot != null)
                     {
-                      oPartLot.CopyFrom(oPartKey, false);
+                      oPartLot.CopyFrom(oSourcePartLot, false);
                       oPartLot.LotNumber = strLotNumber;
                       oPartLot.QuantityUsed = 0;
                       oPartLot.QuantityReceived = curTransValue;
@@ -233,7 +233,7 @@ namespace Welririx.Inventory
         if (oStockInfo.Part.IsTrackedByLotNumber)
         {
           var qty = 1d;
-          var strKey = 0;
+          var iRow = 0;
           var en = htStockLots.GetEnumerator();
           while (en.MoveNext())
           {
@@ -244,18 +244,18 @@ namespace Welririx.Inventory
 
             for (var j = 0; j < times; j++)
             {
-              IPartLotInfo oPartKey;
-              result += LoadStockLot(stockLotKey, out oPartKey);
+              IPartLotInfo oSourcePartLot;
+              result += LoadStockLot(stockLotKey, out oSourcePartLot);
               if (result.IsSuccess && !result.IsNoDataFound)
               {
-                var strSerialNumber = Converter.CastToString(arr[strKey, 0]);
+                var strSerialNumber = Converter.CastToString(arr[iRow, 0]);
 
 
-                var strLotNumber = Converter.CastToString(arr[strKey, 1]);
+                var strLotNumber = Converter.CastToString(arr[iRow, 1]);
                 var dtExpirationDate = Welririx.Core.Business.NullDefault.DateTimeDefault;
                 try
                 {
-                  dtExpirationDate = Convert.ToDateTime(arr[strKey, 2]);
+                  dtExpirationDate = Convert.ToDateTime(arr[iRow, 2]);
                 }
                 catch
                 {
@@ -269,7 +269,7 @@ namespace Welririx.Inventory
                   var oPartLot = (IPartLotInfo)Welririx.Core.ServerApplication.NewComponent(@"Welririx.Inventory.PartLotInfo", UserInfo);
                   if (oPartLot != null)
                   {
-                    oPartLot.CopyFrom(oPartKey, false);
+                    oPartLot.CopyFrom(oSourcePartLot, false);
                     oPartLot.SerialNumber = strSerialNumber;
                     oPartLot.LotNumber = strLotNumber;
                     oPartLot.QuantityUsed = 0;
@@ -300,7 +300,7 @@ namespace Welririx.Inventory
                 result = new Result(1254001L,
                   ResultSeverity.Error, "Invalid StockLotKey");
               }
-              strKey += 1;
+              iRow += 1;
               if (!result.IsSuccess)
               {
                 break;
@@ -446,7 +446,7 @@ namespace Welririx.Inventory
       if (oStockInfo.Part.IsSerialized && !oStockInfo.Part.IsTrackedByLotNumber)
       {
         double qty = 1d;
-        var strKey = 0;
+        var iRow = 0;
         var en = htStockLots.GetEnumerator();
         while (en.MoveNext())
         {
@@ -455,17 +455,17 @@ namespace Welririx.Inventory
 
           for (var j = 0; j < times; j++)
           {
-            IPartLotInfo oPartKey;
-            result += this.LoadStockLot(stockLotKey, out oPartKey);
+            IPartLotInfo oSourcePartLot;
+            result += this.LoadStockLot(stockLotKey, out oSourcePartLot);
             if (result.IsSuccess && !result.IsNoDataFound)
             {
-              var strSerialNumber = Converter.CastToString(arr[strKey, 0]);
+              var strSerialNumber = Converter.CastToString(arr[iRow, 0]);
 
 
               var dtExpirationDate = Welririx.Core.Business.NullDefault.DateTimeDefault;
               try
               {
-                dtExpirationDate = Convert.ToDateTime(arr[strKey, 1]);
+                dtExpirationDate = Convert.ToDateTime(arr[iRow, 1]);
               }
               catch
               {
@@ -478,7 +478,7 @@ namespace Welririx.Inventory
                 var oPartLot = (IPartLotInfo)Welririx.Core.ServerApplication.NewComponent(@"Welririx.Inventory.PartLotInfo", UserInfo);
                 if (oPartLot != null)
                 {
-                  oPartLot.CopyFrom(oPartKey, false);
+                  oPartLot.CopyFrom(oSourcePartLot, false);
                   oPartLot.SerialNumber = strSerialNumber;
                   // Used equals received because these units left stock under the original issue
                   // or charge.
@@ -508,7 +508,7 @@ namespace Welririx.Inventory
             {
               result = new Result(1254001L, ResultSeverity.Error, "Invalid StockLot Key");
             }
-            strKey += 1;
+            iRow += 1;
             if (!result.IsSuccess)
             {
               break;
@@ -551,8 +551,8 @@ namespace Welririx.Inventory
                 }
                 if (curTransValue.CompareAbsTolerance(0) == 1)
                 {
-                  IPartLotInfo oPartKey;
-                  result += LoadStockLot(stockLotKey, out oPartKey);
+                  IPartLotInfo oSourcePartLot;
+                  result += LoadStockLot(stockLotKey, out oSourcePartLot);
                   if (result.IsSuccess && !result.IsNoDataFound)
                   {
 
@@ -578,7 +578,7 @@ namespace Welririx.Inventory
                     {
                       break;
                     }
-                    oPartLot.CopyFrom(oPartKey, false);
+                    oPartLot.CopyFrom(oSourcePartLot, false);
                     oPartLot.LotNumber = strLotNumber;
                     oPartLot.QuantityUsed = curTransValue;
                     oPartLot.QuantityReceived = curTransValue;
@@ -629,7 +629,7 @@ namespace Welririx.Inventory
         if (oStockInfo.Part.IsTrackedByLotNumber)
         {
           double qty = 1d;
-          var strKey = 0;
+          var iRow = 0;
           var en = htStockLots.GetEnumerator();
           while (en.MoveNext())
           {
@@ -638,18 +638,18 @@ namespace Welririx.Inventory
 
             for (var j = 0; j < times; j++)
             {
-              IPartLotInfo oPartKey;
-              result += this.LoadStockLot(stockLotKey, out oPartKey);
+              IPartLotInfo oSourcePartLot;
+              result += this.LoadStockLot(stockLotKey, out oSourcePartLot);
               if (result.IsSuccess && !result.IsNoDataFound)
               {
-                var strSerialNumber = Converter.CastToString(arr[strKey, 0]);
+                var strSerialNumber = Converter.CastToString(arr[iRow, 0]);
 
 
-                var strLotNumber = Converter.CastToString(arr[strKey, 1]);
+                var strLotNumber = Converter.CastToString(arr[iRow, 1]);
                 var dtExpirationDate = Welririx.Core.Business.NullDefault.DateTimeDefault;
                 try
                 {
-                  dtExpirationDate = Convert.ToDateTime(arr[strKey, 2]);
+                  dtExpirationDate = Convert.ToDateTime(arr[iRow, 2]);
                 }
                 catch
                 {
@@ -663,7 +663,7 @@ namespace Welririx.Inventory
                   if (oPartLot != null)
                   {
                     {
-                      oPartLot.CopyFrom(oPartKey, false);
+                      oPartLot.CopyFrom(oSourcePartLot, false);
                       oPartLot.SerialNumber = strSerialNumber;
                       oPartLot.LotNumber = strLotNumber;
                       oPartLot.QuantityUsed = qty;
@@ -692,7 +692,7 @@ namespace Welririx.Inventory
                 result = new Result(1254001L,
                   ResultSeverity.Error, "Invalid StockLot Key");
               }
-              strKey += 1;
+              iRow += 1;
               if (!result.IsSuccess)
               {
                 break;
