@@ -555,8 +555,8 @@ namespace Welririx.Inventory
         public override Result SetDataValue(String name, Object value)
         {
             Result retCode = Result.Success;
-            String ___temp = name.ToUpper();
-                switch (___temp)
+            String upperName = name.ToUpper();
+                switch (upperName)
                 {
                     case "ADDBY":
                         if(CanAutoLoad(name)) { LoadByKey(); } 

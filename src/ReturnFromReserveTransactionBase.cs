@@ -547,85 +547,85 @@ namespace Welririx.Inventory
 		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 		{
 			Welririx.Core.Result ret = Result.Success;
-			Welririx.Core.Data.CRelation  WebCRelation;
+			Welririx.Core.Data.CRelation  oRelation;
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_FRTRNNO1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_FRTRNNO";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "FRTRNNO";
-				WebCRelation.ToProdFamAndTable = "Inventory.PRTTRNV";
-				WebCRelation.ToKey = "TRNNO";
-				WebCRelation.CommonID = "ReturnFromReserveTransaction";
-				oFKRelationships.Add("FK_PRTTRNRV_FRTRNNO1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_FRTRNNO";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "FRTRNNO";
+				oRelation.ToProdFamAndTable = "Inventory.PRTTRNV";
+				oRelation.ToKey = "TRNNO";
+				oRelation.CommonID = "ReturnFromReserveTransaction";
+				oFKRelationships.Add("FK_PRTTRNRV_FRTRNNO1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_PRTKEY1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_PRTKEY";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "PRTKEY";
-				WebCRelation.ToProdFamAndTable = "Inventory.PRTCAT";
-				WebCRelation.ToKey = "PRTKEY";
-				WebCRelation.CommonID = "ReturnFromReserveTransactions";
-				oFKRelationships.Add("FK_PRTTRNRV_PRTKEY1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_PRTKEY";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "PRTKEY";
+				oRelation.ToProdFamAndTable = "Inventory.PRTCAT";
+				oRelation.ToKey = "PRTKEY";
+				oRelation.CommonID = "ReturnFromReserveTransactions";
+				oFKRelationships.Add("FK_PRTTRNRV_PRTKEY1", oRelation);
 			}
 			// RETEMP and TRNEMP both point at Resources.EMPLOYEE.EMPID, so the pool holds two
 			// relations to the same target.
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_RETEMP1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_RETEMP";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "RETEMP";
-				WebCRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
-				WebCRelation.ToKey = "EMPID";
-				WebCRelation.CommonID = "ReturnFromReserveTransactions";
-				oFKRelationships.Add("FK_PRTTRNRV_RETEMP1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_RETEMP";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "RETEMP";
+				oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+				oRelation.ToKey = "EMPID";
+				oRelation.CommonID = "ReturnFromReserveTransactions";
+				oFKRelationships.Add("FK_PRTTRNRV_RETEMP1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_STKAREAKEY1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_STKAREAKEY";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "STKAREAKEY";
-				WebCRelation.ToProdFamAndTable = "Inventory.PRTAREA";
-				WebCRelation.ToKey = "STKAREAKEY";
-				WebCRelation.CommonID = "ReturnFromReserveTransactions";
-				oFKRelationships.Add("FK_PRTTRNRV_STKAREAKEY1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_STKAREAKEY";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "STKAREAKEY";
+				oRelation.ToProdFamAndTable = "Inventory.PRTAREA";
+				oRelation.ToKey = "STKAREAKEY";
+				oRelation.CommonID = "ReturnFromReserveTransactions";
+				oFKRelationships.Add("FK_PRTTRNRV_STKAREAKEY1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_STKKEY1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_STKKEY";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "STKKEY";
-				WebCRelation.ToProdFamAndTable = "Inventory.PRTSTK";
-				WebCRelation.ToKey = "STKKEY";
-				WebCRelation.CommonID = "ReturnFromReserveTransactions";
-				oFKRelationships.Add("FK_PRTTRNRV_STKKEY1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_STKKEY";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "STKKEY";
+				oRelation.ToProdFamAndTable = "Inventory.PRTSTK";
+				oRelation.ToKey = "STKKEY";
+				oRelation.CommonID = "ReturnFromReserveTransactions";
+				oFKRelationships.Add("FK_PRTTRNRV_STKKEY1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_TRNEMP1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_TRNEMP";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "TRNEMP";
-				WebCRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
-				WebCRelation.ToKey = "EMPID";
-				WebCRelation.CommonID = "ReturnFromReserveTransactions";
-				oFKRelationships.Add("FK_PRTTRNRV_TRNEMP1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_TRNEMP";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "TRNEMP";
+				oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+				oRelation.ToKey = "EMPID";
+				oRelation.CommonID = "ReturnFromReserveTransactions";
+				oFKRelationships.Add("FK_PRTTRNRV_TRNEMP1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PRTTRNRV_TRNLOC1"))
 			{
-				WebCRelation = new Welririx.Core.Data.CRelation();
-				WebCRelation.Name = "FK_PRTTRNRV_TRNLOC";
-				WebCRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
-				WebCRelation.FromKey = "TRNLOC";
-				WebCRelation.ToProdFamAndTable = "Inventory.PRTTRLOC";
-				WebCRelation.ToKey = "CODE";
-				WebCRelation.CommonID = "ReturnFromReserveTransactions";
-				oFKRelationships.Add("FK_PRTTRNRV_TRNLOC1", WebCRelation);
+				oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PRTTRNRV_TRNLOC";
+				oRelation.FromProdFamAndTable = "Inventory.PRTTRNRV";
+				oRelation.FromKey = "TRNLOC";
+				oRelation.ToProdFamAndTable = "Inventory.PRTTRLOC";
+				oRelation.ToKey = "CODE";
+				oRelation.CommonID = "ReturnFromReserveTransactions";
+				oFKRelationships.Add("FK_PRTTRNRV_TRNLOC1", oRelation);
 			}
 			return ret;
 		}

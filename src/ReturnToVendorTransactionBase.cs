@@ -1498,8 +1498,8 @@ namespace Welririx.Inventory
         public override Result SetDataValue(string name, object value)
         {
             Result objResult = Result.Success;
-            string test = name.ToUpper();
-            switch(test)
+            string upperName = name.ToUpper();
+            switch(upperName)
             {
                 case "ADDBY":
                     if (this.CanAutoLoad(name))

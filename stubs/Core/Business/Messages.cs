@@ -16,8 +16,8 @@ namespace Welririx.Core.Business
 
         public static string Format(string key, string[] args)
         {
-            int bar = key.LastIndexOf('.');
-            string shortKey = bar >= 0 ? key.Substring(bar + 1) : key;
+            int lastDot = key.LastIndexOf('.');
+            string shortKey = lastDot >= 0 ? key.Substring(lastDot + 1) : key;
             if (!_texts.TryGetValue(shortKey, out string text)) text = shortKey + (args != null && args.Length > 0 ? ": {0}" : "");
             try { return string.Format(text, args ?? new string[0]); }
             catch (System.FormatException) { return text; }
