@@ -107,11 +107,11 @@ namespace Welririx.Inventory
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool propertyChanged = false;
                 if (_additionalInvoiceCostBaseData.ADDTLCST != value)
                 {
                     _additionalInvoiceCostBaseData.SetDirty("ADDTLCST");
-                    flag = true;
+                    propertyChanged = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -123,7 +123,7 @@ namespace Welririx.Inventory
                     _additionalInvoiceCostBaseData.SetNotNull("ADDTLCST");
                     _additionalInvoiceCostBaseData.ADDTLCST = Math.Round(value, 4);
                 }
-                if (flag)
+                if (propertyChanged)
                 {
                     InternalOnPropertyChanged("ADDTLCST", _additionalInvoiceCostBaseData.ADDTLCST);
                 }
@@ -163,11 +163,11 @@ namespace Welririx.Inventory
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool propertyChanged = false;
                 if (value == null && _additionalInvoiceCostBaseData.CSTTYPE != NullDefault.StringDefault || value != null && _additionalInvoiceCostBaseData.CSTTYPE != value.Code)
                 {
                     _additionalInvoiceCostBaseData.SetDirty("CSTTYPE");
-                    flag = true;
+                    propertyChanged = true;
                 }
                 if (value == null || value.Code == "")
                 {
@@ -180,7 +180,7 @@ namespace Welririx.Inventory
                     _additionalInvoiceCostBaseData.CSTTYPE = value.Code;
                 }
                 _additionalInvoiceCostBaseData.SetNotNull("CSTTYPE");
-                if (flag)
+                if (propertyChanged)
                 {
                     InternalOnPropertyChanged("CSTTYPE", _additionalInvoiceCostBaseData.CSTTYPE);
                 }
@@ -195,15 +195,15 @@ namespace Welririx.Inventory
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool propertyChanged = false;
                 if (_additionalInvoiceCostBaseData.INVADDKEY != value)
                 {
                     _additionalInvoiceCostBaseData.SetDirty("INVADDKEY");
-                    flag2 = true;
+                    propertyChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -215,11 +215,11 @@ namespace Welririx.Inventory
                     _additionalInvoiceCostBaseData.SetNotNull("INVADDKEY");
                     _additionalInvoiceCostBaseData.INVADDKEY = value;
                 }
-                if (flag)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }
-                if (flag2)
+                if (propertyChanged)
                 {
                     InternalOnPropertyChanged("INVADDKEY", _additionalInvoiceCostBaseData.INVADDKEY);
                 }
@@ -259,11 +259,11 @@ namespace Welririx.Inventory
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool propertyChanged = false;
                 if (value == null && _additionalInvoiceCostBaseData.INVKEY != NullDefault.IntDefault || value != null && _additionalInvoiceCostBaseData.INVKEY != value.InvoiceKey)
                 {
                     _additionalInvoiceCostBaseData.SetDirty("INVKEY");
-                    flag = true;
+                    propertyChanged = true;
                 }
                 if (value == null || value.InvoiceKey == 0)
                 {
@@ -276,7 +276,7 @@ namespace Welririx.Inventory
                     _additionalInvoiceCostBaseData.INVKEY = value.InvoiceKey;
                 }
                 _additionalInvoiceCostBaseData.SetNotNull("INVKEY");
-                if (flag)
+                if (propertyChanged)
                 {
                     InternalOnPropertyChanged("INVKEY", _additionalInvoiceCostBaseData.INVKEY);
                 }

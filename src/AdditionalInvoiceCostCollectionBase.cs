@@ -89,11 +89,11 @@ namespace Welririx.Inventory {
 			get {
 				return _additionalInvoiceCostBaseData.INVADDKEY;
 			} set {
-				bool bUncache = false;
+				bool bChanged = false;
 				bool bNotify = false;
 				if (_additionalInvoiceCostBaseData.INVADDKEY != value) {
 					_additionalInvoiceCostBaseData.SetDirty("INVADDKEY");
-					bUncache = true;
+					bChanged = true;
 
 					IsValid = false;
 					IsLoaded = false;
@@ -108,7 +108,7 @@ namespace Welririx.Inventory {
 					_additionalInvoiceCostBaseData.INVADDKEY = value;
 				}
 				if (bNotify) NotifyParent();
-				if (bUncache) InternalOnPropertyChanged("INVADDKEY", _additionalInvoiceCostBaseData.INVADDKEY); 
+				if (bChanged) InternalOnPropertyChanged("INVADDKEY", _additionalInvoiceCostBaseData.INVADDKEY); 
 			}
 		}
 

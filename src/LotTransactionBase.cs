@@ -313,20 +313,20 @@ namespace Welririx.Inventory
 				return (IStockInformation) oComponent;
 			} // get
 			set {
-				bool bRefreshChildren = false;
 				bool bNotifyParent = false;
+				bool bPropertyChanged = false;
 
 				if ((value == null && _lotTransactionBaseData.STKKEY != NullDefault.IntDefault) ||
 					(value != null && _lotTransactionBaseData.STKKEY != ((IStockInformationBase) value).StockInformationKey)) {
 
 					_lotTransactionBaseData.SetDirty("STKKEY");
-					bNotifyParent = true;
+					bPropertyChanged = true;
 
 					//Mark this object to get validated if it is left with this dirty status prior to being written to the database or explicitly validated by GetValidationResult
 					IsValid = false;
 					IsLoaded = false;
 					
-					bRefreshChildren = true;
+					bNotifyParent = true;
 				}
 
 				if (value == null ||((IStockInformationBase) value).StockInformationKey == 0) {
@@ -338,10 +338,10 @@ namespace Welririx.Inventory
 				} // if/else
 				_lotTransactionBaseData.SetNotNull("STKKEY");
 
-				if (bRefreshChildren) {
+				if (bNotifyParent) {
 					NotifyParent();
 				} // if
-				if (bNotifyParent) {
+				if (bPropertyChanged) {
 					InternalOnPropertyChanged("STKKEY", _lotTransactionBaseData.STKKEY);
 				} // if
 			}
@@ -376,20 +376,20 @@ namespace Welririx.Inventory
 				return (IPartLotInfo) oComponent;
 			} // get
 			set {
-				bool bRefreshChildren = false;
 				bool bNotifyParent = false;
+				bool bPropertyChanged = false;
 
 				if ((value == null && _lotTransactionBaseData.STKLOTKEY != NullDefault.IntDefault) ||
 					(value != null && _lotTransactionBaseData.STKLOTKEY != ((IPartLotInfoBase) value).StockLotKey)) {
 
 					_lotTransactionBaseData.SetDirty("STKLOTKEY");
-					bNotifyParent = true;
+					bPropertyChanged = true;
 
 					//Mark this object to get validated if it is left with this dirty status prior to being written to the database or explicitly validated by GetValidationResult
 					IsValid = false;
 					IsLoaded = false;
 					
-					bRefreshChildren = true;
+					bNotifyParent = true;
 				}
 
 				if (value == null ||((IPartLotInfoBase) value).StockLotKey == 0) {
@@ -401,10 +401,10 @@ namespace Welririx.Inventory
 				} // if/else
 				_lotTransactionBaseData.SetNotNull("STKLOTKEY");
 
-				if (bRefreshChildren) {
+				if (bNotifyParent) {
 					NotifyParent();
 				} // if
-				if (bNotifyParent) {
+				if (bPropertyChanged) {
 					InternalOnPropertyChanged("STKLOTKEY", _lotTransactionBaseData.STKLOTKEY);
 				} // if
 			}
@@ -424,20 +424,20 @@ namespace Welririx.Inventory
 				return _lotTransactionBaseData.TRNNO;
 			} // get
 			set {
-				bool bRefreshChildren = false;
 				bool bNotifyParent = false;
+				bool bPropertyChanged = false;
 				bool bDataChanged = false;
 
 				if (_lotTransactionBaseData.TRNNO != value) {
 					_lotTransactionBaseData.SetDirty("TRNNO");
-					bNotifyParent = true;
+					bPropertyChanged = true;
 					bDataChanged = true;
 
 					//Mark this object to get validated if it is left with this dirty status prior to being written to the database or explicitly validated by GetValidationResult
 					IsValid = false;
 					IsLoaded = false;
 					
-					bRefreshChildren = true;
+					bNotifyParent = true;
 				}
 
 				if (IsEmptyValue(value)) {
@@ -447,7 +447,7 @@ namespace Welririx.Inventory
 			_lotTransactionBaseData.SetNotNull("TRNNO");
 					_lotTransactionBaseData.TRNNO = value;
 				} // if/else
-				if (bRefreshChildren) {
+				if (bNotifyParent) {
 					NotifyParent();
 				} // if
 				if (bDataChanged) {

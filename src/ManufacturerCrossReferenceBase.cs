@@ -155,7 +155,7 @@ namespace Welririx.Inventory
 			}
 			set
 			{
-				bool bRemoveLinkedChild = false;
+				bool bNotifyParent = false;
 				bool bNotifyMFGCATKEY = false;
 
 				if ((value == null && (_manufacturerCrossReferenceBaseData.MFGCATKEY != NullDefault.IntDefault)) || (value != null && (_manufacturerCrossReferenceBaseData.MFGCATKEY != ((IManufacturerCatalogBase)value).ManufacturerCatalogKey)))
@@ -164,7 +164,7 @@ namespace Welririx.Inventory
 					bNotifyMFGCATKEY = true;
 					IsValid = false;
 					IsLoaded = false;
-					bRemoveLinkedChild = true;
+					bNotifyParent = true;
 				}
 				
 				if (value == null || ((IManufacturerCatalogBase)value).ManufacturerCatalogKey == 0)
@@ -179,7 +179,7 @@ namespace Welririx.Inventory
 				}
 				_manufacturerCrossReferenceBaseData.SetNotNull("MFGCATKEY");
 
-				if (bRemoveLinkedChild)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -210,7 +210,7 @@ namespace Welririx.Inventory
 
 			set
 			{		
-				bool bShadowUpdated = false;
+				bool bNotifyMFGSTAT = false;
 
 				if (CanAutoLoad("MFGSTAT"))
 				{
@@ -220,7 +220,7 @@ namespace Welririx.Inventory
 				if (_manufacturerCrossReferenceBaseData.MFGSTAT != ((char)value).ToString())
 				{
 					_manufacturerCrossReferenceBaseData.SetDirty("MFGSTAT");
-					bShadowUpdated = true;
+					bNotifyMFGSTAT = true;
 				}
 				
 				if (value == ManufacturerStatus.Empty)
@@ -234,7 +234,7 @@ namespace Welririx.Inventory
 					_manufacturerCrossReferenceBaseData.MFGSTAT = ((char)value).ToString();
 				}
 
-				if (bShadowUpdated)
+				if (bNotifyMFGSTAT)
 				{
 					InternalOnPropertyChanged("MFGSTAT",  _manufacturerCrossReferenceBaseData.MFGSTAT);
 				}	
@@ -273,7 +273,7 @@ namespace Welririx.Inventory
 			}
 			set
 			{
-				bool bRemoveLinkedChild = false;
+				bool bNotifyParent = false;
 				bool bNotifyVENDCATKEY = false;
 
 				if ((value == null && (_manufacturerCrossReferenceBaseData.VENDCATKEY != NullDefault.IntDefault)) || (value != null && (_manufacturerCrossReferenceBaseData.VENDCATKEY != ((IVendorCatalogBase)value).VendorCatalogKey)))
@@ -282,7 +282,7 @@ namespace Welririx.Inventory
 					bNotifyVENDCATKEY = true;
 					IsValid = false;
 					IsLoaded = false;
-					bRemoveLinkedChild = true;
+					bNotifyParent = true;
 				}
 				
 				if (value == null || ((IVendorCatalogBase)value).VendorCatalogKey == 0)
@@ -297,7 +297,7 @@ namespace Welririx.Inventory
 				}
 				_manufacturerCrossReferenceBaseData.SetNotNull("VENDCATKEY");
 
-				if (bRemoveLinkedChild)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}

@@ -53,13 +53,13 @@ namespace Welririx.Inventory {
 
 				//			Change flags
 				bool changed = false;
-				bool batch = false;
+				bool valueChanged = false;
 
 				//			If state is different
 				if (_manufacturerCrossReferenceBaseData.MFGCATKEY != value) {
 
 					_manufacturerCrossReferenceBaseData.SetDirty("MFGCATKEY");
-					batch = true;
+					valueChanged = true;
 
 					//				Invalidate so that this object will be persisted
 					//				if the persistence methods are called
@@ -80,8 +80,8 @@ namespace Welririx.Inventory {
 				//			Notify parent of any changes (only if collection has a parent)
 				if (changed) NotifyParent();
 
-				//			Notify of changes if in batch
-				if (batch)  this.InternalOnPropertyChanged("MFGCATKEY", _manufacturerCrossReferenceBaseData.MFGCATKEY);
+				//			Notify of changes if the value changed
+				if (valueChanged)  this.InternalOnPropertyChanged("MFGCATKEY", _manufacturerCrossReferenceBaseData.MFGCATKEY);
 
 			}
 		}
@@ -93,13 +93,13 @@ namespace Welririx.Inventory {
 
 				//			Change flags
 				bool changed = false;
-				bool batch = false;
+				bool valueChanged = false;
 
 				//			If state is different
 				if (_manufacturerCrossReferenceBaseData.VENDCATKEY != value) {
 
 					_manufacturerCrossReferenceBaseData.SetDirty("VENDCATKEY");
-					batch = true;
+					valueChanged = true;
 
 					//				Invalidate so that this object will be persisted
 					//				if the persistence methods are called
@@ -120,8 +120,8 @@ namespace Welririx.Inventory {
 				//			Notify parent of any changes (only if collection has a parent)
 				if (changed) NotifyParent();
 
-				//			Notify of changes if in batch
-				if (batch)  this.InternalOnPropertyChanged("VENDCATKEY", _manufacturerCrossReferenceBaseData.VENDCATKEY);
+				//			Notify of changes if the value changed
+				if (valueChanged)  this.InternalOnPropertyChanged("VENDCATKEY", _manufacturerCrossReferenceBaseData.VENDCATKEY);
 
 			}
 		}

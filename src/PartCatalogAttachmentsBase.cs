@@ -98,7 +98,7 @@ namespace Welririx.Inventory
 
 			set
 			{
-				bool bFromSet = false;
+				bool bPropertyChanged = false;
 				bool bWasChanged = false;
 				if (value == null && _partCatalogAttachmentsBaseData.ATTCHMTKEY != NullDefault.IntDefault ||
 					value != null && _partCatalogAttachmentsBaseData.ATTCHMTKEY != ((IAttachmentBase) value).AttachmentKey)
@@ -109,7 +109,7 @@ namespace Welririx.Inventory
 					this.IsValid = false;
 					this.IsLoaded = false;
 
-					bFromSet = true;
+					bPropertyChanged = true;
 				}
 
 				if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
@@ -129,7 +129,7 @@ namespace Welririx.Inventory
 				{
 					this.NotifyParent();
 				}
-				if (bFromSet)
+				if (bPropertyChanged)
 				{
 					this.InternalOnPropertyChanged("ATTCHMTKEY",_partCatalogAttachmentsBaseData.ATTCHMTKEY);
 				}
@@ -205,7 +205,7 @@ namespace Welririx.Inventory
 
 			set
 			{
-				bool bFromSet = false;
+				bool bPropertyChanged = false;
 				bool bWasChanged = false;
 				if ((value == null && _partCatalogAttachmentsBaseData.PRTKEY != NullDefault.IntDefault) ||(value != null && _partCatalogAttachmentsBaseData.PRTKEY != ((IPartCatalogBase)value).PartKey))
 				{
@@ -215,7 +215,7 @@ namespace Welririx.Inventory
 					this.IsValid = false;
 					this.IsLoaded = false;
 
-					bFromSet = true;
+					bPropertyChanged = true;
 				}
 
 				if (value == null || ((IPartCatalogBase)value).PartKey == 0)
@@ -235,7 +235,7 @@ namespace Welririx.Inventory
 				{
 					this.NotifyParent();
 				}
-				if (bFromSet)
+				if (bPropertyChanged)
 				{
 					this.InternalOnPropertyChanged("PRTKEY",_partCatalogAttachmentsBaseData.PRTKEY);
 				}

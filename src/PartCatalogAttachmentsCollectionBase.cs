@@ -27,7 +27,7 @@ namespace Welririx.Inventory
 			}
 			set
 			{
-				bool oldIsDirty = false;
+				bool notifyParent = false;
 				bool changedProperty = false;
 
 				if (_partCatalogAttachmentsBaseData.ATTCHMTKEY != value)
@@ -36,7 +36,7 @@ namespace Welririx.Inventory
 					changedProperty = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					oldIsDirty = true;
+					notifyParent = true;
 				}
 
 				if (Core.Business.Component.IsEmptyValue(value))
@@ -50,7 +50,7 @@ namespace Welririx.Inventory
 					_partCatalogAttachmentsBaseData.ATTCHMTKEY = value;
 				}
 
-				if (oldIsDirty)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
@@ -74,7 +74,7 @@ namespace Welririx.Inventory
 			}
 			set
 			{
-				bool oldIsDirty = false;
+				bool notifyParent = false;
 				bool changedProperty = false;
 
 				if (_partCatalogAttachmentsBaseData.PRTKEY != value)
@@ -83,7 +83,7 @@ namespace Welririx.Inventory
 					changedProperty = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					oldIsDirty = true;
+					notifyParent = true;
 				}
 
 				if (Core.Business.Component.IsEmptyValue(value))
@@ -97,7 +97,7 @@ namespace Welririx.Inventory
 					_partCatalogAttachmentsBaseData.PRTKEY = value;
 				}
 
-				if (oldIsDirty)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}

@@ -81,11 +81,11 @@ namespace Welririx.Inventory
             get  { return _partHazardCodeBaseData.CODE;}
             set
             {
-                bool parentshouldknow = false; bool evenonnochange = false;
+                bool parentshouldknow = false; bool valueChanged = false;
                 if (_partHazardCodeBaseData.CODE != value)
                 {
                     ((ComponentData<PartHazardCodeBase.PartHazardCodeBaseData>)_partHazardCodeBaseData).SetDirty("CODE");
-                    evenonnochange = true;
+                    valueChanged = true;
                     IsValid = false;
                     IsLoaded = false;
                     parentshouldknow = true;
@@ -101,7 +101,7 @@ namespace Welririx.Inventory
                     _partHazardCodeBaseData.CODE = value;
                 }
                 if (parentshouldknow) { NotifyParent(); }
-                if (evenonnochange) { InternalOnPropertyChanged("CODE", _partHazardCodeBaseData.CODE); }
+                if (valueChanged) { InternalOnPropertyChanged("CODE", _partHazardCodeBaseData.CODE); }
             }
         }
         #endregion

@@ -43,10 +43,10 @@ namespace Welririx.Inventory {
             }
             set {
                 if (this.CanAutoLoad("PRTKEY")) this.LoadByKey();
-                bool parentNotify = false;
+                bool propertyChanged = false;
                 if (this._partLotInfoBaseData.PRTKEY != value) {
                     this._partLotInfoBaseData.SetDirty("PRTKEY");
-                    parentNotify = true;
+                    propertyChanged = true;
                 }
                 if (Component.IsEmptyValue(value)) {
                     this._partLotInfoBaseData.SetNull("PRTKEY");
@@ -55,7 +55,7 @@ namespace Welririx.Inventory {
                     this._partLotInfoBaseData.SetNotNull("PRTKEY");
                     this._partLotInfoBaseData.PRTKEY = value;
                 }
-                if (parentNotify) {
+                if (propertyChanged) {
                     this.InternalOnPropertyChanged("PRTKEY", this._partLotInfoBaseData.PRTKEY);
                 }
             }
@@ -67,10 +67,10 @@ namespace Welririx.Inventory {
             }
             set {
                 bool parentNotify = false;
-                bool reloadResult = false;
+                bool propertyChanged = false;
                 if (this._partLotInfoBaseData.STKLOTKEY != value) {
                     this._partLotInfoBaseData.SetDirty("STKLOTKEY");
-                    reloadResult = true;
+                    propertyChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
                     parentNotify = true;
@@ -85,7 +85,7 @@ namespace Welririx.Inventory {
                 if (parentNotify) {
                     this.NotifyParent();
                 }
-                if (reloadResult) {
+                if (propertyChanged) {
                     this.InternalOnPropertyChanged("STKLOTKEY", this._partLotInfoBaseData.STKLOTKEY);
                 }
             }

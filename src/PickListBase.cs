@@ -685,16 +685,16 @@ namespace Welririx.Inventory
             }
             set
             {
-                bool isPropertyChange = false;
-                bool isNonCommonResourcePoolIdPrimaryKeyPropertyChange = false;
+                bool notifyParent = false;
+                bool propertyChanged = false;
                 
                 if (_pickListBaseData.PICKLSTKEY != value)
                 {
                     _pickListBaseData.SetDirty("PICKLSTKEY");
-                    isNonCommonResourcePoolIdPrimaryKeyPropertyChange = true;
+                    propertyChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    isPropertyChange = true;
+                    notifyParent = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
@@ -706,11 +706,11 @@ namespace Welririx.Inventory
                     _pickListBaseData.SetNotNull("PICKLSTKEY");
                     _pickListBaseData.PICKLSTKEY = value;
                 }
-                if (isPropertyChange)
+                if (notifyParent)
                 {
                     this.NotifyParent();
                 }
-                if (isNonCommonResourcePoolIdPrimaryKeyPropertyChange)
+                if (propertyChanged)
                 {
                     this.InternalOnPropertyChanged("PICKLSTKEY", _pickListBaseData.PICKLSTKEY);
                 }

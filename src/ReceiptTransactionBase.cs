@@ -1050,7 +1050,7 @@ return (_receiptTransactionBaseData.FILLED == "Y");
             }
             set
             {
-                bool needCheckInDatabase = false;
+                bool notifyParent = false;
                 bool notifyChanged = false;
 
                 if (_receiptTransactionBaseData.TRNNO != value)
@@ -1059,7 +1059,7 @@ return (_receiptTransactionBaseData.FILLED == "Y");
                     notifyChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    needCheckInDatabase = true;
+                    notifyParent = true;
                 }
 
                 if (Component.IsEmptyValue(value))
@@ -1073,7 +1073,7 @@ return (_receiptTransactionBaseData.FILLED == "Y");
                     _receiptTransactionBaseData.TRNNO= value;
                 }
 
-                if (needCheckInDatabase)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }

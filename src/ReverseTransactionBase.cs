@@ -63,11 +63,11 @@ namespace Welririx.Inventory
 				if (CanAutoLoad("COMMENTS"))
 					LoadByKey();
 				// Raise event only if the value has changed
-				bool WriteLog = false;
+				bool valueChanged = false;
 				if (_reverseTransactionBaseData.COMMENTS != value)
 				{
 					_reverseTransactionBaseData.SetDirty("COMMENTS");
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -80,7 +80,7 @@ namespace Welririx.Inventory
 					_reverseTransactionBaseData.COMMENTS = value;
 				}
 				// Raise the change event
-				if (WriteLog)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("COMMENTS", _reverseTransactionBaseData.COMMENTS);
 				}
@@ -125,11 +125,11 @@ namespace Welririx.Inventory
 					LoadByKey();
 				// snippet_SetChildComponent[s]
 				// Raise event only if the value has changed
-				bool WriteLog = false;
+				bool valueChanged = false;
 				if ((value == null && _reverseTransactionBaseData.DSTBGTKEY != NullDefault.IntDefault) || (value != null && _reverseTransactionBaseData.DSTBGTKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
 				{
 					_reverseTransactionBaseData.SetDirty("DSTBGTKEY");
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
 				{
@@ -143,7 +143,7 @@ namespace Welririx.Inventory
 				}
 				_reverseTransactionBaseData.SetNotNull("DSTBGTKEY");
 				// Raise the change event
-				if (WriteLog)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("DSTBGTKEY", _reverseTransactionBaseData.DSTBGTKEY);
 				}
@@ -188,11 +188,11 @@ namespace Welririx.Inventory
 					LoadByKey();
 				// snippet_SetChildComponent[s]
 				// Raise event only if the value has changed
-				bool WriteLog = false;
+				bool valueChanged = false;
 				if ((value == null && _reverseTransactionBaseData.REAS != NullDefault.StringDefault) || (value != null && _reverseTransactionBaseData.REAS != ((Welririx.Core.Business.IComponentCode)value).Code))
 				{
 					_reverseTransactionBaseData.SetDirty("REAS");
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
 				{
@@ -206,7 +206,7 @@ namespace Welririx.Inventory
 				}
 				_reverseTransactionBaseData.SetNotNull("REAS");
 				// Raise the change event
-				if (WriteLog)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("REAS", _reverseTransactionBaseData.REAS);
 				}
@@ -251,11 +251,11 @@ namespace Welririx.Inventory
 					LoadByKey();
 				// snippet_SetChildComponent[s]
 				// Raise event only if the value has changed
-				bool WriteLog = false;
+				bool valueChanged = false;
 				if ((value == null && _reverseTransactionBaseData.REVTRNNO != NullDefault.IntDefault) || (value != null && _reverseTransactionBaseData.REVTRNNO != ((Welririx.Inventory.ITransactionListingBase)value).TransactionNumber))
 				{
 					_reverseTransactionBaseData.SetDirty("REVTRNNO");
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (value == null || ((Welririx.Inventory.ITransactionListingBase)value).TransactionNumber == 0)
 				{
@@ -269,7 +269,7 @@ namespace Welririx.Inventory
 				}
 				_reverseTransactionBaseData.SetNotNull("REVTRNNO");
 				// Raise the change event
-				if (WriteLog)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("REVTRNNO", _reverseTransactionBaseData.REVTRNNO);
 				}
@@ -314,11 +314,11 @@ namespace Welririx.Inventory
 					LoadByKey();
 				// snippet_SetChildComponent[s]
 				// Raise event only if the value has changed
-				bool WriteLog = false;
+				bool valueChanged = false;
 				if ((value == null && _reverseTransactionBaseData.SRCBGTKEY != NullDefault.IntDefault) || (value != null && _reverseTransactionBaseData.SRCBGTKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
 				{
 					_reverseTransactionBaseData.SetDirty("SRCBGTKEY");
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
 				{
@@ -332,7 +332,7 @@ namespace Welririx.Inventory
 				}
 				_reverseTransactionBaseData.SetNotNull("SRCBGTKEY");
 				// Raise the change event
-				if (WriteLog)
+				if (valueChanged)
 				{
 					InternalOnPropertyChanged("SRCBGTKEY", _reverseTransactionBaseData.SRCBGTKEY);
 				}
@@ -351,7 +351,7 @@ namespace Welririx.Inventory
 			set
 			{
 				// Noify the parent if we're Dirty
-				bool WriteLog = false;
+				bool valueChanged = false;
 				bool IsKeyChanged = false;
 				if (_reverseTransactionBaseData.TRNNO != value)
 				{
@@ -359,7 +359,7 @@ namespace Welririx.Inventory
 					IsKeyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -372,7 +372,7 @@ namespace Welririx.Inventory
 					_reverseTransactionBaseData.TRNNO = value;
 				}
 				// Raise the notification
-				if (WriteLog)
+				if (valueChanged)
 				{
 					NotifyParent();
 				}
@@ -419,7 +419,7 @@ namespace Welririx.Inventory
 			{
 				// snippet_SetChildComponent[s]
 				// Noify the parent if we're Dirty
-				bool WriteLog = false;
+				bool valueChanged = false;
 				bool IsKeyChanged = false;
 				if ((value == null && _reverseTransactionBaseData.TRNNO != NullDefault.IntDefault) || (value != null && _reverseTransactionBaseData.TRNNO != ((Welririx.Inventory.ITransactionListingBase)value).TransactionNumber))
 				{
@@ -427,7 +427,7 @@ namespace Welririx.Inventory
 					IsKeyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					WriteLog = true;
+					valueChanged = true;
 				}
 				if (value == null || ((Welririx.Inventory.ITransactionListingBase)value).TransactionNumber == 0)
 				{
@@ -441,7 +441,7 @@ namespace Welririx.Inventory
 				}
 				_reverseTransactionBaseData.SetNotNull("TRNNO");
 				// Raise the notification
-				if (WriteLog)
+				if (valueChanged)
 				{
 					NotifyParent();
 				}
