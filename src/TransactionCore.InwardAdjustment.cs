@@ -365,12 +365,12 @@ namespace Welririx.Inventory
                             // Weighted average: with an old quantity of 10 at 5.00 and 4 received
                             // at 8.00, the total cost is 50 + 32 = 82 over a quantity of 14,
                             // giving about 5.857.
-                            decimal ca = si.AverageCost;
+                            decimal avgCost = si.AverageCost;
                             // The area average is read before the update and handed to
                             // UpdateAreaAvgCost together with the area quantity taken at the
                             // start.
-                            decimal sac = si.AreaAverageCost;
-                            decimal oAvCost = (decimal)OldQty * ca;
+                            decimal areaAvgCost = si.AreaAverageCost;
+                            decimal oAvCost = (decimal)OldQty * avgCost;
                             decimal totalAvCost = (uc * (decimal)Q) + oAvCost;
 
                             double totalQuantity = Q + OldQty;
@@ -387,7 +387,7 @@ namespace Welririx.Inventory
                             result = si.Update();
                             if (result.IsSuccess)
                             {
-                                result = this.UpdateAreaAvgCost(StockArea.StockAreaKey, StockInformation.Part.PartKey, sac, uc, Q, areaQty);
+                                result = this.UpdateAreaAvgCost(StockArea.StockAreaKey, StockInformation.Part.PartKey, areaAvgCost, uc, Q, areaQty);
                             }
                         }
                     }

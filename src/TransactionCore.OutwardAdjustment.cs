@@ -226,9 +226,9 @@ namespace Welririx.Inventory
                             // numbers in TrackedParts, not by lot order. Their total must equal
                             // the adjusted quantity and be positive, otherwise the mismatch error
                             // below is returned and nothing is changed.
-                            double strTrackedPartsTotal = GetTotalTrackedPartQty(this.StockInformation.Part.PartKey);
+                            double trackedPartsTotal = GetTotalTrackedPartQty(this.StockInformation.Part.PartKey);
 
-                            if (runningQty.CompareAbsTolerance(0) == 1 && runningQty.CompareAbsTolerance(strTrackedPartsTotal) == 0)
+                            if (runningQty.CompareAbsTolerance(0) == 1 && runningQty.CompareAbsTolerance(trackedPartsTotal) == 0)
                             {
                                 // Any serialized part takes this branch, whether or not it is also
                                 // batch tracked, so batch-only parts reach the lot-number branch
