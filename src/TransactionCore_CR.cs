@@ -603,6 +603,10 @@ namespace Welririx.Inventory
                                                                                     lotQty, storedStklotkey, deststkkey);
                                                                         }
                                                                     }
+                                                                    if (x.IsSuccess == false)
+                                                                    {
+                                                                        break;
+                                                                    }
                                                                 }
                                                             }
 
