@@ -574,21 +574,31 @@ namespace Welririx.Inventory
                                                                     {
                                                                         IStockLotInfo destPartLot;
 
-                                                                        // In this branch a new destination lot row is always
-                                                                        // added, and no existing destination row is merged
-                                                                        // with it, unlike the covering branch above.
-                                                                        destPartLot =
-                                                                        (IStockLotInfo)ServerApplication.NewComponent(
-                                                                        "Welririx.Inventory.StockLotInfo", null, UserInfo);
-
-                                                                        if (destPartLot != null)
+                                                                        // As in the covering branch above, a destination row of
+                                                                        // this lot is credited, and a new row is added only
+                                                                        // where the destination has none.
+                                                                        x = LoadPartLot(storedStklotkey, deststkkey, out destPartLot);
+                                                                        if (x.IsSuccess == true && x.IsNoDataFound == false)
                                                                         {
-                                                                            destPartLot.StockLot.StockLotKey = storedStklotkey;
-                                                                            destPartLot.StockInformation.StockInformationKey =
-                                                                            deststkkey;
-                                                                            destPartLot.Quantity = lotQty;
-                                                                            x = destPartLot.Add();
+                                                                            destPartLot.Quantity = destPartLot.Quantity + lotQty;
+                                                                            x = destPartLot.Update();
                                                                             lotChanged = true;
+                                                                        }
+                                                                        else if (x.IsSuccess == true)
+                                                                        {
+                                                                            destPartLot =
+                                                                            (IStockLotInfo)ServerApplication.NewComponent(
+                                                                            "Welririx.Inventory.StockLotInfo", null, UserInfo);
+
+                                                                            if (destPartLot != null)
+                                                                            {
+                                                                                destPartLot.StockLot.StockLotKey = storedStklotkey;
+                                                                                destPartLot.StockInformation.StockInformationKey =
+                                                                                deststkkey;
+                                                                                destPartLot.Quantity = lotQty;
+                                                                                x = destPartLot.Add();
+                                                                                lotChanged = true;
+                                                                            }
                                                                         }
                                                                     }
 

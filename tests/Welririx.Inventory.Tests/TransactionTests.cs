@@ -384,6 +384,26 @@ namespace Welririx.Inventory.Tests
         }
 
         [Fact]
+        public void LotTransferCreditsTheDestinationRowItAlreadyHoldsOfALot()
+        {
+            using var db = new TestDatabase();
+            Stock from = TrackedStock(db, false, true);
+            Stock to = AddStock(db, "EAST", "FIFO", from.Part);
+            foreach (DateTime when in new[] { Day, Day.AddDays(1) })
+                Ok(On<IReceiptTransaction>(db, from, 3, 3.00m, when).Add(new[] { "L-A" }, new[] { 3.0 }, new[] { "2027-01-01" }));
+            foreach (double qty in new[] { 1.0, 4.0 })
+            {
+                var transfer = (TransferTransaction)On<ITransferTransaction>(db, from, qty, 0m, Day.AddDays(2));
+                transfer.DestinationArea.StockAreaKey = to.Area.StockAreaKey;
+                transfer.DestinationStockedPart.StockInformationKey = to.Record.StockInformationKey;
+                Ok(transfer.Add(out double _, new[] { "L-A" }, new[] { qty }, new[] { "2027-01-01" }));
+            }
+            Assert.Equal(1, OnHand(db, from));
+            Assert.Equal(5, OnHand(db, to)); // the first lot's 1 + 2 in one row, 2 of the second lot
+            Assert.Equal(2, db.Number($"SELECT COUNT(*) FROM Inventory.PRTLTSK WHERE STKKEY = {to.Record.StockInformationKey}"));
+        }
+
+        [Fact]
         public void TransferOverTwoLotsCreditsTheWholeQuantityToTheRequisitionLine()
         {
             using var db = new TestDatabase();
