@@ -29,7 +29,7 @@ namespace Welririx.Inventory
         {
             Result x = Result.Success;
             int lTransNo = 0;
-            string lEntryType;
+            string lEntryType = null;
             double lTranQty;
             int stkkey = 0;
             string sortOrder;
@@ -130,8 +130,13 @@ namespace Welririx.Inventory
                     // just exit
                     x = GetUnitCost(dset, stkkey, out unitCost, true);
                     int storedStklotkey = 0;
-                    x = GetTransactionKeys(stkkey, deststkkey, destStockAreaKey, unitCost, qtyAvailable, false, false, out lTransNo,
-                        out lEntryType, out lTranQty);
+                    // A unit cost that fails for want of stock is reported below as 67891 with
+                    // the total on hand; any other failure stops the transfer here.
+                    if (x.IsSuccess == true || totalQty.CompareAbsTolerance(qtyAvailable) == -1)
+                    {
+                        x = GetTransactionKeys(stkkey, deststkkey, destStockAreaKey, unitCost, qtyAvailable, false, false, out lTransNo,
+                            out lEntryType, out lTranQty);
+                    }
                     #endregion
                     if (x.IsSuccess == true)
                     {
