@@ -82,7 +82,10 @@ namespace Welririx.Inventory
                     // The quantity is passed negated because this is an issue; the returned
                     // transaction number and batch reference are shared by every lot transaction
                     // entry written below.
-                    res = GetTransactionKeys(StkInfoKey, destStkInfoKey, destStkAreaKey, adjustedUnitCost, -updatedQty, false, false, out TransactionNum, out tranType, out tranQty);
+                    if (res.IsSuccess)
+                    {
+                        res = GetTransactionKeys(StkInfoKey, destStkInfoKey, destStkAreaKey, adjustedUnitCost, -updatedQty, false, false, out TransactionNum, out tranType, out tranQty);
+                    }
 
                     if (res.IsSuccess)
                     {

@@ -953,7 +953,10 @@ namespace Welririx.Inventory
                     oResult = GetUnitCost(stkDS, nStkKey, out dUnitCost, bUnitOfStock);
                 }
 
-                oResult = GetTransactionKeys(nStkKey, 1, 1, dUnitCost, dTransQty, false, false, out nTransKey, out sTranType, out dTranQty);
+                if (oResult.IsSuccess)
+                {
+                    oResult = GetTransactionKeys(nStkKey, 1, 1, dUnitCost, dTransQty, false, false, out nTransKey, out sTranType, out dTranQty);
+                }
             }
             #endregion 0. Compute the unit cost
 
