@@ -451,6 +451,10 @@ namespace Welririx.Inventory
                                                                 destkey, deststkkey);
                                                         }
                                                     }
+                                                    if (x.IsSuccess == false)
+                                                    {
+                                                        break;
+                                                    }
                                                 }
                                             }
                                         }
